@@ -1,0 +1,4 @@
+namespace PELNERO.Client.BusinessLogic.CentralServer
+{
+    public delegate void ServerURLChangedEventHandler();
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace PELNERO.Client.BusinessLogic.CentralServer
+{
+    public class eBaySynchronizationException : Exception
+    {
+        public eBaySynchronizationException(string messsage) : base(messsage) { }
+    }
+}

@@ -1,0 +1,4 @@
+namespace PELNERO.Common.Archiving.CsZip
+{
+	public delegate bool FilterEntryMethod(java.util.zip.ZipEntry e);
+}

@@ -1,0 +1,10 @@
+using System.Data;
+
+namespace PELNERO.Common.DAL
+{
+    public interface ITransactionalQueriesTableAdapter
+    {
+        IDbCommand[] AdapterCommandCollection { get; }
+      
+    }
+}

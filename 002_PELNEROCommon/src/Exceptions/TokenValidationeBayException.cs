@@ -1,0 +1,10 @@
+namespace PELNERO.Common.Exceptions
+{
+    public class TokenValidationeBayException : BusinessException
+    {
+        public TokenValidationeBayException(string message)
+            :base (message)
+        {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace PELNERO.Common
+{
+    public delegate void MethodInvokerParametrised(object param);
+}

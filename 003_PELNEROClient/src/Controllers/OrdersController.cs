@@ -1,0 +1,298 @@
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Xml.Serialization;
+using PELNERO.Client.BusinessLogic;
+using PELNERO.Client.Controllers.Messages;
+using PELNERO.Common;
+using PELNERO.Common.Exceptions;
+
+namespace PELNERO.Client.Controllers
+{
+    /// <summary>
+    /// Controller for Orders dataset.
+    /// </summary>
+	internal class OrdersController: BaseController, IDataAccessLayerController, IPageController
+    {
+        #region Constructor
+            public OrdersController()
+            {
+                EventDispatcher<FormMessageObject>.RecieveDispatchedMessage += new RecieveDispatchedMessageEventHandler<FormMessageObject>(RecieveDispatchedMessageEventHandler_FormMessageObject);
+                EventDispatcher<VisibilityMessage>.RecieveDispatchedMessage += RecieveVisibilityMessage;
+            }
+
+            private void RecieveVisibilityMessage(VisibilityMessage message)
+            {
+                switch (message.ActionName)
+                {
+                    case "Show Archive":
+                        _isArchive = Convert.ToByte(message.IsVisible);
+                        RetrieveOrders();
+                        break;
+                }
+            }
+
+            private void RecieveDispatchedMessageEventHandler_FormMessageObject(FormMessageObject message)
+            {
+                switch(message.ActionName)
+                {
+                    case "grdOrders":
+                        var filter = message.Sender.ToString();
+
+                        if (filter == _filter)
+                            return;
+
+                        _filter = filter;
+                        _orderColumn = null;
+                        RetrieveOrders();
+                        break;
+
+                    case "SortOrders":
+                        var columnName = message.Sender.ToString();
+                        if (columnName == _orderColumn)
+                            return;
+
+                        _orderColumn = columnName == string.Empty ? null : columnName;
+                        RetrieveOrders();
+
+                        break;
+
+                    case "UpdateOrderView":
+                        RetrieveOrders();
+                        break;
+
+                    case "GridRowsDisplayed":
+                        _pageLength = (int) message.Sender;
+                        RetrieveOrders();
+                        break;
+                }
+            }
+        #endregion
+
+        #region Members
+
+            private string _orderColumn;
+            private byte _isArchive;
+
+            private string _filter;
+
+        #endregion
+
+        #region Added Methods
+
+            public void Archived(string listXml, byte isArchiv)
+            {
+                Int32? procReturnValue;
+                string procErrorMessage = null;
+                Int32? procSQLErrNum;
+
+                using (var ordersTableAdapter = new CustomerOrdersTableAdapters.CustomerOrdersTableAdapter())
+                {
+                    ordersTableAdapter.ArchivedOrder(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, listXml, isArchiv, out procReturnValue, out procSQLErrNum, out procErrorMessage);
+
+                    ExceptionHandler.Instance.ProcessBusinessException(procSQLErrNum, procErrorMessage, ExceptionHandlingPolicy.ActionHasFailed);
+                    RetrieveOrders();
+                }
+            }
+
+            public void LocalStatus(string listXml, string enumLocalStatus)
+            {
+                Int32? procReturnValue;
+                string procErrorMessage = null;
+                Int32? procSQLErrNum;
+
+                using (var ordersTableAdapter = new CustomerOrdersTableAdapters.CustomerOrdersTableAdapter())
+                {
+                    ordersTableAdapter.UpdateLocalStatus(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, listXml, enumLocalStatus, out procReturnValue, out procSQLErrNum, out procErrorMessage);
+
+                    ExceptionHandler.Instance.ProcessBusinessException(procSQLErrNum, procErrorMessage, ExceptionHandlingPolicy.ActionHasFailed);
+                    RetrieveOrders();
+                }
+            }
+
+            public void OnlineStatus(string listXml, string enumOnlineStatus)
+            {
+                Int32? procReturnValue;
+                string procErrorMessage = null;
+                Int32? procSQLErrNum;
+
+                using (var ordersTableAdapter = new CustomerOrdersTableAdapters.CustomerOrdersTableAdapter())
+                {
+                    ordersTableAdapter.UpdateOnlineStatus(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, listXml, enumOnlineStatus, out procReturnValue, out procSQLErrNum, out procErrorMessage);
+
+                    ExceptionHandler.Instance.ProcessBusinessException(procSQLErrNum, procErrorMessage, ExceptionHandlingPolicy.ActionHasFailed);
+                    RetrieveOrders();
+                }
+            }
+ 
+        #endregion
+
+        #region Properties
+            private CustomerOrders _customerOrders;
+            /// <summary>
+            /// Sets or returns the current Instance of the Order dataset.
+            /// </summary>
+            public CustomerOrders DataSetInstance
+            {
+                get
+                {
+                    return _customerOrders;
+                }
+                set
+                {
+                    _customerOrders = value;
+                }
+            }
+
+            /// <summary>
+            /// Loads current Order dataset instance.
+            /// </summary>
+            /// <param name="propId">Id of a record. Used for the selection of the record after reload.</param>
+            public void LoadInstance(params System.Guid[] propId)
+            {
+                _filter = string.Empty;
+                RetrieveOrders();
+            }
+
+            private void RetrieveOrders()
+            {
+                if (_customerOrders == null) return;
+
+                EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("PreLoadOrders"));
+                _customerOrders.Clear();
+
+                Int32? procReturnValue;
+                string procErrorMessage = null;
+                Int32? procSQLErrNum;
+                if (_curPage == 0) _curPage = 1;
+
+                using (var customerOrderTableAdapter = new CustomerOrdersTableAdapters.CustomerOrdersTableAdapter())
+                {
+                    var orderData = customerOrderTableAdapter.GetData
+                        (
+                            ApplicationIdentity.UserID,
+                            ApplicationIdentity.ContextID,
+                            _pageLength,
+                            ref _curPage,
+                            _filter,
+                            _orderColumn,
+                            _isArchive,
+                            out _recordCount,
+                            out procSQLErrNum, out procErrorMessage);
+
+                    _customerOrders.Merge(orderData);
+                    if (procSQLErrNum <= 0)
+                    {
+                        EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("AfterLoadOrders"));
+                    }
+                }
+
+                ExceptionHandler.Instance.ProcessBusinessException(procSQLErrNum, procErrorMessage, ExceptionHandlingPolicy.ActionHasFailed);
+            }
+            
+
+            /// <summary>
+            /// Saves current Order dataset instance.
+            /// </summary>
+            /// <param name="propId">Id of a record. Used for the selection of the record after reload.</param>
+            public void Save(params System.Guid[] propId)
+            {
+            }
+
+            /// <summary>
+            /// Deletes the instance with the specified ID.
+            /// </summary>
+            /// <param name="instanceId">The ID of the instance to be deleted.</param> 
+            public void Delete(Guid instanceId)
+            {
+            }
+
+        #endregion
+
+        #region IPaginatedController
+
+            private int? _recordCount = 0;
+            [DefaultValue(0)]
+            [Browsable(false)]
+            public int? RecordCount
+            {
+                get { return _recordCount; }
+                set { _recordCount = value; }
+            }
+
+            private int _pageLength = 0;
+            [DefaultValue(0)]
+            [Browsable(false)]
+            public int PageLength
+            {
+                get { return _pageLength; }
+                set { _pageLength = value; }
+            }
+
+            private int? _curPage = 1;
+            [DefaultValue(1)]
+            [Browsable(false)]
+            public int? CurrentPage
+            {
+                get { return _curPage; }
+                set
+                {
+                    _curPage = value;
+                    RetrieveOrders();
+                }
+            }
+
+            private int _pageCount = 0;
+            [DefaultValue(0)]
+            [Browsable(false)]
+            public int PageCount
+            {
+                get
+                {
+                    _pageCount = (int) Math.Ceiling(_recordCount.Value/(double) _pageLength);
+                    return _pageCount;
+                }
+                set { _pageCount = value; }
+            }
+
+            public void PageUp()
+            {
+                if( _curPage > 1 )
+                    _curPage--;
+
+                RetrieveOrders();
+            }
+
+            public void PageDown()
+            {
+                if( _curPage < _pageCount )
+                    _curPage++;
+
+                RetrieveOrders();
+            }
+
+            public void FirstPage()
+            {
+                _curPage = 1;
+
+                RetrieveOrders();
+            }
+
+            public void LastPage()
+            {
+                _curPage = _pageCount;
+
+                RetrieveOrders();
+            }
+
+            #region Unused Method
+
+                public void ReloadPage()
+                {
+                }
+
+            #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,4 @@
+namespace PELNERO.Client.Controllers
+{
+    public delegate void RetriveDataEventHandler();
+}

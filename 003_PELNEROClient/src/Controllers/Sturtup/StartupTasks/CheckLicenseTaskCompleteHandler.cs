@@ -1,0 +1,3 @@
+namespace PELNERO.Client.Controllers.Sturtup.StartupTasks {
+    internal delegate void CheckLicenseTaskCompleteHandler( string licenseId );
+}

@@ -1,0 +1,4 @@
+namespace PELNERO.Client
+{
+    internal delegate void ListBoxItemsAddDelefate(int index, object item);
+}
