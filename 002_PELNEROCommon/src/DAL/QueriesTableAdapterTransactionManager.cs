@@ -1,5 +1,5 @@
 using System;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Data;
 
 namespace PELNERO.Common.DAL
@@ -18,8 +18,8 @@ namespace PELNERO.Common.DAL
           
         }
 
-        private SqlConnection connectionCommonToAllCommands = null;
-        private SqlTransaction transactionCommonToAllCommands = null;
+        private MySqlConnection connectionCommonToAllCommands = null;
+        private MySqlTransaction transactionCommonToAllCommands = null;
        
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace PELNERO.Common.DAL
         /// <summary>
         /// Set the connection and transaction for all the objects in collection
         /// </summary>
-        public SqlTransaction BeginTransaction()
+        public MySqlTransaction BeginTransaction()
         {
             return BeginTransaction(IsolationLevel.ReadCommitted);
         }
@@ -48,13 +48,13 @@ namespace PELNERO.Common.DAL
         /// <summary>
         /// Set the connection and transaction for all the objects in collection
         /// </summary>
-        public SqlTransaction BeginTransaction(IsolationLevel iso)
+        public MySqlTransaction BeginTransaction(IsolationLevel iso)
         {
 
-            SqlCommand cmd;
+            MySqlCommand cmd;
             foreach (IDbCommand adapterCommand in _adapter.AdapterCommandCollection)
             {
-                cmd = (SqlCommand)adapterCommand;
+                cmd = (MySqlCommand)adapterCommand;
                 if (cmd != null)
                 {
                     if (cmd.Connection != null && this.connectionCommonToAllCommands == null)

@@ -55,17 +55,53 @@ namespace PELNERO.Common.Exceptions
         }
         #endregion
 
+        public void ProcessException(Exception ex)
+        {
+            ProcessException(ex, ExceptionHandlingPolicy.Handle);
+        }
+
         public void ProcessException(Exception ex, ExceptionHandlingPolicy policy)
         {
-            if (policy == ExceptionHandlingPolicy.Handle)
-                Handle(ex);
-            if (policy == ExceptionHandlingPolicy.Throw)
-                throw ex;
-            if (policy == ExceptionHandlingPolicy.Stop)
+            switch (policy)
             {
-                Handle(ex);
-                System.Diagnostics.Process.GetCurrentProcess().Kill();
+                case ExceptionHandlingPolicy.Handle:
+                case ExceptionHandlingPolicy.NotifyUserOfAllExceptions:
+                case ExceptionHandlingPolicy.ActionHasFailed:
+                case ExceptionHandlingPolicy.DisplayMessageBoxAndAllowUIToContinue:
+                case ExceptionHandlingPolicy.ExceptionMessageBox:
+                case ExceptionHandlingPolicy.ShowErrorMessage:
+                case ExceptionHandlingPolicy.CatchShowWarning:
+                case ExceptionHandlingPolicy.NotifyUser:
+                case ExceptionHandlingPolicy.UserIsNotifiedAndApplicationRecovers:
+                case ExceptionHandlingPolicy.InformAll:
+                    Handle(ex);
+                    break;
+                case ExceptionHandlingPolicy.Stop:
+                    Handle(ex);
+                    System.Diagnostics.Process.GetCurrentProcess().Kill();
+                    break;
+                case ExceptionHandlingPolicy.LogAndThrow:
+                    Log(ex);
+                    throw ex;
+                case ExceptionHandlingPolicy.DoNotDisplayMessageBox:
+                case ExceptionHandlingPolicy.PolicyIsForLogging:
+                    Log(ex);
+                    break;
+                case ExceptionHandlingPolicy.Silent:
+                    break;
+                default:
+                    throw ex;
             }
+        }
+
+        private void Log(Exception ex)
+        {
+            System.Diagnostics.Trace.TraceError(ex.ToString());
+        }
+
+        public void ProcessBusinessException(int? errorNo, string errorDesc)
+        {
+            ProcessBusinessException(errorNo, errorDesc, ExceptionHandlingPolicy.Throw);
         }
 
          public void ProcessBusinessException(int? errorNo, string errorDesc, ExceptionHandlingPolicy policy)

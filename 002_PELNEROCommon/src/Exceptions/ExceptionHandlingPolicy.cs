@@ -6,7 +6,28 @@ namespace PELNERO.Common.Exceptions
     {
         Handle,
         Throw,
-        Stop
+        Stop,
+        // notify the user through ExceptionOccurs and go on
+        NotifyUserOfAllExceptions,
+        ActionHasFailed,
+        DisplayMessageBoxAndAllowUIToContinue,
+        ExceptionMessageBox,
+        ShowErrorMessage,
+        CatchShowWarning,
+        NotifyUser,
+        UserIsNotifiedAndApplicationRecovers,
+        InformAll,
+        // throw to the caller
+        NotifyAndQuit,
+        UserFriendly,
+        ReturnBusinessExceptionToClient,
+        ThrowNewException,
+        RethrowException,
+        LogAndThrow,
+        // log only, or nothing at all
+        DoNotDisplayMessageBox,
+        PolicyIsForLogging,
+        Silent
     }
 
     public delegate void ExceptionOccursEventHandler(Exception ex);

@@ -1,0 +1,60 @@
+#!/usr/bin/env bash
+# The project's commands (see README.md):
+#   bash pelnero.sh test    installs what is needed, starts the services, builds and runs the tests
+#   bash pelnero.sh start   starts the services, then the program under Mono on Xvfb
+set -e
+cd "$(dirname "$0")"
+ROOT=$(pwd)
+export DISPLAY=${DISPLAY:-:99} MONO_IOMAP=all
+DB_USER=pelnero DB_PASSWORD=pelnero
+
+install() {
+  local need=""
+  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf; do
+    dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
+  done
+  if [ -n "$need" ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $need >/dev/null
+  fi
+}
+
+services() {
+  if ! xdpyinfo -display "$DISPLAY" >/dev/null 2>&1 && ! pgrep -x Xvfb >/dev/null; then
+    Xvfb "$DISPLAY" -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  fi
+  if ! mysqladmin ping >/dev/null 2>&1; then
+    (mysqld_safe >/dev/null 2>&1 &)
+    for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
+  fi
+  mysql -e "CREATE USER IF NOT EXISTS '$DB_USER'@'localhost' IDENTIFIED BY '$DB_PASSWORD';
+            CREATE USER IF NOT EXISTS '$DB_USER'@'127.0.0.1' IDENTIFIED BY '$DB_PASSWORD';
+            GRANT ALL PRIVILEGES ON *.* TO '$DB_USER'@'localhost' WITH GRANT OPTION;
+            GRANT ALL PRIVILEGES ON *.* TO '$DB_USER'@'127.0.0.1' WITH GRANT OPTION;"
+  if ! pgrep -x cupsd >/dev/null; then /usr/sbin/cupsd; sleep 1; fi
+  if ! lpstat -p PDF >/dev/null 2>&1; then
+    lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF
+  fi
+}
+
+build() {
+  dotnet build PELNERO.sln -v q -clp:NoSummary -nologo
+}
+
+run_tests() {
+  local runner=$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+  local out
+  out=$(mono "$runner" tests/bin/Debug/net48/PELNERO.Tests.dll -noshadow -parallel none 2>&1) || true
+  echo "$out"
+  echo "$out" | awk '/=== TEST EXECUTION SUMMARY ===/ {s=1} s && /Total: / {
+      for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1); if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") k += $(i+1) }
+      found = 1 }
+    END { if (!found) { print "0 passed, 1 failed"; exit 1 }
+          gsub(",", "", t); printf "%d passed, %d failed, %d skipped\n", t - f - e - k, f + e, k; exit (f + e > 0) }'
+}
+
+case "$1" in
+  test) install; services; build; run_tests ;;
+  start) install; services; build; exec mono 003_PELNEROClient/bin/Debug/net48/PELNERO.Client.exe ;;
+  *) echo "usage: bash pelnero.sh test|start"; exit 2 ;;
+esac
