@@ -19,7 +19,14 @@ namespace PELNERO.Client.BusinessLogic
     {
         Customers = 0,
         Orders = 1,
-        Invoices = 2
+        Invoices = 2,
+        Customer = Customers,
+        FromCustomersGrid = Customers,
+        SenderOrRecipient = Customers,
+        Order = Orders,
+        FromOrdersGrid = Orders,
+        Invoice = Invoices,
+        FromInvoicesGrid = Invoices
     }
     public enum VatType
     {
@@ -27,6 +34,7 @@ namespace PELNERO.Client.BusinessLogic
         Zero = 1
     }
     public enum LogoAlign {
+        Centre = 0,
         Left = 1,
         Right = 2
     }

@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.IO;
 using PELNERO.Common.Exceptions;
 
@@ -66,12 +66,12 @@ namespace PELNERO.Client.BusinessLogic
         
         public void ExecuteStreamScript(StreamReader stream, bool isProcessInTransaction)
         {
-            SqlConnection conn;
-            SqlTransaction trans = null;
+            MySqlConnection conn;
+            MySqlTransaction trans = null;
 
             try
             {
-                conn = new SqlConnection(m_ConnectionString);
+                conn = new MySqlConnection(m_ConnectionString);
 
 
                 if (conn.State != System.Data.ConnectionState.Open) conn.Open();
@@ -83,7 +83,7 @@ namespace PELNERO.Client.BusinessLogic
                 { //read
                     if (rline.ToUpper() == "GO")
                     {
-                        SqlCommand execCmd = new SqlCommand(sbScript.ToString(), conn, trans);
+                        MySqlCommand execCmd = new MySqlCommand(sbScript.ToString(), conn, trans);
                         execCmd.ExecuteNonQuery();
                         sbScript = new StringBuilder();
                     }
@@ -97,7 +97,7 @@ namespace PELNERO.Client.BusinessLogic
                 string scriptText = sbScript.ToString();
                 if (!string.IsNullOrEmpty(scriptText))
                 {
-                    SqlCommand execCmd = new SqlCommand(scriptText, conn, trans);
+                    MySqlCommand execCmd = new MySqlCommand(scriptText, conn, trans);
                     execCmd.ExecuteNonQuery();
                 }
 

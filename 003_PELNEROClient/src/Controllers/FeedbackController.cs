@@ -9,6 +9,7 @@ namespace PELNERO.Client.Controllers
     using PELNERO.Client.Controllers.Messages;
     using PELNERO.Client.MainFormElements;
     using PELNERO.Common.Exceptions;
+    using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 
     class FeedbackController : BaseController
     {
