@@ -4,17 +4,16 @@ using System.Data;
 using System.Windows.Forms;
 using System.IO;
 using PELNERO.Common.Archiving.CsZip;
-using PELNERO.ServicesInfrastructure.Invocation;
 using PELNERO.Common;
 using PELNERO.Client.BusinessLogic.HardwareIdentity;
 using PELNERO.Client.BusinessLogic.CentralServer.eBayProxyService;
 using PELNERO.Client.BusinessLogic.eBayLogic;
 using PELNERO.Client.BusinessLogic.eBayLogic.DTOTableAdapters;
-using PELNERO.Client.BusinessLogic.EnterpriseLibraryExceptionHandlingHelpers;
 using System.ComponentModel;
 using PELNERO.Client.BusinessLogic.eBayTableAdapters;
 using PELNERO.Client.BusinessLogic.eBaySettingsDataSetTableAdapters;
 using PELNERO.Client.BusinessLogic.Properties;
+using Settings = PELNERO.Client.BusinessLogic.Properties.Settings;
 using System.Xml;
 
 namespace PELNERO.Client.BusinessLogic.CentralServer
