@@ -13,7 +13,6 @@ using System.Security;
 
 using PELNERO.Client.Resourses;
 using PELNERO.Client.OtherForms;
-using PELNERO.Client.BusinessLogic.Settings;
 using PELNERO.Client.BusinessLogic.CentralServer;
 
 namespace PELNERO.Client.Controllers

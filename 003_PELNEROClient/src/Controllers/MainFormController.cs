@@ -3,7 +3,7 @@
  * broadcast a "MainFormStarting" form message, and then give the form to the application
  * controller as the new main form.
  */
-using PELNERO.Common.Exceptions.BusinessException;
+using static PELNERO.Common.Exceptions.BusinessException;
 using System.Windows.Forms;
 using PELNERO.Client.Resourses;
 

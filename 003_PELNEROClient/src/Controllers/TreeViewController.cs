@@ -7,7 +7,6 @@ using NavigationMenuDataTable = PELNERO.Client.BusinessLogic.Navigation.Navigati
 using NavigationMenuRow = PELNERO.Client.BusinessLogic.Navigation.NavigationMenuRow;
 using PELNERO.Common.Exceptions;
 using PELNERO.Client.Resourses;
-using PELNERO.Client.BusinessLogic.Settings;
 
 namespace PELNERO.Client.Controllers
 {

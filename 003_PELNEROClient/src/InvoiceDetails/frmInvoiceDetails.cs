@@ -8,7 +8,7 @@ using PELNERO.Client.Controllers;
 using PELNERO.Client.CustomControls;
 using PELNERO.Client.Helpers;
 using PELNERO.Client.DataProvider;
-using PELNERO.Client.Controllers.CRUDMessage;
+using static PELNERO.Client.Controllers.CRUDMessage;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Common.Exceptions;
 

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Dymo;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.Controllers;
-using PELNERO.Client.Controllers.CRUDMessage;
+using static PELNERO.Client.Controllers.CRUDMessage;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Client.Helpers;
 using PELNERO.Client.MainFormElements.Modules;

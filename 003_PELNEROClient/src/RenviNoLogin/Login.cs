@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using PELNERO.Common;
 using PELNERO.Client.Properties;
+using Settings = PELNERO.Client.Properties.Settings;
 
 namespace PELNERO.Client.RenviNoLogin
 {

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
-using PELNERO.Client.Controllers.LoginController;
+using static PELNERO.Client.Controllers.LoginController;
 using PELNERO.Client.RenviNoLogin;
 using PELNERO.Client.UIControls;
 using PELNERO.Common;

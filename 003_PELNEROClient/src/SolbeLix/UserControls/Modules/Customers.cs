@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using PELNERO.Client.Controllers;
-using PELNERO.Client.Controllers.CRUDMessage;
+using static PELNERO.Client.Controllers.CRUDMessage;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Client.Helpers;
 using PELNERO.Client.MainFormElements.Modules;

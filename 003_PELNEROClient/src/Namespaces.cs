@@ -1,0 +1,21 @@
+// Namespaces that the client's files import and that hold nothing yet.
+namespace PELNERO.Client.Services { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Layouts { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.UI { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.UIControls { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Forms { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.OtherForms { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.DataProvider { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Models { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.PluskDock { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Printing.Misc { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Printing.PrintEngine.PrintItems { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.MainFormElements.ucPanels { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Managers.Data.Mapping { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Managers.EnunratedTypes { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Controllers.ControllerElements { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Common { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Common.Constants { internal class NamespaceAnchor { } }
+namespace PELNERO.Client.Common.IMainFormElement { internal class NamespaceAnchor { } }
+namespace PELNERO.Utils { internal class NamespaceAnchor { } }
+namespace SolbeLix.ConfigWizard.Pages { internal class NamespaceAnchor { } }
