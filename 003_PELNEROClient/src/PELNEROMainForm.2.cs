@@ -49,7 +49,6 @@ namespace PELNERO.Client
 
         #region Fields
 
-        private IContainer components = null;
         private EBayServiceController _ebayController = new EBayServiceController();
         private bool _isebayUpdatesReady = false;
         private bool _iseBayUpdatesDownloaded = false;

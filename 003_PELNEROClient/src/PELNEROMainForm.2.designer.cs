@@ -7,34 +7,6 @@ namespace PELNERO.Client
     /// </summary>
     public partial class PELNEROMainForm : PELNERO.Client.PELNEROForm
     {
-        private System.Windows.Forms.ToolStrip toolStripWebBrowser;
-        private System.Windows.Forms.ToolStripComboBox webtsbURL;
-        private System.Windows.Forms.MenuStrip menuStrip;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPrint;
-        private System.Windows.Forms.ToolStripMenuItem deliveryNotePrintToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem invoiceToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPreview;
-        private System.Windows.Forms.ToolStripMenuItem deliveryNotePreviewToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem invoicePreviewToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem archivedToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewCustomers;
-        private System.Windows.Forms.ToolStripMenuItem tsmiDeleteCustomer;
-        private System.Windows.Forms.ToolStripMenuItem tsmiEditOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiDeleteOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiLocalStatus;
-        private System.Windows.Forms.ToolStripMenuItem tsmiEditInvoice;
-        private System.Windows.Forms.ToolStrip toolStripPrinting;
-        private System.Windows.Forms.ToolStripSplitButton tsbPreview;
-        private System.Windows.Forms.ToolStripMenuItem deliveryNotePreviewToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem invoiceToolStripMenuItem2;
-        private System.Windows.Forms.ToolStripSplitButton tsbPrint;
-        private System.Windows.Forms.ToolStripMenuItem deliveryNotePrintToolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem invoiceToolStripMenuItem3;
-        private System.Windows.Forms.ToolStripMenuItem largeToolStripMenuItem;
-        private System.Windows.Forms.ToolStrip toolStripEbay;
-        private System.Windows.Forms.ToolStrip toolStripStandard;
-        private System.Windows.Forms.ToolStripMenuItem largeIconsToolStripMenuItem;
-        private PELNERO.Client.MainFormElements.MainFormModule mainFormModule;
 
         private void PrintMenuItemVisible(string action)
         {
@@ -390,35 +362,5 @@ namespace PELNERO.Client
         private delegate void PerformErrorOccurredDuringDownloadActionsEventHandler(string errorDescription);
         private delegate void PerformUpdatesInstallingActionsEventHandler();
 
-        private System.Windows.Forms.ToolStripMenuItem tsmiArchiveCustomer;
-        private System.Windows.Forms.ToolStripMenuItem tsmiUnArchiveCustomer;
-        private System.Windows.Forms.ToolStripMenuItem tsmiCreateOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiArchiveOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiUnArchiveOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiArchiveInvoice;
-        private System.Windows.Forms.ToolStripMenuItem tsmiUnArchiveInvoice;
-        private System.Windows.Forms.ToolStripMenuItem tsmiOnlineStatus;
-        private System.Windows.Forms.ToolStripMenuItem tsmiCreateInvoice;
-        private System.Windows.Forms.ToolStripMenuItem tsmiChangeStatus;
-        private System.Windows.Forms.ToolStripMenuItem tsmiEditCustomer;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewOrder;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewInvoice;
-        private System.Windows.Forms.ToolStripMenuItem tsmiDeleteInvoice;
-        private System.Windows.Forms.ToolStripMenuItem tsmiProduceInvoicePDF;
-        private System.Windows.Forms.ToolStripMenuItem tsmiCustomerPrint;
-        private System.Windows.Forms.ToolStripMenuItem tsmiCustomerPreview;
-        private System.Windows.Forms.ToolStripMenuItem tsmiOrderPrint;
-        private System.Windows.Forms.ToolStripMenuItem tsmiOrderPreview;
-        private System.Windows.Forms.ToolStripMenuItem tsmiInvoicePrint;
-        private System.Windows.Forms.ToolStripMenuItem tsmiInvoicePreview;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewCustomerInvoices;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewCustomerOrders;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewCreatedInvoices;
-        private System.Windows.Forms.ToolStripMenuItem tsmiViewInvoiceOrders;
-        private PELNERO.Client.MainFormElements.SearchToolbar searchToolbar;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPrintPickList;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPickList;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPickListonTool;
-        private System.Windows.Forms.ToolStripMenuItem tsmiPrintPickListonTool;
     }
 }
