@@ -413,13 +413,13 @@ namespace PELNERO.Client.BusinessLogic.eBayLogic {
             
             private global::System.Data.DataColumn columniBuyerProtection;
             
-            private OrderTransactionRowChangeEventHandler orderTransactionRowChanging;
+            private OrderTransactionRowChangeEventHandler dz;
             
-            private OrderTransactionRowChangeEventHandler orderTransactionRowChanged;
+            private OrderTransactionRowChangeEventHandler ea;
             
-            private OrderTransactionRowChangeEventHandler orderTransactionRowDeleting;
+            private OrderTransactionRowChangeEventHandler eb;
             
-            private OrderTransactionRowChangeEventHandler orderTransactionRowDeleted;
+            private OrderTransactionRowChangeEventHandler ec;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public OrderTransactionDataTable() {

@@ -457,14 +457,6 @@ namespace PELNERO.Client.BusinessLogic.eBayLogic {
             
             private global::System.Data.DataColumn columniSKU;
             
-            private TransactionRowChangeEventHandler TransactionRowChanging;
-            
-            private TransactionRowChangeEventHandler TransactionRowChanged;
-            
-            private TransactionRowChangeEventHandler TransactionRowDeleting;
-            
-            private TransactionRowChangeEventHandler TransactionRowDeleted;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TransactionDataTable() {
                 this.TableName = "Transaction";
