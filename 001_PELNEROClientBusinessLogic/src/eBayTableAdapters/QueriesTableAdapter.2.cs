@@ -2,7 +2,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
     using System;
     using System.Data;
     using System.Diagnostics;
-    using System.Data.SqlClient;
+    using MySqlConnector;
     using System.ComponentModel;
     using PELNERO.Common.DAL;
     
@@ -10,20 +10,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
     /// <summary>
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
-    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
-        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class QueriesTableAdapter : Component, ITransactionalQueriesTableAdapter {
-        
-        #region Transactional properties
-        protected IDbCommand[] CommandCollection {
-        	get { return this._commandCollection; }
-        }
-        #endregion
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
@@ -123,7 +110,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
                     System.Nullable<byte> SellerQualifiesForB2BVAT, 
                     ref System.Nullable<int> ErrorNo, 
                     ref string ErrorDesc) {
-            System.Data.SqlClient.SqlCommand command = ((System.Data.SqlClient.SqlCommand)(this.CommandCollection[5]));
+            MySqlConnector.MySqlCommand command = ((MySqlConnector.MySqlCommand)(this.CommandCollection[5]));
             if ((UserID.HasValue == true)) {
                 command.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
@@ -734,7 +721,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
                     System.Nullable<System.DateTime> eBayOfficialTime, 
                     ref System.Nullable<int> ErrorNo, 
                     ref string ErrorDesc) {
-            System.Data.SqlClient.SqlCommand command = ((System.Data.SqlClient.SqlCommand)(this.CommandCollection[6]));
+            MySqlConnector.MySqlCommand command = ((MySqlConnector.MySqlCommand)(this.CommandCollection[6]));
             if ((UserID.HasValue == true)) {
                 command.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }

@@ -27,7 +27,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object UpdateCustomerDetailsByEbayID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, string Name, string eBayBuyerID, string Notes, string CompanyName, string AddressLine1, string AddressLine2, string AddressLine3, string County, string PostCode, string CountryCode, string TelephoneNumber, string EmailAddress, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
-            global::System.Data.SqlClient.SqlCommand activeCommand = ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[0]));
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[0]));
             if ((UserID.HasValue == true)) {
                 activeCommand.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
@@ -164,7 +164,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object UpdateeBaySynchronisationDateByContextID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, System.Nullable<System.DateTime> LastSynchronisationDate, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
-            global::System.Data.SqlClient.SqlCommand activeCommand = ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[1]));
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[1]));
             if ((UserID.HasValue == true)) {
                 activeCommand.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
@@ -235,7 +235,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object UpdateOrderTransactionExternalTransactionByeBayOrderID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, string eBayOrderID, string TransactionID, string ItemID, string ExternalTransactionID, System.Nullable<System.DateTime> ExternalTransactionTime, System.Nullable<decimal> FeeOrCreditAmount, string FeeOrCreditAmountCurrencyCode, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
-            global::System.Data.SqlClient.SqlCommand activeCommand = ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[2]));
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[2]));
             if ((UserID.HasValue == true)) {
                 activeCommand.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
@@ -342,7 +342,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual object UpdateeBayTransactionExternalTransactionByeBayOrderID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, string TransactionID, System.Nullable<System.DateTime> Timestamp, string ItemID, string ExternalTransactionID, System.Nullable<System.DateTime> ExternalTransactionTime, System.Nullable<decimal> FeeOrCreditAmount, string FeeOrCreditAmountCurrencyCode, System.Nullable<decimal> PaymentOrRefundAmount, string PaymentOrRefundAmountCurrencyCode, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
-            global::System.Data.SqlClient.SqlCommand activeCommand = ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[3]));
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[3]));
             if ((UserID.HasValue == true)) {
                 activeCommand.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
@@ -461,7 +461,7 @@ namespace PELNERO.Client.BusinessLogic.eBayTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int UpdateeBayFeedbackByContextID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, string Role, string ItemID, string TransactionID, string CommentType, string CommentText, System.Nullable<System.DateTime> CommentTime, System.Nullable<byte> CommentReplaced, string CommentingUser, string FeedbackID, string FeedbackResponse, out System.Nullable<System.Guid> eBayFeedbackID, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
-            global::System.Data.SqlClient.SqlCommand activeCommand = ((global::System.Data.SqlClient.SqlCommand)(this.CommandCollection[4]));
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[4]));
             if ((UserID.HasValue == true)) {
                 activeCommand.Parameters[1].Value = ((System.Guid)(UserID.Value));
             }
