@@ -10,8 +10,6 @@ namespace PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService {
         ///</summary>
         public partial class VATRow : global::System.Data.DataRow {
             
-            private VATDataTable tableVAT;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetIsDefaultNull() {
                 this[this.tableVAT.IsDefaultColumn] = global::System.Convert.DBNull;
