@@ -95,7 +95,7 @@ namespace PELNERO.Client.BusinessLogic
                 }
 
                 string scriptText = sbScript.ToString();
-                if (!string.IsNullOrEmpty(scriptText))
+                if (!string.IsNullOrWhiteSpace(scriptText))
                 {
                     MySqlCommand execCmd = new MySqlCommand(scriptText, conn, trans);
                     execCmd.ExecuteNonQuery();
