@@ -10,7 +10,7 @@ DB_USER=pelnero DB_PASSWORD=pelnero
 
 install() {
   local need=""
-  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf; do
+  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf fonts-liberation; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
