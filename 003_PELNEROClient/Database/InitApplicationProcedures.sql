@@ -1695,6 +1695,42 @@ GO
 
 
 
+-- The application's versions (ApplicationSettingsTableAdapters): the program, as the central server offers it,
+-- and the local database.
+DROP PROCEDURE IF EXISTS RetrieveApplications
+GO
+CREATE PROCEDURE RetrieveApplications(
+    IN ApplicationID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT a.ApplicationID, a.Description, a.AvailableAppMajorVersionNo, a.AvailableAppMinorVersionNo,
+           a.DBMajorVersionNo, a.DBMinorVersionNo
+      FROM Application a
+     WHERE a.ApplicationID = ApplicationID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveApplicationSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveApplicationSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT a.ApplicationID, a.Description, a.AvailableAppMajorVersionNo, a.AvailableAppMinorVersionNo,
+           a.DBMajorVersionNo, a.DBMinorVersionNo
+      FROM Application a
+      JOIN Context c ON c.ApplicationID = a.ApplicationID
+     WHERE c.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
 -- ==========================================================================================
 -- Options: invoice, label and delivery note settings
 -- ==========================================================================================
