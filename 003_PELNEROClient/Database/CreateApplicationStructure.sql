@@ -7,7 +7,7 @@ GO
 -- ==========================================================================================
 
 -- Enum* columns hold EnumerationValue IDs (no foreign key); amounts are DECIMAL(19,4), flags TINYINT UNSIGNED.
-CREATE TABLE Customer (
+CREATE TABLE IF NOT EXISTS Customer (
     CustomerID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     CustomerNumber VARCHAR(25) NOT NULL,
@@ -67,7 +67,7 @@ CREATE TABLE Customer (
 )
 GO
 
-CREATE TABLE `Order` (
+CREATE TABLE IF NOT EXISTS `Order` (
     OrderID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     CustomerID CHAR(36) NOT NULL,
@@ -128,7 +128,7 @@ CREATE TABLE `Order` (
 )
 GO
 
-CREATE TABLE Invoice (
+CREATE TABLE IF NOT EXISTS Invoice (
     InvoiceID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     CustomerID CHAR(36) NOT NULL,
@@ -176,7 +176,7 @@ CREATE TABLE Invoice (
 )
 GO
 
-CREATE TABLE OrderInvoice (
+CREATE TABLE IF NOT EXISTS OrderInvoice (
     OrderID CHAR(36) NOT NULL,
     InvoiceID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
@@ -189,7 +189,7 @@ CREATE TABLE OrderInvoice (
 )
 GO
 
-CREATE TABLE Item (
+CREATE TABLE IF NOT EXISTS Item (
     ItemID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     OrderID CHAR(36) NOT NULL,
@@ -216,7 +216,7 @@ CREATE TABLE Item (
 )
 GO
 
-CREATE TABLE ItemeBayDetail (
+CREATE TABLE IF NOT EXISTS ItemeBayDetail (
     ItemeBayDetailID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     ItemID CHAR(36) NOT NULL,
@@ -259,7 +259,7 @@ GO
 -- Staging copies of the rows of the eBay download (DTO Order, Transaction, OrderTransaction), written by
 -- the DTO table adapters with the UserID/ContextID of the signed-in store; the import procedures turn them
 -- into customers, orders and items.
-CREATE TABLE eBayOrder (
+CREATE TABLE IF NOT EXISTS eBayOrder (
     eBayOrderStagingID CHAR(36) NOT NULL,
     UserID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
@@ -320,7 +320,7 @@ CREATE TABLE eBayOrder (
 GO
 
 -- utf8mb3: in utf8mb4 the 97 inline columns pass InnoDB's row size limit (8126 bytes).
-CREATE TABLE eBayTransaction (
+CREATE TABLE IF NOT EXISTS eBayTransaction (
     eBayTransactionStagingID CHAR(36) NOT NULL,
     UserID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
@@ -424,7 +424,7 @@ CREATE TABLE eBayTransaction (
 ) DEFAULT CHARSET=utf8mb3
 GO
 
-CREATE TABLE eBayOrderTransaction (
+CREATE TABLE IF NOT EXISTS eBayOrderTransaction (
     eBayOrderTransactionStagingID CHAR(36) NOT NULL,
     UserID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
@@ -760,7 +760,7 @@ GO
 -- ==========================================================================================
 
 -- One row of invoice settings per store (ContextID); Prefix/Suffix/NumericalPaddingLength/Number number the invoices.
-CREATE TABLE InvoiceSettings (
+CREATE TABLE IF NOT EXISTS InvoiceSettings (
     InvoiceSettingsID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,
     CompanyLogo LONGBLOB NULL,

@@ -20,8 +20,6 @@ namespace PELNERO.Tests.BusinessLogic
         {
             ApplicationIdentity.UserID = Guid.NewGuid();
             ApplicationIdentity.ContextID = Guid.NewGuid();
-            // The order procedures read enumeration descriptions; the table belongs to the central-server data.
-            TestDatabase.Execute("CREATE TABLE IF NOT EXISTS EnumerationValue (EnumerationValueID CHAR(36) NOT NULL PRIMARY KEY, Description VARCHAR(100) NULL, Value VARCHAR(100) NULL)");
             TestDatabase.Execute(string.Format(
                 "INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, DELFirstName, DELAddressLine1, DELPostCode, " +
                 "EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) VALUES ('{0}', '{1}', 'C0001', 'Ann', 'Smith', " +
