@@ -30,6 +30,20 @@ namespace PELNERO.Client.BusinessLogic
             }
         }
 
+        /// <summary>
+        /// Whether a user has been set up in the local database.
+        /// </summary>
+        public static bool HasUsers()
+        {
+            using (MySqlConnection connection = new MySqlConnection(Settings.Default.SolbeLixConnectionString))
+            using (MySqlCommand command = new MySqlCommand("RetrieveUserCount", connection))
+            {
+                command.CommandType = System.Data.CommandType.StoredProcedure;
+                connection.Open();
+                return Convert.ToInt64(command.ExecuteScalar()) > 0;
+            }
+        }
+
         public static void UpdateSettings(string applicationConnectionString, string masterConnectionString)
         {
             Settings.Default.SET_SolbeLixConnectionString(applicationConnectionString);

@@ -1731,6 +1731,95 @@ BEGIN
 END
 GO
 
+-- Log in (UserIdentityTableAdapters): the local user whose name and encrypted password match, and the stores
+-- the user works for.
+DROP PROCEDURE IF EXISTS RetrieveUserByUserNameAndPassword
+GO
+CREATE PROCEDURE RetrieveUserByUserNameAndPassword(
+    IN UserName VARCHAR(100),
+    IN Password LONGBLOB,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT u.UserID, u.UserName, u.FirstName, u.LastName
+      FROM `User` u
+     WHERE u.UserName = UserName AND u.Password = Password;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveContextsByUserID
+GO
+CREATE PROCEDURE RetrieveContextsByUserID(
+    IN UserID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT c.ContextID, c.Description, c.IsAutomaticDownload
+      FROM Context c
+     WHERE c.UserID = UserID
+     ORDER BY c.Description;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- First run: no user has been set up in this database yet.
+DROP PROCEDURE IF EXISTS RetrieveUserCount
+GO
+CREATE PROCEDURE RetrieveUserCount()
+BEGIN
+    SELECT COUNT(*) FROM `User`;
+END
+GO
+
+-- Licence checks (LicenseMachinesTableAdapters): the store's licensed machines as the central server sent them.
+DROP PROCEDURE IF EXISTS RetrieveLicenseMachinesByContextID
+GO
+CREATE PROCEDURE RetrieveLicenseMachinesByContextID(
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT lm.LicenseMachineID, lm.ContextID, lm.MachineID, lm.ComputerName, lm.StartDate, lm.ExpiryDate
+      FROM LicenseMachine lm
+     WHERE lm.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Start-up: the settings rows a store needs, made from its default enumeration values where it has none yet.
+DROP PROCEDURE IF EXISTS CreateDefaultDataByContextID
+GO
+CREATE PROCEDURE CreateDefaultDataByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE fontName, fontSize, pageSize CHAR(36);
+    SELECT MIN(ev.EnumerationValueID) INTO fontName FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND et.Description = 'Font Name' AND ev.IsDefault = 1;
+    SELECT MIN(ev.EnumerationValueID) INTO fontSize FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND et.Description = 'Font Size' AND ev.IsDefault = 1;
+    SELECT MIN(ev.EnumerationValueID) INTO pageSize FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND et.Description = 'Print Page Size' AND ev.IsDefault = 1;
+    IF fontName IS NOT NULL AND fontSize IS NOT NULL AND pageSize IS NOT NULL
+       AND NOT EXISTS (SELECT 1 FROM InvoiceSettings i WHERE i.ContextID = ContextID) THEN
+        INSERT INTO InvoiceSettings (InvoiceSettingsID, ContextID, EnumFontName, EnumFontSize, IsCombinedPackingSlip,
+               IsPrintAdditionalCopy, IsShowWebsiteURL, IsIncludeInvoiceNotes, NumericalPaddingLength, Number,
+               EnumPrintPageSize, IsShowBorder, PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight,
+               IsCalculateVATOnTotalValue, RoundByDecimalPlaces, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (UUID(), ContextID, fontName, fontSize, 0, 0, 1, 1, 6, 1, pageSize, 0, 1, 1, 1, 1, 0, 2,
+                UUID(), UserID, NOW(), UserID, NOW());
+    END IF;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
 -- ==========================================================================================
 -- Options: invoice, label and delivery note settings
 -- ==========================================================================================

@@ -29,7 +29,7 @@ namespace PELNERO.Client.BusinessLogic.SynchronisationDataTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.IDbCommand[19];
+            this._commandCollection = new global::System.Data.IDbCommand[20];
             this._commandCollection[0] = new global::MySqlConnector.MySqlCommand();
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Connection = new global::MySqlConnector.MySqlConnection(global::PELNERO.Client.BusinessLogic.Properties.Settings.Default.SolbeLixConnectionString);
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).CommandText = "CreateApplicationByApplicationID";
@@ -328,6 +328,15 @@ namespace PELNERO.Client.BusinessLogic.SynchronisationDataTableAdapters {
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[18])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@GridColumnDefinitionID", global::MySqlConnector.MySqlDbType.Guid, 36, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[18])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorNo", global::MySqlConnector.MySqlDbType.Int32, 4, global::System.Data.ParameterDirection.InputOutput, true, 10, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[18])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorDesc", global::MySqlConnector.MySqlDbType.VarChar, 4000, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[19] = new global::MySqlConnector.MySqlCommand();
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Connection = new global::MySqlConnector.MySqlConnection(global::PELNERO.Client.BusinessLogic.Properties.Settings.Default.SolbeLixConnectionString);
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).CommandText = "CreateDefaultDataByContextID";
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).CommandType = global::System.Data.CommandType.StoredProcedure;
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@RETURN_VALUE", global::MySqlConnector.MySqlDbType.Int32, 4, global::System.Data.ParameterDirection.Output, false, 10, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@UserID", global::MySqlConnector.MySqlDbType.Guid, 36, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ContextID", global::MySqlConnector.MySqlDbType.Guid, 36, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorNo", global::MySqlConnector.MySqlDbType.Int32, 4, global::System.Data.ParameterDirection.InputOutput, true, 10, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[19])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorDesc", global::MySqlConnector.MySqlDbType.VarChar, 4000, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2314,6 +2323,55 @@ namespace PELNERO.Client.BusinessLogic.SynchronisationDataTableAdapters {
             }
             else {
                 ErrorDesc = ((string)(activeCommand.Parameters[12].Value));
+            }
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int CreateDefaultDataByContextID(global::System.Nullable<global::System.Guid> UserID, global::System.Nullable<global::System.Guid> ContextID, out global::System.Nullable<int> ErrorNo, out string ErrorDesc) {
+            global::MySqlConnector.MySqlCommand activeCommand = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[19]));
+            if ((UserID.HasValue == true)) {
+                activeCommand.Parameters[1].Value = ((global::System.Guid)(UserID.Value));
+            }
+            else {
+                activeCommand.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ContextID.HasValue == true)) {
+                activeCommand.Parameters[2].Value = ((global::System.Guid)(ContextID.Value));
+            }
+            else {
+                activeCommand.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            activeCommand.Parameters[3].Value = global::System.DBNull.Value;
+            activeCommand.Parameters[4].Value = global::System.DBNull.Value;
+            global::System.Data.ConnectionState previousConnectionState = activeCommand.Connection.State;
+            if (((activeCommand.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                activeCommand.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = activeCommand.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    activeCommand.Connection.Close();
+                }
+            }
+            if (((activeCommand.Parameters[3].Value == null) 
+                        || (activeCommand.Parameters[3].Value.GetType() == typeof(global::System.DBNull)))) {
+                ErrorNo = new global::System.Nullable<int>();
+            }
+            else {
+                ErrorNo = new global::System.Nullable<int>(((int)(activeCommand.Parameters[3].Value)));
+            }
+            if (((activeCommand.Parameters[4].Value == null) 
+                        || (activeCommand.Parameters[4].Value.GetType() == typeof(global::System.DBNull)))) {
+                ErrorDesc = null;
+            }
+            else {
+                ErrorDesc = ((string)(activeCommand.Parameters[4].Value));
             }
             return returnValue;
         }

@@ -84,8 +84,8 @@ namespace PELNERO.Client.Controllers
                 PELNERO.Client.BusinessLogic.LicenseMachines.LicenseMachinesDataTable dt = 
                     adapter.GetData(
                         ApplicationIdentity.ContextID, 
-                        out errorNo, 
-                        out errorDesc);
+                        ref errorNo, 
+                        ref errorDesc);
                     
                 bool isAllowed = false;
                 foreach (PELNERO.Client.BusinessLogic.LicenseMachines.LicenseMachinesRow row in dt)
