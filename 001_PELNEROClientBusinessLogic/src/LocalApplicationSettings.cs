@@ -14,7 +14,7 @@ namespace PELNERO.Client.BusinessLogic
         private static ContextSettings.ContextSettingsRow _settingsRow;
         private static Guid? _settingsContextID;
 
-        private static ContextSettings.ContextSettingsRow SettingsRow
+        internal static ContextSettings.ContextSettingsRow SettingsRow
         {
             get
             {

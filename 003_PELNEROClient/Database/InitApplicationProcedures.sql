@@ -1567,7 +1567,7 @@ CREATE PROCEDURE RetrieveContextSettingsByContextID(
     INOUT ErrorNo INT,
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
-    SELECT c.ContextID, c.InstanceIdentity, c.LastLSSynchronisationDate
+    SELECT c.ContextID, c.Description, c.InstanceIdentity, c.LastLSSynchronisationDate, c.CreatedDate
       FROM Context c
      WHERE c.ContextID = ContextID;
     SET ErrorNo = 0;
@@ -1815,6 +1815,41 @@ BEGIN
         VALUES (UUID(), ContextID, fontName, fontSize, 0, 0, 1, 1, 6, 1, pageSize, 0, 1, 1, 1, 1, 0, 2,
                 UUID(), UserID, NOW(), UserID, NOW());
     END IF;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The store's eBay settings (eBaySettingsDataSetTableAdapters).
+DROP PROCEDURE IF EXISTS RetrieveeBaySettingsByContextID
+GO
+CREATE PROCEDURE RetrieveeBaySettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT s.eBaySettingID, s.eBayUserName, s.eBayTokenExpiryDate, s.LastSynchronisationDate,
+           s.IsAutomaticDownload, s.AutomaticDownloadFrequency, s.IsHideDownloadResults
+      FROM eBaySetting s
+     WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateIsAutomaticDownloadByContextID
+GO
+CREATE PROCEDURE UpdateIsAutomaticDownloadByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN IsAutomaticDownload TINYINT UNSIGNED,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    UPDATE eBaySetting s
+       SET s.IsAutomaticDownload = IsAutomaticDownload, s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+     WHERE s.ContextID = ContextID;
     SET ErrorNo = 0;
     SET ErrorDesc = NULL;
 END

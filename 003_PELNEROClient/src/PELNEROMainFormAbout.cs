@@ -44,7 +44,7 @@ namespace PELNERO.Client
 
 		private string GetLastSyncDateString()
 		{
-			return EncryptionHelper.Decrypt(SettingsRowProvider.Instance.SettingsRow.LastLSSynchronisationDate).ToLongDateString();
+			return ((System.DateTime)EncryptionHelper.Decrypt(SettingsRowProvider.Instance.SettingsRow.LastLSSynchronisationDate)).ToLongDateString();
 		}
 
         private void Forum_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -4,6 +4,7 @@ using PELNERO.Client.BusinessLogic;
 using PELNERO.Common.Exceptions;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Client.BusinessLogic.HardwareIdentity;
+using HardwareIdentity = PELNERO.Client.BusinessLogic.HardwareIdentity;
 using System.Windows.Forms;
 
 using PELNERO.Client.Resourses;

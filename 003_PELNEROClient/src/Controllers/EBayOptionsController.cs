@@ -1,0 +1,18 @@
+using PELNERO.Client.BusinessLogic;
+
+namespace PELNERO.Client.Controllers
+{
+    /// <summary>
+    /// The store's eBay download options.
+    /// </summary>
+    public class EBayOptionsController : BaseController
+    {
+        /// <summary>
+        /// Turns the automatic download on (1) or off (0) for the current store.
+        /// </summary>
+        public static void UpdateIsAutomaticDownload(byte mode)
+        {
+            eBaySettingsDataSet.UpdateIsAutomaticDownload(mode);
+        }
+    }
+}
