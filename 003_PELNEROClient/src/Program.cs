@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using PELNERO.Client.Controllers;
 
 namespace PELNERO.Client
 {
@@ -13,6 +14,8 @@ namespace PELNERO.Client
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            ControllerFactory.InitializeAll();
+            ControllerFactory.Controller<ApplicationController>.Instance.StartApplication();
         }
     }
 }
