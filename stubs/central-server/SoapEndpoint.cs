@@ -72,11 +72,11 @@ namespace PELNERO.Stubs.CentralServer
                 actions.Add(soap.Action);
             }
 
-            XmlSerializer[] serializers = XmlSerializer.FromMappings(mappings.ToArray());
+            // One mapping at a time: the mappings carry no keys, which several at once would need.
             for (int i = 0; i < operations.Count; i++)
             {
-                operations[i].Request = serializers[2 * i];
-                operations[i].Response = serializers[2 * i + 1];
+                operations[i].Request = XmlSerializer.FromMappings(new XmlMapping[] { mappings[2 * i] })[0];
+                operations[i].Response = XmlSerializer.FromMappings(new XmlMapping[] { mappings[2 * i + 1] })[0];
                 _operations[actions[i]] = operations[i];
             }
         }

@@ -50,7 +50,8 @@ namespace PELNERO.Stubs.CentralServer
         }
 
         /// <summary>
-        ///     The scripts whose version is newer than the database version given, oldest first.
+        ///     The scripts whose version is newer than the database version given, oldest first; a row carries the
+        ///     script's bytes, which is all the client's table holds.
         /// </summary>
         public AccountWizard.ApplicationDatabaseVersionByApplicationIDDataTable RetrieveDatabaseUpdateScript(int applicationMajorVersionNo,
             int applicationMinorVersionNo, int databaseMajorVersionNo, int databaseMinorVersionNo)
@@ -67,13 +68,7 @@ namespace PELNERO.Stubs.CentralServer
 
             AccountWizard.ApplicationDatabaseVersionByApplicationIDDataTable rows = new AccountWizard.ApplicationDatabaseVersionByApplicationIDDataTable();
             foreach (KeyValuePair<Version, string> script in scripts)
-            {
-                AccountWizard.ApplicationDatabaseVersionByApplicationIDRow row = rows.NewApplicationDatabaseVersionByApplicationIDRow();
-                row.DBMajorVersionNo = script.Key.Major;
-                row.DBMinorVersionNo = script.Key.Minor;
-                row.Script = File.ReadAllBytes(script.Value);
-                rows.AddApplicationDatabaseVersionByApplicationIDRow(row);
-            }
+                rows.AddApplicationDatabaseVersionByApplicationIDRow(File.ReadAllBytes(script.Value));
             return rows;
         }
     }
