@@ -7,10 +7,11 @@ cd "$(dirname "$0")"
 ROOT=$(pwd)
 export DISPLAY=${DISPLAY:-:99} MONO_IOMAP=all
 DB_USER=pelnero DB_PASSWORD=pelnero
+CENTRAL_SERVER=http://127.0.0.1:8731/CentralServer/ CENTRAL_SERVER_DIR=$ROOT/stubs/central-server/bin/Debug/net48
 
 install() {
   local need=""
-  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf; do
+  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf curl; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
@@ -34,6 +35,12 @@ services() {
   if ! pgrep -x cupsd >/dev/null; then /usr/sbin/cupsd; sleep 1; fi
   if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF
+  fi
+  # The stand-in for the maker's central server (stubs/central-server) on 127.0.0.1:8731.
+  if ! curl -sfI "$CENTRAL_SERVER" >/dev/null 2>&1; then
+    [ -f "$CENTRAL_SERVER_DIR/CentralServer.exe" ] || dotnet build stubs/central-server/CentralServer.csproj -v q -clp:NoSummary -nologo
+    (cd "$CENTRAL_SERVER_DIR" && nohup mono CentralServer.exe 8731 >>central-server.log 2>&1 &)
+    for i in $(seq 30); do curl -sfI "$CENTRAL_SERVER" >/dev/null 2>&1 && break; sleep 1; done
   fi
 }
 
