@@ -269,27 +269,73 @@ namespace PELNERO.Tests.BusinessLogic
         }
 
         [Fact]
-        public void SaveErrorReport_StoresTheReportAtTheStandIn()
+        public void SendErrorReport_StoresTheReportAtTheStandIn()
         {
             string marker = "Test failure " + Guid.NewGuid();
-            ErrorReport report = new ErrorReport();
-            report.Exception = new InvalidOperationException(marker).ToString();
-            report.ContextId = DemoShop.ToString();
-            report.MachineId = string.Empty;
-            Support().SaveErrorReport(report);
+            ApplicationSupportController support = new ApplicationSupportController();
+            ManualResetEvent sent = new ManualResetEvent(false);
+            support.SendErrorReportComplete += (sender, e) => sent.Set();
 
+            support.SendErrorReport(new InvalidOperationException(marker));
+
+            Assert.True(sent.WaitOne(30000));
             Assert.Contains(Directory.GetFiles(Path.Combine(_server.DataFolder, "errorreports")), file => File.ReadAllText(file).Contains(marker));
         }
 
         [Fact]
-        public void GetServerUrls_AreTheStandInsOwnRoot_AndCheckUpdate_FindsNoNewerVersion()
+        public void UpdateServerUrls_SavesChangedUrls_AndRaisesServerURLChanged()
         {
-            string service, application;
-            Support().GetServerUrls(out service, out application);
+            string urls = Path.Combine(_server.DataFolder, "serverurls.xml");
+            string stored = File.ReadAllText(urls);
+            const string other = "http://localhost:8731/CentralServer/";
+            // Mono's Save writes the user settings never set in this process as empty values: set them to what they are.
+            Settings.Default.URL_CreateToken = Settings.Default.URL_CreateToken;
+            Settings.Default.Setting = Settings.Default.Setting;
+            Settings.Default.Server_Primary = Settings.Default.Server_Primary;
+            Settings.Default.Server_Secondary = Settings.Default.Server_Secondary;
+            ApplicationSupportController support = new ApplicationSupportController();
+            int changed = 0;
+            support.ServerURLChanged += () => changed++;
+            try
+            {
+                File.WriteAllText(urls, "<ServerUrls Primary=\"" + CentralServerFixture.Root + "\" Secondary=\"" + other + "\" />");
 
-            Assert.Equal(CentralServerFixture.Root, service);
-            Assert.Equal(CentralServerFixture.Root, application);
-            Assert.Equal(UpdateStatus.NoUpdates, Support().CheckUpdate(new ApplicationManifest()));
+                support.UpdateServerUrls();
+                Assert.Equal(1, changed);
+                Settings.Default.Reload();
+                Assert.Equal(CentralServerFixture.Root, Settings.Default.Server_Primary_1_1);
+                Assert.Equal(other, Settings.Default.Server_Secondary_1_1);
+
+                support.UpdateServerUrls();
+                Assert.Equal(1, changed);
+            }
+            finally
+            {
+                File.WriteAllText(urls, stored);
+                support.UpdateServerUrls();
+            }
+            Assert.Equal(2, changed);
+            Assert.Equal(CentralServerFixture.Root, Settings.Default.Server_Secondary_1_1);
+        }
+
+        [Fact]
+        public void CheckUpdate_ReportsAStoredVersionOnlyWhenItIsNewer()
+        {
+            string update = Path.Combine(_server.DataFolder, "update.xml");
+            string stored = File.ReadAllText(update);
+            ApplicationSupportController support = new ApplicationSupportController();
+            try
+            {
+                Assert.Equal(UpdateStatus.NoUpdates, support.CheckUpdate());
+
+                Version client = typeof(ApplicationSupportController).Assembly.GetName().Version;
+                File.WriteAllText(update, "<Update Version=\"" + client.Major + "." + (client.Minor + 1) + "\" />");
+                Assert.Equal(UpdateStatus.NewVersionAvailable, support.CheckUpdate());
+            }
+            finally
+            {
+                File.WriteAllText(update, stored);
+            }
         }
 
         [Fact]
