@@ -39,7 +39,7 @@ services() {
   # The stand-in for the maker's central server (stubs/central-server) on 127.0.0.1:8731.
   if ! curl -sfI "$CENTRAL_SERVER" >/dev/null 2>&1; then
     [ -f "$CENTRAL_SERVER_DIR/CentralServer.exe" ] || dotnet build stubs/central-server/CentralServer.csproj -v q -clp:NoSummary -nologo
-    (cd "$CENTRAL_SERVER_DIR" && nohup mono CentralServer.exe 8731 >>central-server.log 2>&1 &)
+    (cd "$CENTRAL_SERVER_DIR" && nohup mono CentralServer.exe 8731 >>central-server.log 2>&1 &) >/dev/null 2>&1 </dev/null
     for i in $(seq 30); do curl -sfI "$CENTRAL_SERVER" >/dev/null 2>&1 && break; sleep 1; done
   fi
 }
