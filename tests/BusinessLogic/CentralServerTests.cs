@@ -338,21 +338,22 @@ namespace PELNERO.Tests.BusinessLogic
             }
         }
 
+        // Job 4: the database takes the update scripts the server has for a newer version, and only those.
         [Fact]
-        public void RetrieveDatabaseUpdateScript_HandsOutTheScriptsNewerThanTheDatabase()
+        public void UpdateDatabase_RunsTheScriptsNewerThanTheDatabase()
         {
+            new PELNERO.Tests.Database.TestDatabase();
             string scripts = Path.Combine(_server.DataFolder, "scripts");
             Directory.CreateDirectory(scripts);
-            string older = Path.Combine(scripts, "97.1.sql"), newer = Path.Combine(scripts, "97.3.sql");
-            File.WriteAllText(older, "SELECT 1;");
-            File.WriteAllText(newer, "SELECT 3;");
+            string older = Path.Combine(scripts, "1.0.sql"), newer = Path.Combine(scripts, "1.1.sql");
+            File.WriteAllText(older, "UPDATE Application SET Description = 'older script'");
+            File.WriteAllText(newer, "UPDATE Application SET DBMinorVersionNo = 1");
             try
             {
-                AccountWizard.ApplicationDatabaseVersionByApplicationIDDataTable rows = Support().RetrieveDatabaseUpdateScript(1, 0, 97, 2);
+                new ApplicationSupportController().UpdateDatabase();
 
-                Assert.Equal(1, rows.Count);
-                Assert.Equal("SELECT 3;", System.Text.Encoding.UTF8.GetString(rows[0].Script));
-                Assert.Equal(0, Support().RetrieveDatabaseUpdateScript(1, 0, 97, 3).Count);
+                Assert.Equal(1, Convert.ToInt32(PELNERO.Tests.Database.TestDatabase.Scalar("SELECT DBMinorVersionNo FROM Application")));
+                Assert.Equal("PELNERO", PELNERO.Tests.Database.TestDatabase.Scalar("SELECT Description FROM Application"));
             }
             finally
             {
