@@ -6,7 +6,7 @@ using PELNERO.Common.Exceptions;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Client.BusinessLogic;
 using System.Xml;
-using System.Data.SqlClient;
+using MySqlConnector;
 
 namespace PELNERO.Client.Controllers {
   class DatabaseController : BaseController {
@@ -60,11 +60,11 @@ namespace PELNERO.Client.Controllers {
     public void SetupApplicationDatabaseForAlternativeServer(string sqlServerName, string userId, string password) {
         SetupApplicationDatabase(sqlServerName, userId, password);
         SaveConnectionStringsToConfig(sqlServerName, userId, password);
-        SqlConnection.ClearAllPools();
+        MySqlConnection.ClearAllPools();
     }
 
     private void SetupApplicationDatabase(string sqlServerName, string userId, string password) {
-      string connectionString2Sys = GenerateConnectionString(sqlServerName, "master", userId, password);
+      string connectionString2Sys = GenerateConnectionString(sqlServerName, "mysql", userId, password);
       if (!Database.IsConnectionValid(connectionString2Sys)) {
         ExceptionHandler.Instance.ThrewBusinessException("The connection data you provided incorrect! Please modify them and try again.");
       }
@@ -75,7 +75,7 @@ namespace PELNERO.Client.Controllers {
         SendInfoMessage("Creating database");
         try {
           CreateDatabaseAtServer(sqlServerName, userId, password);
-        } catch (SqlException ex) {
+        } catch (MySqlException ex) {
           if (ex.Message.Contains("CREATE DATABASE permission denied"))
             ExceptionHandler.Instance.ThrewBusinessException("Sorry, but you don't have permissions to create application's database!\n" +
                 "Please check your account's permissions.");
@@ -91,7 +91,7 @@ namespace PELNERO.Client.Controllers {
       string appConnString = GenerateConnectionString(sqlServerName, APPLICATION_DATABASE_NAME, userId, password);
       SaveConnectionStringToConfig("PELNERO.Client.BusinessLogic.Properties.Settings.SolbeLixConnectionString", appConnString);
 
-      string masterConnString = GenerateConnectionString(sqlServerName, "master", userId, password);
+      string masterConnString = GenerateConnectionString(sqlServerName, "mysql", userId, password);
       SaveConnectionStringToConfig("PELNERO.Client.BusinessLogic.Properties.Settings.SolbeLixMasterDBConnectionString", masterConnString);
 
       Database.UpdateSettings(appConnString, masterConnString);
