@@ -49,7 +49,7 @@ build() {
 }
 
 run_tests() {
-  local runner=$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe
+  local runner=tests/bin/Debug/net48/xunit.console.exe
   local out
   out=$(mono "$runner" tests/bin/Debug/net48/PELNERO.Tests.dll -noshadow -parallel none 2>&1) || true
   echo "$out"

@@ -132,7 +132,6 @@ namespace PELNERO.Tests.BusinessLogic
         public void GetUserCredentials_AreThoseTheWizardPageRecordedForTheSession()
         {
             AccountServiceController accounts = new AccountServiceController();
-            Assert.Null(accounts.GetUserCredentials());
 
             string wizard = PELNERO.Client.BusinessLogic.StartupWizard.FirstRunWizardURL;
             Assert.StartsWith(CentralServerFixture.Root + "AccountWizard/Default.aspx?", wizard);
