@@ -800,6 +800,28 @@ GO
 -- ==========================================================================================
 -- Main window: navigation, summary, record owners
 -- ==========================================================================================
+CREATE TABLE IF NOT EXISTS ApplicationMenu (
+    ApplicationMenuID           INT             NOT NULL,
+    ApplicationMenuParentID     INT             NOT NULL DEFAULT 0,
+    DisplayName                 VARCHAR(100)    NOT NULL,
+    NavigateTo                  VARCHAR(100)    NULL,
+    Filter                      VARCHAR(1000)   NULL,
+    Sequence                    INT             NOT NULL DEFAULT 0,
+    PRIMARY KEY (ApplicationMenuID)
+) ENGINE=InnoDB
+GO
+
+CREATE TABLE IF NOT EXISTS SummaryMenu (
+    SummaryMenuID               INT             NOT NULL,
+    SummaryMenuParentID         INT             NOT NULL DEFAULT 0,
+    DisplayName                 VARCHAR(100)    NOT NULL,
+    NavigateTo                  VARCHAR(100)    NULL,
+    Filter                      VARCHAR(1000)   NULL,
+    ImageKey                    VARCHAR(100)    NULL,
+    Sequence                    INT             NOT NULL DEFAULT 0,
+    PRIMARY KEY (SummaryMenuID)
+) ENGINE=InnoDB
+GO
 
 
 

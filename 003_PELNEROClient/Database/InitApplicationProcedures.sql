@@ -1950,6 +1950,124 @@ GO
 -- ==========================================================================================
 -- Main window: navigation, summary, record owners
 -- ==========================================================================================
+DROP PROCEDURE IF EXISTS CountMenuRecords
+GO
+CREATE PROCEDURE CountMenuRecords(
+    IN MenuID INT,
+    IN ContextID CHAR(36),
+    IN IsArchive TINYINT UNSIGNED,
+    IN NavigateTo VARCHAR(100),
+    IN Filter VARCHAR(1000))
+BEGIN
+    DECLARE sqlText TEXT DEFAULT NULL;
+    IF NavigateTo = 'grdCustomers' THEN
+        SET sqlText = 'INSERT INTO tMenuCount (MenuID, Counted) SELECT ?, COUNT(*) FROM Customer c WHERE c.ContextID = ? AND c.IsArchived = ? ';
+    ELSEIF NavigateTo = 'grdOrders' THEN
+        SET sqlText = 'INSERT INTO tMenuCount (MenuID, Counted) SELECT ?, COUNT(*) FROM `Order` o JOIN Customer c ON c.CustomerID = o.CustomerID WHERE o.ContextID = ? AND o.IsArchived = ? ';
+    ELSEIF NavigateTo = 'grdInvoices' THEN
+        SET sqlText = 'INSERT INTO tMenuCount (MenuID, Counted) SELECT ?, COUNT(*) FROM Invoice i WHERE i.ContextID = ? AND i.IsArchived = ? ';
+    END IF;
+    IF sqlText IS NOT NULL THEN
+        SET sqlText = CONCAT(sqlText, COALESCE(Filter, ''));
+        PREPARE countStatement FROM sqlText;
+        EXECUTE countStatement USING MenuID, ContextID, IsArchive;
+        DEALLOCATE PREPARE countStatement;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveNavigationMenu
+GO
+CREATE PROCEDURE RetrieveNavigationMenu(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN IsArchive TINYINT UNSIGNED,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE done INT DEFAULT 0;
+    DECLARE menuID INT;
+    DECLARE menuNavigateTo VARCHAR(100);
+    DECLARE menuFilter VARCHAR(1000);
+    DECLARE menuCursor CURSOR FOR SELECT m.ApplicationMenuID, m.NavigateTo, m.Filter FROM ApplicationMenu m;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+    DROP TEMPORARY TABLE IF EXISTS tMenuCount;
+    CREATE TEMPORARY TABLE tMenuCount (MenuID INT NOT NULL, Counted INT NOT NULL);
+    OPEN menuCursor;
+    countLoop: LOOP
+        FETCH menuCursor INTO menuID, menuNavigateTo, menuFilter;
+        IF done = 1 THEN
+            LEAVE countLoop;
+        END IF;
+        CALL CountMenuRecords(menuID, ContextID, COALESCE(IsArchive, 0), menuNavigateTo, menuFilter);
+    END LOOP;
+    CLOSE menuCursor;
+    SELECT m.ApplicationMenuID, m.ApplicationMenuParentID, m.DisplayName, m.NavigateTo, m.Filter,
+           COALESCE(t.Counted, 0) AS CountedRecords
+    FROM ApplicationMenu m
+    LEFT JOIN tMenuCount t ON t.MenuID = m.ApplicationMenuID
+    ORDER BY m.Sequence, m.ApplicationMenuID;
+    DROP TEMPORARY TABLE IF EXISTS tMenuCount;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveSummaryMenu
+GO
+CREATE PROCEDURE RetrieveSummaryMenu(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN IsArchive TINYINT UNSIGNED,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE done INT DEFAULT 0;
+    DECLARE menuID INT;
+    DECLARE menuNavigateTo VARCHAR(100);
+    DECLARE menuFilter VARCHAR(1000);
+    DECLARE menuCursor CURSOR FOR SELECT s.SummaryMenuID, s.NavigateTo, s.Filter FROM SummaryMenu s;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET done = 1;
+    DROP TEMPORARY TABLE IF EXISTS tMenuCount;
+    CREATE TEMPORARY TABLE tMenuCount (MenuID INT NOT NULL, Counted INT NOT NULL);
+    OPEN menuCursor;
+    countLoop: LOOP
+        FETCH menuCursor INTO menuID, menuNavigateTo, menuFilter;
+        IF done = 1 THEN
+            LEAVE countLoop;
+        END IF;
+        CALL CountMenuRecords(menuID, ContextID, COALESCE(IsArchive, 0), menuNavigateTo, menuFilter);
+    END LOOP;
+    CLOSE menuCursor;
+    SELECT s.SummaryMenuID, s.SummaryMenuParentID,
+           CASE WHEN t.MenuID IS NULL THEN s.DisplayName ELSE CONCAT(s.DisplayName, ' (', t.Counted, ')') END AS DisplayName,
+           s.NavigateTo, s.Filter, s.ImageKey,
+           ROW_NUMBER() OVER (ORDER BY s.Sequence, s.SummaryMenuID) AS RowNumber
+    FROM SummaryMenu s
+    LEFT JOIN tMenuCount t ON t.MenuID = s.SummaryMenuID
+    ORDER BY s.Sequence, s.SummaryMenuID;
+    DROP TEMPORARY TABLE IF EXISTS tMenuCount;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveRecordOwnersByContextID
+GO
+CREATE PROCEDURE RetrieveRecordOwnersByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ro.EnumRecordOwner, ev.Value AS EnumRecordOwnerValue, ro.Logo AS RecordOwnerLogo
+    FROM RecordOwner ro
+    JOIN EnumerationValue ev ON ev.EnumerationValueID = ro.EnumRecordOwner
+    WHERE ro.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
 
 
 

@@ -38,6 +38,22 @@ GO
 -- ==========================================================================================
 -- Main window: navigation, summary, record owners
 -- ==========================================================================================
+INSERT IGNORE INTO ApplicationMenu (ApplicationMenuID, ApplicationMenuParentID, DisplayName, NavigateTo, Filter, Sequence) VALUES
+    (1, 0, 'Customers', 'grdCustomers', '', 1),
+    (2, 0, 'Orders', 'grdOrders', '', 2),
+    (3, 2, 'Not Despatched', 'grdOrders', 'AND o.DespatchDate IS NULL', 3),
+    (4, 2, 'Despatched', 'grdOrders', 'AND o.DespatchDate IS NOT NULL', 4),
+    (5, 0, 'Invoices', 'grdInvoices', '', 5)
+GO
+
+INSERT IGNORE INTO SummaryMenu (SummaryMenuID, SummaryMenuParentID, DisplayName, NavigateTo, Filter, ImageKey, Sequence) VALUES
+    (1, 0, 'Customers', 'grdCustomers', '', 'Customers', 1),
+    (2, 0, 'Orders', 'grdOrders', '', 'Orders', 2),
+    (3, 2, 'Not Despatched', 'grdOrders', 'AND o.DespatchDate IS NULL', 'Orders', 3),
+    (4, 2, 'Despatched', 'grdOrders', 'AND o.DespatchDate IS NOT NULL', 'Orders', 4),
+    (5, 0, 'Invoices', 'grdInvoices', '', 'Invoices', 5),
+    (6, 0, 'Customise Grid Columns', 'CustomiseOrderGrid', NULL, 'Options', 6)
+GO
 
 
 

@@ -313,11 +313,11 @@ namespace PELNERO.Client
 
         private bool CheckIsOnline()
         {
-            if (!Common.ConnectionHelper.Instance.IsOnline)
+            if (!PELNERO.Common.ConnectionHelper.Instance.IsOnline)
             {
                 ControllerFactory.Controller<ApplicationController>.Instance.SetupConnectionMode_Silently();
 
-                if (!Common.ConnectionHelper.Instance.IsOnline)
+                if (!PELNERO.Common.ConnectionHelper.Instance.IsOnline)
                 {
                     PerformApplicationOfflineActions();
                     return false;

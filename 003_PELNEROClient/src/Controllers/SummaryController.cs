@@ -32,7 +32,7 @@ namespace PELNERO.Client.Controllers
         {
             int? returnValue = null;
             string exceptionMessage = null;
-            SummaryDataSetTableAdapters.SummaryTableAdapter
+            PELNERO.Client.BusinessLogic.SummaryDataSetTableAdapters.SummaryTableAdapter
                 adapter = new PELNERO.Client.BusinessLogic.SummaryDataSetTableAdapters.SummaryTableAdapter();
             // The tree view controller's archiving flag is passed in, so the rows returned depend
             // on it.

@@ -130,7 +130,7 @@ namespace PELNERO.Client.MainFormElements
 
         private void AddGridsModulesView()
         {
-            AddModuleView<Customers>(docCustomers.Body, ref customersModule, "selected customer");
+            AddModuleView<SolbeLix.UserControls.Modules.Customers>(docCustomers.Body, ref customersModule, "selected customer");
             AddModuleView<SoldItems>(docOrders.Body, ref soldItemsModule, "selected orders");
             AddModuleView<Invoices>(docInvoices.Body, ref invoicesModule, "selected invoice");
         }
