@@ -117,7 +117,6 @@ namespace PELNERO.Client.Controllers
                 nextRow += displaySize.Height + 2;
             }
             if (image != null) image.Dispose();
-            fontLink.Dispose();
         }
     }
 }

@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using PELNERO.Client.BusinessLogic;
+using PELNERO.Client.BusinessLogic.CentralServer;
+using PELNERO.Client.Controllers;
+using PELNERO.Client.Controllers.Messages;
+using PELNERO.Client.MainFormElements.Modules;
+using PELNERO.Common;
+using PELNERO.Tests.BusinessLogic;
+using PELNERO.Tests.Database;
+using Xunit;
+using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
+
+namespace PELNERO.Tests.Client
+{
+    /// <summary>
+    /// The main window's pieces behind the licence gate: a store synced from the central-server stand-in
+    /// into the test database, ApplicationIdentity set to it, and its customers, orders and invoices seeded.
+    /// </summary>
+    [Collection("CentralServer")]
+    public class MainWindowTests
+    {
+        private static readonly Guid DemoUserID = new Guid("7a1c3e52-5d0b-4f7e-9a61-2b8e4f0c9d11");
+        private static readonly Guid DemoShop = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c201");
+        private static readonly Guid DemoOutlet = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c202");
+
+        private static void SyncedShop()
+        {
+            new TestDatabase();
+            NameValueCollection fields = new NameValueCollection();
+            fields["SessionID"] = ClientIdentity.SessionID.ToString();
+            fields["Username"] = "demo";
+            fields["Password"] = "demo";
+            fields["Store"] = DemoShop.ToString();
+            fields["SignIn"] = "Sign in";
+            new WebClient().UploadValues(CentralServerFixture.Root + "AccountWizard/Default.aspx", fields);
+            Assert.True(ControllerFactory.Controller<StartupController>.Instance.InstallUserCredentials());
+            new AccountServiceController().UpdateIsAvailableUpdateByContextID(DemoShop, true);
+            ControllerFactory.Controller<SyncronizationController>.Instance.PerformSyncronizations(DemoShop);
+            ApplicationIdentity.UserID = DemoUserID;
+            ApplicationIdentity.ContextID = DemoShop;
+        }
+
+        private static string Seed(Guid store, string table, string number, bool archived, string extra = "")
+        {
+            string id = Guid.NewGuid().ToString();
+            string owner = TestDatabase.Scalar("SELECT EnumRecordOwner FROM RecordOwner WHERE ContextID = '" + DemoShop + "' LIMIT 1").ToString();
+            string common = "'" + store + "', '" + owner + "', " + (archived ? 1 : 0) + ", UUID(), '" + DemoUserID + "', NOW(), '" + DemoUserID + "', NOW()";
+            if (table == "Customer")
+                TestDatabase.Execute("INSERT INTO Customer (CustomerID, CustomerNumber, LastName, ContextID, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) VALUES ('" + id + "', '" + number + "', 'Buyer', " + common + ")");
+            else if (table == "Order")
+                TestDatabase.Execute("INSERT INTO `Order` (OrderID, CustomerID, OrderNumber, DespatchDate, ContextID, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) VALUES ('" + id + "', '" + extra + "', '" + number + "', " + (number.EndsWith("D") ? "NOW()" : "NULL") + ", " + common + ")");
+            else
+                TestDatabase.Execute("INSERT INTO Invoice (InvoiceID, CustomerID, InvoiceNumber, InvoiceDate, ContextID, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) VALUES ('" + id + "', '" + extra + "', '" + number + "', NOW(), " + common + ")");
+            return id;
+        }
+
+        /// <summary>Two customers (one archived), three orders (one despatched, one archived), one invoice.</summary>
+        private static void SeedShopRecords()
+        {
+            string customer = Seed(DemoShop, "Customer", "C1", false);
+            Seed(DemoShop, "Customer", "C2", true);
+            Seed(DemoShop, "Order", "O1", false, customer);
+            Seed(DemoShop, "Order", "O2D", false, customer);
+            Seed(DemoShop, "Order", "O3", true, customer);
+            Seed(DemoShop, "Invoice", "I1", false, customer);
+        }
+
+        private static List<string> NodeTexts(TreeNodeCollection nodes)
+        {
+            List<string> texts = new List<string>();
+            foreach (TreeNode node in nodes)
+            {
+                texts.Add(node.Text);
+                texts.AddRange(NodeTexts(node.Nodes).Select(t => "  " + t));
+            }
+            return texts;
+        }
+
+        // Job 7: the tree lists the store's nodes with their counts; the archived view counts the archived records.
+        [Fact]
+        public void NavigationTree_ListsTheStoresNodes_AndTheArchivedView()
+        {
+            SyncedShop();
+            SeedShopRecords();
+            TreeView tree = new TreeView();
+            TreeViewController controller = ControllerFactory.Controller<TreeViewController>.Instance;
+            try
+            {
+                controller.ChangesNodes(tree, 0);
+                controller.CreateNodes(tree);
+                Assert.Equal(new[] { "Customers(1)", "Orders(2)", "  Not Despatched(1)", "  Despatched(1)", "Invoices(1)" }, NodeTexts(tree.Nodes));
+                Assert.Equal("AND o.DespatchDate IS NULL", tree.Nodes[1].Nodes[0].Tag.ToString());
+
+                controller.ChangesNodes(tree, 1);
+                Assert.Equal(new[] { "Customers(1)", "Orders(1)", "  Not Despatched(1)", "  Despatched(0)", "Invoices(0)" }, NodeTexts(tree.Nodes));
+            }
+            finally
+            {
+                controller.ChangesNodes(tree, 0);
+            }
+        }
+
+        // Job 7: the summary page shows the store's counts; category links carry the grid and its filter.
+        [Fact]
+        public void SummaryPage_ShowsTheStoresCounts()
+        {
+            SyncedShop();
+            SeedShopRecords();
+            Summary summary = new Summary();
+            summary.Size = new System.Drawing.Size(900, 600);
+            summary.CreateControl();
+
+            EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("ChangeSummary"));
+            DateTime until = DateTime.Now.AddSeconds(20);
+            while (!summary.Controls.OfType<Label>().Any(l => l.Tag != null) && DateTime.Now < until)
+                Application.DoEvents();
+
+            List<Label> links = summary.Controls.OfType<Label>().Where(l => l.Tag != null).ToList();
+            Assert.Equal(new[] { "Customers (1)", "Orders (2)", "Not Despatched (1)", "Despatched (1)", "Invoices (1)", "Customise Grid Columns" }, links.Select(l => l.Text));
+            Assert.Equal(new[] { "grdOrders", "AND o.DespatchDate IS NOT NULL" }, (string[])links[3].Tag);
+            Assert.Equal("CustomiseOrderGrid", links[5].Tag);
+            summary.Dispose();
+        }
+
+        // The synced store's record owners: the PELNERO owner is found among them; an unknown owner has no logo.
+        [Fact]
+        public void RecordOwners_FindThePELNEROOwner()
+        {
+            SyncedShop();
+            object pelnero = TestDatabase.Scalar("SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = '" + DemoShop + "' AND Value = 'PELNERO' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-000000000009'");
+
+            RecordOwnerController controller = new RecordOwnerController();
+            Assert.Equal(new Guid(pelnero.ToString()), controller.PELNERORecordOwnerID);
+            Assert.Null(controller.GetImageByID(Guid.NewGuid()));
+        }
+
+        // Job 13: the store panel's request syncs the other store and answers that it is done, so the window
+        // reloads for it; the tree then counts that store's records.
+        [Fact]
+        public void StoreSwitch_SyncsTheStore_AndTheTreeShowsIt()
+        {
+            SyncedShop();
+            SeedShopRecords();
+            Assert.NotNull(ControllerFactory.Controller<StoreSyncController>.Instance);
+            new AccountServiceController().UpdateIsAvailableUpdateByContextID(DemoOutlet, true);
+            List<Guid> completed = new List<Guid>();
+            RecieveDispatchedMessageEventHandler<SyncStoreDataCompleteMessage> receiver = m => completed.Add(m.ContextId);
+            EventDispatcher<SyncStoreDataCompleteMessage>.RecieveDispatchedMessage += receiver;
+            try
+            {
+                EventDispatcher<SyncStoreDataMessage>.SendDispatchedMessage(new SyncStoreDataMessage(DemoOutlet));
+            }
+            finally
+            {
+                EventDispatcher<SyncStoreDataCompleteMessage>.RecieveDispatchedMessage -= receiver;
+            }
+
+            Assert.Equal(new[] { DemoOutlet }, completed);
+            Assert.Equal("Demo Outlet", TestDatabase.Scalar("SELECT Description FROM Context WHERE ContextID = '" + DemoOutlet + "'"));
+
+            ApplicationIdentity.ContextID = DemoOutlet;
+            TreeView tree = new TreeView();
+            ControllerFactory.Controller<TreeViewController>.Instance.CreateNodes(tree);
+            Assert.Equal(new[] { "Customers(0)", "Orders(0)", "  Not Despatched(0)", "  Despatched(0)", "Invoices(0)" }, NodeTexts(tree.Nodes));
+        }
+    }
+}
