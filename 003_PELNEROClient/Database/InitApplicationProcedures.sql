@@ -1959,6 +1959,296 @@ GO
 -- Grids: customers, orders, invoices, items, grid columns
 -- ==========================================================================================
 
+DROP PROCEDURE IF EXISTS RetrieveGridPage;
+-- One page of a grid: the given column list, FROM clause, filter and sort (SQL-Server syntax from the client, run
+-- under sql_mode MSSQL so [x] identifiers parse); archived rows only when IsArchive = 1. The rows go to a temporary
+-- table numbered in sort order; the result is the asked page (all rows when PageLength is 0) with GridRowNo last.
+CREATE PROCEDURE RetrieveGridPage(IN ContextID CHAR(36), IN ColumnList TEXT, IN FromClause TEXT, IN ContextColumn VARCHAR(100),
+    IN ArchiveColumn VARCHAR(100), IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN DefaultOrder VARCHAR(200),
+    IN PageLength INT, INOUT CurrentPage INT, IN IsArchive TINYINT UNSIGNED, OUT RecordCount INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE oldMode VARCHAR(1000) DEFAULT @@SESSION.sql_mode;
+    DECLARE pageCount INT;
+    DECLARE EXIT HANDLER FOR SQLEXCEPTION
+    BEGIN
+        GET DIAGNOSTICS CONDITION 1 ErrorDesc = MESSAGE_TEXT;
+        SET SESSION sql_mode = oldMode;
+        SET ErrorNo = 50020;
+    END;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    DROP TEMPORARY TABLE IF EXISTS GridRows;
+    SET SESSION sql_mode = 'MSSQL';
+    PREPARE gridStatement FROM CONCAT('CREATE TEMPORARY TABLE GridRows AS SELECT ', ColumnList,
+        ', ROW_NUMBER() OVER (ORDER BY ', COALESCE(NULLIF(TRIM(OrderColumn), ''), DefaultOrder), ') AS GridRowNo ',
+        FromClause, ' WHERE ', ContextColumn, ' = ? AND (', ArchiveColumn, ' = 0 OR ? = 1) ', COALESCE(Filter, ''));
+    EXECUTE gridStatement USING ContextID, COALESCE(IsArchive, 0);
+    DEALLOCATE PREPARE gridStatement;
+    SET SESSION sql_mode = oldMode;
+    SET RecordCount = (SELECT COUNT(*) FROM GridRows);
+    IF COALESCE(PageLength, 0) > 0 THEN
+        SET pageCount = GREATEST(CEIL(RecordCount / PageLength), 1);
+        SET CurrentPage = LEAST(GREATEST(COALESCE(CurrentPage, 1), 1), pageCount);
+    ELSE
+        SET CurrentPage = 1;
+    END IF;
+    SELECT * FROM GridRows
+    WHERE COALESCE(PageLength, 0) <= 0 OR GridRowNo BETWEEN (CurrentPage - 1) * PageLength + 1 AND CurrentPage * PageLength
+    ORDER BY GridRowNo;
+    DROP TEMPORARY TABLE IF EXISTS GridRows;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveCustomersByContextID;
+-- The customers grid (Customers.RetrieveCustomers); the id column comes first.
+CREATE PROCEDURE RetrieveCustomersByContextID(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN IsArchive TINYINT UNSIGNED, OUT RecordCount INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'c.CustomerID AS `c.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, c.Notes AS `c.[Notes]`, c.EnumRecordOwner AS `c.[EnumRecordOwner]`, c.IsArchived AS `c.[IsArchived]`',
+        'FROM Customer c', 'c.ContextID', 'c.IsArchived', Filter, OrderColumn, 'c.CustomerNumber',
+        PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveCustomerOrdersByContextID;
+-- The orders grid (CustomerOrders.CustomerOrders) with the customer's name.
+CREATE PROCEDURE RetrieveCustomerOrdersByContextID(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN IsArchive TINYINT UNSIGNED, OUT RecordCount INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'o.OrderID AS `o.[OrderID]`, o.OrderNumber AS `o.[OrderNumber]`, o.OrderDate AS `o.[OrderDate]`, o.CustomerID AS `o.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, o.NetAmount AS `o.[NetAmount]`, lst.Value AS `lst.[Value]`, ost.Value AS `ost.[Value]`, o.Notes AS `o.[Notes]`, o.EnumRecordOwner AS `o.[EnumRecordOwner]`, o.IsArchived AS `o.[IsArchived]`',
+        'FROM `Order` o JOIN Customer c ON c.CustomerID = o.CustomerID LEFT JOIN EnumerationValue lst ON lst.EnumerationValueID = o.EnumLocalOrderStatus LEFT JOIN EnumerationValue ost ON ost.EnumerationValueID = o.EnumOnlineOrderStatus',
+        'o.ContextID', 'o.IsArchived', Filter, OrderColumn, 'o.OrderNumber',
+        PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveCustomerInvoicesByContextID;
+-- The invoices grid (CustomerOrders.CustomerInvoices); the invoice's customer is fncd.
+CREATE PROCEDURE RetrieveCustomerInvoicesByContextID(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN IsArchive TINYINT UNSIGNED, OUT RecordCount INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'i.InvoiceID AS `i.[InvoiceID]`, i.InvoiceNumber AS `i.[InvoiceNumber]`, i.InvoiceDate AS `i.[InvoiceDate]`, fncd.CustomerID AS `fncd.[CustomerID]`, fncd.CustomerNumber AS `fncd.[CustomerNumber]`, fncd.FirstName AS `fncd.[FirstName]`, fncd.LastName AS `fncd.[LastName]`, fncd.eBayBuyerID AS `fncd.[eBayBuyerID]`, i.GrossTotalAmount AS `i.[GrossTotalAmount]`, ist.Value AS `ist.[Value]`, i.Notes AS `i.[Notes]`, i.EnumRecordOwner AS `i.[EnumRecordOwner]`, i.IsArchived AS `i.[IsArchived]`',
+        'FROM Invoice i JOIN Customer fncd ON fncd.CustomerID = i.CustomerID LEFT JOIN EnumerationValue ist ON ist.EnumerationValueID = i.EnumInvoiceStatus',
+        'i.ContextID', 'i.IsArchived', Filter, OrderColumn, 'i.InvoiceNumber',
+        PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveItemsBySelectedOrders;
+-- The items of the orders in ListXml (<Batch><E ID="..."/></Batch>).
+CREATE PROCEDURE RetrieveItemsBySelectedOrders(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED, INOUT `RowCount` INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        CONCAT(' AND FIND_IN_SET(o.OrderID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
+        OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveItemsBySelectedInvoices;
+-- The items of the invoices in ListXml.
+CREATE PROCEDURE RetrieveItemsBySelectedInvoices(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED, INOUT `RowCount` INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        CONCAT(' AND FIND_IN_SET(o.InvoiceID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
+        OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveItemsBySelectedCustomers;
+-- The items of the orders of the customers in ListXml.
+CREATE PROCEDURE RetrieveItemsBySelectedCustomers(IN UserID CHAR(36), IN ContextID CHAR(36), IN PageLength INT, INOUT CurrentPage INT,
+    IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED, INOUT `RowCount` INT,
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    CALL RetrieveGridPage(ContextID,
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o JOIN `Order` ord ON ord.OrderID = o.OrderID LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        CONCAT(' AND FIND_IN_SET(ord.CustomerID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
+        OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
+END
+GO
+
+DROP PROCEDURE IF EXISTS ArchivedCustomer;
+-- Archives (IsArchive 1) or brings back (0) the customers in ListXml.
+CREATE PROCEDURE ArchivedCustomer(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED,
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    UPDATE Customer c SET c.IsArchived = IsArchive, c.LastUpdatedBy = UserID, c.LastUpdatedDate = NOW()
+    WHERE c.ContextID = ContextID AND FIND_IN_SET(c.CustomerID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+    SET ReturnValue = ROW_COUNT();
+END
+GO
+
+DROP PROCEDURE IF EXISTS ArchivedOrder;
+CREATE PROCEDURE ArchivedOrder(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED,
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    UPDATE `Order` o SET o.IsArchived = IsArchive, o.LastUpdatedBy = UserID, o.LastUpdatedDate = NOW()
+    WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+    SET ReturnValue = ROW_COUNT();
+END
+GO
+
+DROP PROCEDURE IF EXISTS ArchivedInvoice;
+CREATE PROCEDURE ArchivedInvoice(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN IsArchive TINYINT UNSIGNED,
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    UPDATE Invoice i SET i.IsArchived = IsArchive, i.LastUpdatedBy = UserID, i.LastUpdatedDate = NOW()
+    WHERE i.ContextID = ContextID AND FIND_IN_SET(i.InvoiceID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+    SET ReturnValue = ROW_COUNT();
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateLocalStatus;
+-- Sets the local status (a Value of the enumeration 'Local Order Status') of the orders in ListXml.
+CREATE PROCEDURE UpdateLocalStatus(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN EnumLocalStatus VARCHAR(100),
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE statusID CHAR(36) DEFAULT (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+        WHERE ev.ContextID = ContextID AND et.Description = 'Local Order Status' AND ev.Value = EnumLocalStatus LIMIT 1);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF statusID IS NULL THEN
+        SET ErrorNo = 50021;
+        SET ErrorDesc = 'The local order status does not exist.';
+    ELSE
+        UPDATE `Order` o SET o.EnumLocalOrderStatus = statusID, o.LastUpdatedBy = UserID, o.LastUpdatedDate = NOW()
+        WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+        SET ReturnValue = ROW_COUNT();
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateOnlineStatus;
+-- Sets the online status (a Value of the enumeration 'Online Order Status') of the orders in ListXml.
+CREATE PROCEDURE UpdateOnlineStatus(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN EnumOnlineStatus VARCHAR(100),
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE statusID CHAR(36) DEFAULT (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+        WHERE ev.ContextID = ContextID AND et.Description = 'Online Order Status' AND ev.Value = EnumOnlineStatus LIMIT 1);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF statusID IS NULL THEN
+        SET ErrorNo = 50022;
+        SET ErrorDesc = 'The online order status does not exist.';
+    ELSE
+        UPDATE `Order` o SET o.EnumOnlineOrderStatus = statusID, o.LastUpdatedBy = UserID, o.LastUpdatedDate = NOW()
+        WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+        SET ReturnValue = ROW_COUNT();
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateInvoiceStatus;
+-- Sets the status (a Value of the enumeration 'Invoice Status') of the invoices in ListXml.
+CREATE PROCEDURE UpdateInvoiceStatus(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN EnumInvoiceStatus VARCHAR(100),
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE statusID CHAR(36) DEFAULT (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+        WHERE ev.ContextID = ContextID AND et.Description = 'Invoice Status' AND ev.Value = EnumInvoiceStatus LIMIT 1);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF statusID IS NULL THEN
+        SET ErrorNo = 50023;
+        SET ErrorDesc = 'The invoice status does not exist.';
+    ELSE
+        UPDATE Invoice i SET i.EnumInvoiceStatus = statusID, i.LastUpdatedBy = UserID, i.LastUpdatedDate = NOW()
+        WHERE i.ContextID = ContextID AND FIND_IN_SET(i.InvoiceID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+        SET ReturnValue = ROW_COUNT();
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS CreateInvoiceByOrders;
+-- One invoice for the orders in ListXml (one customer, none invoiced yet): their items go on it, the number is one
+-- more than the highest numeric invoice number; ReturnValue is the count of orders on it.
+CREATE PROCEDURE CreateInvoiceByOrders(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT,
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE ids LONGTEXT DEFAULT REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ',');
+    DECLARE newID CHAR(36) DEFAULT UUID();
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids)) THEN
+        SET ErrorNo = 50024;
+        SET ErrorDesc = 'No order is selected.';
+    ELSEIF (SELECT COUNT(DISTINCT o.CustomerID) FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids)) > 1 THEN
+        SET ErrorNo = 50025;
+        SET ErrorDesc = 'The orders belong to more than one customer.';
+    ELSEIF EXISTS (SELECT 1 FROM OrderInvoice oi WHERE FIND_IN_SET(oi.OrderID, ids)) THEN
+        SET ErrorNo = 50026;
+        SET ErrorDesc = 'An order is already on an invoice.';
+    ELSE
+        INSERT INTO Invoice (InvoiceID, ContextID, CustomerID, InvoiceNumber, InvoiceDate, NetTotalAmount, VATTotalAmount, GrossTotalAmount,
+            EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        SELECT newID, ContextID, MIN(o.CustomerID),
+            (SELECT CAST(COALESCE(MAX(CAST(i.InvoiceNumber AS UNSIGNED)), 0) + 1 AS CHAR) FROM Invoice i
+             WHERE i.ContextID = ContextID AND i.InvoiceNumber REGEXP '^[0-9]+$'),
+            NOW(), 0, 0, 0, MIN(o.EnumRecordOwner), 0, UUID(), UserID, NOW(), UserID, NOW()
+        FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids);
+        INSERT INTO OrderInvoice (OrderID, InvoiceID, ContextID, CreatedBy, CreatedDate)
+        SELECT o.OrderID, newID, ContextID, UserID, NOW() FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids);
+        SET ReturnValue = ROW_COUNT();
+        UPDATE Item it SET it.InvoiceID = newID WHERE it.ContextID = ContextID AND FIND_IN_SET(it.OrderID, ids);
+        UPDATE Invoice i SET
+            i.NetTotalAmount = (SELECT COALESCE(SUM(it.Quantity * it.NetAmount), 0) FROM Item it WHERE it.InvoiceID = newID),
+            i.VATTotalAmount = (SELECT COALESCE(SUM(it.Quantity * it.VATAmount), 0) FROM Item it WHERE it.InvoiceID = newID)
+        WHERE i.InvoiceID = newID;
+        UPDATE Invoice i SET i.GrossTotalAmount = i.NetTotalAmount + i.VATTotalAmount WHERE i.InvoiceID = newID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveGridColumnDefinitionByEntityColumnType;
+-- The columns of one grid (EnumEntityColumnType) for the store, in Sequence order; Description is the header
+-- (the description of the column's GridColumnDefinitionType value).
+CREATE PROCEDURE RetrieveGridColumnDefinitionByEntityColumnType(IN UserID CHAR(36), IN ContextID CHAR(36), IN EnumEntityColumnType CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SELECT g.GridColumnDefinitionID, g.UserID, g.ContextID, COALESCE(ev.Description, g.ColumnName) AS Description, g.ColumnName,
+        g.IsVisible, g.Sequence, g.ColumnSortOrder, g.IsAscending, g.version AS Version,
+        g.CreatedBy, g.CreatedDate, g.LastUpdatedBy, g.LastUpdatedDate
+    FROM GridColumnDefinition g
+    LEFT JOIN EnumerationValue ev ON ev.EnumerationValueID = g.GridColumnDefinitionType
+    WHERE g.ContextID = ContextID AND g.EnumEntityColumnType = EnumEntityColumnType
+    ORDER BY g.Sequence;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateGridColumnDefinitionByID;
+-- Saves a column's visibility, place and sort; the row gets a new version.
+CREATE PROCEDURE UpdateGridColumnDefinitionByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN GridColumnDefinitionID CHAR(36),
+    IN IsVisible TINYINT UNSIGNED, IN Sequence INT, IN ColumnSortOrder INT, IN IsAscending TINYINT UNSIGNED, IN Version CHAR(36))
+BEGIN
+    UPDATE GridColumnDefinition g SET g.IsVisible = IsVisible, g.Sequence = Sequence, g.ColumnSortOrder = ColumnSortOrder,
+        g.IsAscending = IsAscending, g.version = UUID(), g.LastUpdatedBy = UserID, g.LastUpdatedDate = NOW()
+    WHERE g.GridColumnDefinitionID = GridColumnDefinitionID AND g.ContextID = ContextID;
+END
+GO
+
 
 
 
