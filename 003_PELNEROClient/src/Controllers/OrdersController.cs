@@ -6,6 +6,7 @@ using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Common;
 using PELNERO.Common.Exceptions;
+using CustomerOrdersTableAdapters = PELNERO.Client.BusinessLogic.CustomerOrdersTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {
