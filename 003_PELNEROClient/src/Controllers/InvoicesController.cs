@@ -62,6 +62,10 @@ namespace PELNERO.Client.Controllers
                         RetrieveInvoices();
                         break;
 
+                    case "CreateInvoice":
+                        CreateInvoice(message.Sender.ToString());
+                        break;
+
                     case "GridRowsDisplayed":
                         _pageLength = (int) message.Sender;
                         RetrieveInvoices();
