@@ -291,14 +291,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             private global::System.Data.DataColumn columnVersion;
             
-            private global::System.Data.DataColumn columnCreatedBy;
-            
-            private global::System.Data.DataColumn columnCreatedDate;
-            
-            private global::System.Data.DataColumn columnLastUpdatedBy;
-            
-            private global::System.Data.DataColumn columnLastUpdatedDate;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public GridColumnDefinitionDataTable() {
@@ -414,38 +406,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CreatedByColumn {
-                get {
-                    return this.columnCreatedBy;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CreatedDateColumn {
-                get {
-                    return this.columnCreatedDate;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn LastUpdatedByColumn {
-                get {
-                    return this.columnLastUpdatedBy;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn LastUpdatedDateColumn {
-                get {
-                    return this.columnLastUpdatedDate;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -481,7 +441,7 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public GridColumnDefinitionRow AddGridColumnDefinitionRow(global::System.Guid GridColumnDefinitionID, global::System.Guid UserID, global::System.Guid ContextID, string Description, string ColumnName, byte IsVisible, int Sequence, int ColumnSortOrder, byte IsAscending, global::System.Guid Version, global::System.Guid CreatedBy, global::System.DateTime CreatedDate, global::System.Guid LastUpdatedBy, global::System.DateTime LastUpdatedDate) {
+            public GridColumnDefinitionRow AddGridColumnDefinitionRow(global::System.Guid GridColumnDefinitionID, global::System.Guid UserID, global::System.Guid ContextID, string Description, string ColumnName, byte IsVisible, int Sequence, int ColumnSortOrder, byte IsAscending, global::System.Guid Version) {
                 GridColumnDefinitionRow rowGridColumnDefinitionRow = ((GridColumnDefinitionRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         GridColumnDefinitionID,
@@ -493,11 +453,7 @@ namespace PELNERO.Client.BusinessLogic {
                         Sequence,
                         ColumnSortOrder,
                         IsAscending,
-                        Version,
-                        CreatedBy,
-                        CreatedDate,
-                        LastUpdatedBy,
-                        LastUpdatedDate};
+                        Version};
                 rowGridColumnDefinitionRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowGridColumnDefinitionRow);
                 return rowGridColumnDefinitionRow;
@@ -530,10 +486,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnColumnSortOrder = base.Columns["ColumnSortOrder"];
                 this.columnIsAscending = base.Columns["IsAscending"];
                 this.columnVersion = base.Columns["Version"];
-                this.columnCreatedBy = base.Columns["CreatedBy"];
-                this.columnCreatedDate = base.Columns["CreatedDate"];
-                this.columnLastUpdatedBy = base.Columns["LastUpdatedBy"];
-                this.columnLastUpdatedDate = base.Columns["LastUpdatedDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -559,14 +511,6 @@ namespace PELNERO.Client.BusinessLogic {
                 base.Columns.Add(this.columnIsAscending);
                 this.columnVersion = new global::System.Data.DataColumn("Version", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVersion);
-                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreatedBy);
-                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreatedDate);
-                this.columnLastUpdatedBy = new global::System.Data.DataColumn("LastUpdatedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLastUpdatedBy);
-                this.columnLastUpdatedDate = new global::System.Data.DataColumn("LastUpdatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLastUpdatedDate);
                 this.columnGridColumnDefinitionID.AllowDBNull = false;
                 this.columnContextID.AllowDBNull = false;
                 this.columnColumnName.AllowDBNull = false;
@@ -575,8 +519,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnColumnSortOrder.AllowDBNull = false;
                 this.columnIsAscending.AllowDBNull = false;
                 this.columnVersion.AllowDBNull = false;
-                this.columnCreatedDate.AllowDBNull = false;
-                this.columnLastUpdatedDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -807,60 +749,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid CreatedBy {
-                get {
-                    try {
-                        return ((global::System.Guid)(this[this.tableGridColumnDefinition.CreatedByColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CreatedBy\' in table \'GridColumnDefinition\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGridColumnDefinition.CreatedByColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.DateTime CreatedDate {
-                get {
-                    return ((global::System.DateTime)(this[this.tableGridColumnDefinition.CreatedDateColumn]));
-                }
-                set {
-                    this[this.tableGridColumnDefinition.CreatedDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid LastUpdatedBy {
-                get {
-                    try {
-                        return ((global::System.Guid)(this[this.tableGridColumnDefinition.LastUpdatedByColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LastUpdatedBy\' in table \'GridColumnDefinition\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableGridColumnDefinition.LastUpdatedByColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.DateTime LastUpdatedDate {
-                get {
-                    return ((global::System.DateTime)(this[this.tableGridColumnDefinition.LastUpdatedDateColumn]));
-                }
-                set {
-                    this[this.tableGridColumnDefinition.LastUpdatedDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public bool IsUserIDNull() {
                 return this.IsNull(this.tableGridColumnDefinition.UserIDColumn);
             }
@@ -881,30 +769,6 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public void SetDescriptionNull() {
                 this[this.tableGridColumnDefinition.DescriptionColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsCreatedByNull() {
-                return this.IsNull(this.tableGridColumnDefinition.CreatedByColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetCreatedByNull() {
-                this[this.tableGridColumnDefinition.CreatedByColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsLastUpdatedByNull() {
-                return this.IsNull(this.tableGridColumnDefinition.LastUpdatedByColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetLastUpdatedByNull() {
-                this[this.tableGridColumnDefinition.LastUpdatedByColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1031,10 +895,6 @@ namespace PELNERO.Client.BusinessLogic.GridColumnDefinitionTableAdapters {
             tableMapping.ColumnMappings.Add("ColumnSortOrder", "ColumnSortOrder");
             tableMapping.ColumnMappings.Add("IsAscending", "IsAscending");
             tableMapping.ColumnMappings.Add("Version", "Version");
-            tableMapping.ColumnMappings.Add("CreatedBy", "CreatedBy");
-            tableMapping.ColumnMappings.Add("CreatedDate", "CreatedDate");
-            tableMapping.ColumnMappings.Add("LastUpdatedBy", "LastUpdatedBy");
-            tableMapping.ColumnMappings.Add("LastUpdatedDate", "LastUpdatedDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.SelectCommand = new global::MySqlConnector.MySqlCommand();
             this._adapter.SelectCommand.Connection = this.Connection;

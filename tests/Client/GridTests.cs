@@ -109,6 +109,35 @@ namespace PELNERO.Tests.Client
         }
 
         [Fact]
+        public void StoredColumnDefinitions_BuildTheGridColumnsInSequence_AndSaveChanges()
+        {
+            Guid customerGrid = new Guid("B0A95C5B-BE1E-46F7-8A42-636D52BE6847"), header = Guid.NewGuid();
+            Sql("INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value) VALUES ('{0}', '{1}', UUID(), 'Surname', 'c.[LastName]')", header, ApplicationIdentity.ContextID);
+            Sql("INSERT INTO GridColumnDefinition (GridColumnDefinitionID, ContextID, GridColumnDefinitionType, ColumnName, EnumEntityColumnType, IsVisible, Sequence, ColumnSortOrder, IsAscending, version, CreatedDate, LastUpdatedDate) VALUES " +
+                "(UUID(), '{0}', '{1}', 'c.[LastName]', '{2}', 1, 2, 1, 0, UUID(), NOW(), NOW()), (UUID(), '{0}', UUID(), 'c.[CustomerID]', '{2}', 0, 1, 0, 1, UUID(), NOW(), NOW())",
+                ApplicationIdentity.ContextID, header, customerGrid);
+
+            var processor = new PELNERO.Client.Helpers.GridColumnsDefinitionProcessor(customerGrid);
+            processor.LoadColumns();
+            var grid = new System.Windows.Forms.DataGridView();
+            processor.OnAdjustColumns(grid);
+
+            Assert.Equal(new[] { "c.[CustomerID]", "c.[LastName]" }, grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Select(c => c.DataPropertyName).ToArray());
+            Assert.False(grid.Columns[0].Visible);
+            Assert.Equal("Surname", grid.Columns[1].HeaderText);
+            Assert.Equal(System.Windows.Forms.SortOrder.Descending, grid.Columns[1].HeaderCell.SortGlyphDirection);
+
+            int? errorNo; string errorDesc;
+            var adapter = new PELNERO.Client.BusinessLogic.GridColumnDefinitionTableAdapters.GridColumnDefinitionTableAdapter();
+            var row = adapter.GetData(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, customerGrid, out errorNo, out errorDesc)[0];
+            adapter.Update(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, row.GridColumnDefinitionID, 1, 3, row.ColumnSortOrder, row.IsAscending, row.Version);
+            processor.LoadColumns();
+            processor.OnAdjustColumns(grid);
+            Assert.Equal(new[] { "c.[LastName]", "c.[CustomerID]" }, grid.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().Select(c => c.DataPropertyName).ToArray());
+            Assert.True(grid.Columns[1].Visible);
+        }
+
+        [Fact]
         public void OrdersGrid_PagesArchivesChangesStatusAndCreatesAnInvoice()
         {
             var orders = new OrdersController { DataSetInstance = new CustomerOrders(), PageLength = 3 };
