@@ -1963,6 +1963,8 @@ DROP PROCEDURE IF EXISTS RetrieveGridPage;
 -- One page of a grid: the given column list, FROM clause, filter and sort (SQL-Server syntax from the client, run
 -- under sql_mode MSSQL so [x] identifiers parse); archived rows only when IsArchive = 1. The rows go to a temporary
 -- table numbered in sort order; the result is the asked page (all rows when PageLength is 0) with GridRowNo last.
+-- The SearchToolbar's date filters use T-SQL CONVERT(nvarchar(10), ..., 103), which MariaDB can't run: they come back
+-- as ErrorNo 50020 with the server's message.
 CREATE PROCEDURE RetrieveGridPage(IN ContextID CHAR(36), IN ColumnList TEXT, IN FromClause TEXT, IN ContextColumn VARCHAR(100),
     IN ArchiveColumn VARCHAR(100), IN Filter LONGTEXT, IN OrderColumn VARCHAR(4000), IN DefaultOrder VARCHAR(200),
     IN PageLength INT, INOUT CurrentPage INT, IN IsArchive TINYINT UNSIGNED, OUT RecordCount INT,
