@@ -1966,6 +1966,125 @@ GO
 -- ==========================================================================================
 -- Record details: customers, orders, invoices, items
 -- ==========================================================================================
+DROP PROCEDURE IF EXISTS RetrieveCustomerDetailsByID;
+GO
+-- With CustomerID the customer of the store; without it a new, unsaved customer with the next customer number and the
+-- store's PELNERO record owner (CustomerID returns the new ID).
+CREATE PROCEDURE RetrieveCustomerDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT CustomerID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    DROP TEMPORARY TABLE IF EXISTS tCustomerDetails;
+    CREATE TEMPORARY TABLE tCustomerDetails LIKE Customer;
+    IF CustomerID IS NULL THEN
+        SET CustomerID = UUID();
+        INSERT INTO tCustomerDetails (CustomerID, ContextID, CustomerNumber, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        SELECT CustomerID, ContextID,
+            CAST(COALESCE((SELECT MAX(CAST(c.CustomerNumber AS UNSIGNED)) FROM Customer c WHERE c.ContextID = ContextID), 0) + 1 AS CHAR),
+            COALESCE((SELECT ev.EnumerationValueID FROM EnumerationValue ev WHERE ev.ContextID = ContextID AND ev.Value = 'PELNERO' LIMIT 1), ''),
+            UUID(), UserID, NOW(), UserID, NOW();
+    ELSE
+        INSERT INTO tCustomerDetails SELECT c.* FROM Customer c WHERE c.CustomerID = CustomerID AND c.ContextID = ContextID;
+        IF ROW_COUNT() = 0 THEN
+            SET ErrorNo = 50001;
+            SET ErrorDesc = 'The customer does not exist.';
+        END IF;
+    END IF;
+    IF ErrorNo = 0 THEN
+        SELECT c.CustomerID, c.CustomerNumber, c.FirstName, c.LastName, c.eBayBuyerID, c.Notes,
+            c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELCounty, c.DELPostCode,
+            c.DELEnumCountry, e1.Description AS DELEnumCountryDescription, e1.Value AS DELEnumCountryValue,
+            c.DELEnumTelephoneCountryCode, e2.Description AS DELEnumTelephoneCountryCodeDescription, e2.Value AS DELEnumTelephoneCountryCodeValue,
+            c.DELTelephoneNumber, c.DELTelephoneExtension,
+            c.DELEnumMobileCountryCode, e3.Description AS DELEnumMobileCountryCodeDescription, e3.Value AS DELEnumMobileCountryCodeValue,
+            c.DELMobileNumber, c.DELMobileExtension,
+            c.DELEnumFaxCountryCode, e4.Description AS DELEnumFaxCountryCodeDescription, e4.Value AS DELEnumFaxCountryCodeValue,
+            c.DELFaxNumber, c.DELFaxExtension, c.DELEmailAddress, c.DELWebsiteAddress,
+            c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVCounty, c.INVPostCode,
+            c.INVEnumCountry, e5.Description AS INVEnumCountryDescription, e5.Value AS INVEnumCountryValue,
+            c.INVEnumTelephoneCountryCode, e6.Description AS INVEnumTelephoneCountryCodeDescription, e6.Value AS INVEnumTelephoneCountryCodeValue,
+            c.INVTelephoneNumber, c.INVTelephoneExtension,
+            c.INVEnumMobileCountryCode, e7.Description AS INVEnumMobileCountryCodeDescription, e7.Value AS INVEnumMobileCountryCodeValue,
+            c.INVMobileNumber, c.INVMobileExtension,
+            c.INVEnumFaxCountryCode, e8.Description AS INVEnumFaxCountryCodeDescription, e8.Value AS INVEnumFaxCountryCodeValue,
+            c.INVFaxNumber, c.INVFaxExtension, c.INVEmailAddress, c.INVWebsiteAddress,
+            c.version, c.CreatedBy, c.CreatedDate, c.LastUpdatedBy, c.LastUpdatedDate, c.EnumRecordOwner,
+            CONCAT('Created ', DATE_FORMAT(c.CreatedDate, '%d/%m/%Y %H:%i'), ', last updated ', DATE_FORMAT(c.LastUpdatedDate, '%d/%m/%Y %H:%i')) AS RecordInformation
+        FROM tCustomerDetails c
+            LEFT JOIN EnumerationValue e1 ON e1.EnumerationValueID = c.DELEnumCountry
+            LEFT JOIN EnumerationValue e2 ON e2.EnumerationValueID = c.DELEnumTelephoneCountryCode
+            LEFT JOIN EnumerationValue e3 ON e3.EnumerationValueID = c.DELEnumMobileCountryCode
+            LEFT JOIN EnumerationValue e4 ON e4.EnumerationValueID = c.DELEnumFaxCountryCode
+            LEFT JOIN EnumerationValue e5 ON e5.EnumerationValueID = c.INVEnumCountry
+            LEFT JOIN EnumerationValue e6 ON e6.EnumerationValueID = c.INVEnumTelephoneCountryCode
+            LEFT JOIN EnumerationValue e7 ON e7.EnumerationValueID = c.INVEnumMobileCountryCode
+            LEFT JOIN EnumerationValue e8 ON e8.EnumerationValueID = c.INVEnumFaxCountryCode;
+    END IF;
+    DROP TEMPORARY TABLE tCustomerDetails;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateCustomerDetailsByID;
+GO
+-- Saves the customer: inserts it when CustomerID is not yet stored, else updates it if version is still the stored one.
+-- Returns the new version.
+CREATE PROCEDURE UpdateCustomerDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN CustomerID CHAR(36),
+    IN CustomerNumber VARCHAR(25), IN FirstName VARCHAR(50), IN LastName VARCHAR(50), IN eBayBuyerID VARCHAR(50), IN Notes VARCHAR(1000),
+    IN DELFirstName VARCHAR(50), IN DELLastName VARCHAR(50), IN DELCompanyName VARCHAR(50), IN DELCounty VARCHAR(100), IN DELPostCode VARCHAR(25),
+    IN DELTelephoneNumber VARCHAR(25), IN DELEmailAddress VARCHAR(50),
+    IN INVFirstName VARCHAR(50), IN INVLastName VARCHAR(50), IN INVCompanyName VARCHAR(50), IN INVCounty VARCHAR(100), IN INVPostCode VARCHAR(25),
+    IN INVTelephoneNumber VARCHAR(25), IN INVEmailAddress VARCHAR(50), IN EnumRecordOwner CHAR(36),
+    INOUT version CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vVersion CHAR(36);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SET vVersion = (SELECT c.version FROM Customer c WHERE c.CustomerID = CustomerID AND c.ContextID = ContextID);
+    IF vVersion IS NULL THEN
+        SET version = UUID();
+        INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
+            DELFirstName, DELLastName, DELCompanyName, DELCounty, DELPostCode, DELTelephoneNumber, DELEmailAddress,
+            INVFirstName, INVLastName, INVCompanyName, INVCounty, INVPostCode, INVTelephoneNumber, INVEmailAddress,
+            EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
+            DELFirstName, DELLastName, DELCompanyName, DELCounty, DELPostCode, DELTelephoneNumber, DELEmailAddress,
+            INVFirstName, INVLastName, INVCompanyName, INVCounty, INVPostCode, INVTelephoneNumber, INVEmailAddress,
+            EnumRecordOwner, version, UserID, NOW(), UserID, NOW());
+    ELSEIF NOT (vVersion <=> version) THEN
+        SET ErrorNo = 50003;
+        SET ErrorDesc = 'The customer has been changed by another user. Open it again to see the changes.';
+    ELSE
+        SET version = UUID();
+        UPDATE Customer c SET c.CustomerNumber = CustomerNumber, c.FirstName = FirstName, c.LastName = LastName, c.eBayBuyerID = eBayBuyerID,
+            c.Notes = Notes, c.DELFirstName = DELFirstName, c.DELLastName = DELLastName, c.DELCompanyName = DELCompanyName,
+            c.DELCounty = DELCounty, c.DELPostCode = DELPostCode, c.DELTelephoneNumber = DELTelephoneNumber, c.DELEmailAddress = DELEmailAddress,
+            c.INVFirstName = INVFirstName, c.INVLastName = INVLastName, c.INVCompanyName = INVCompanyName, c.INVCounty = INVCounty,
+            c.INVPostCode = INVPostCode, c.INVTelephoneNumber = INVTelephoneNumber, c.INVEmailAddress = INVEmailAddress,
+            c.EnumRecordOwner = EnumRecordOwner, c.version = version, c.LastUpdatedBy = UserID, c.LastUpdatedDate = NOW()
+        WHERE c.CustomerID = CustomerID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS DeleteCustomerByID;
+GO
+-- Deletes the customer; a customer with orders or invoices stays.
+CREATE PROCEDURE DeleteCustomerByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN CustomerID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM Customer c WHERE c.CustomerID = CustomerID AND c.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The customer does not exist.';
+    ELSEIF EXISTS (SELECT 1 FROM `Order` o WHERE o.CustomerID = CustomerID) OR EXISTS (SELECT 1 FROM Invoice i WHERE i.CustomerID = CustomerID) THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The customer has orders or invoices and cannot be deleted.';
+    ELSE
+        DELETE c FROM Customer c WHERE c.CustomerID = CustomerID;
+    END IF;
+END
+GO
 
 
 

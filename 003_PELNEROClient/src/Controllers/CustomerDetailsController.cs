@@ -1,0 +1,47 @@
+using System;
+using PELNERO.Client.BusinessLogic;
+using PELNERO.Client.Controllers.Messages;
+using PELNERO.Client.CustomerDetails;
+
+namespace PELNERO.Client.Controllers
+{
+    /// <summary>
+    /// Receives the customer requests of the menus, toolbars and grids: view, edit and create open the customer
+    /// details window, delete removes the customer.
+    /// </summary>
+    class CustomerDetailsController : BaseController, IRequestProcessor
+    {
+        public override void Initialize()
+        {
+            EventDispatcher<CustomerMessage>.RecieveDispatchedMessage += new RecieveDispatchedMessageEventHandler<CustomerMessage>(RecieveCustomerMessage);
+        }
+
+        private void RecieveCustomerMessage(CustomerMessage message)
+        {
+            message.SelectedRequest.ProcessOperation(this);
+        }
+
+        public void ProcessCreateRequest(object instance)
+        {
+            using (frmCustomerDetails form = new frmCustomerDetails())
+                form.ShowCreateForm();
+        }
+
+        public void ProcessViewRequest(Guid instanceId)
+        {
+            using (frmCustomerDetails form = new frmCustomerDetails())
+                form.ShowViewForm(instanceId);
+        }
+
+        public void ProcessEditRequest(Guid instanceId)
+        {
+            using (frmCustomerDetails form = new frmCustomerDetails())
+                form.ShowEditForm(instanceId);
+        }
+
+        public void ProcessDeleteRequest(Guid instanceId)
+        {
+            new PELNERO.Client.BusinessLogic.CustomerDetails().DeleteCustomer(instanceId);
+        }
+    }
+}

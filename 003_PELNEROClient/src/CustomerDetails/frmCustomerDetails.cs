@@ -1,0 +1,87 @@
+using System;
+using System.Windows.Forms;
+using PELNERO.Client.BusinessLogic;
+
+namespace PELNERO.Client.CustomerDetails
+{
+    /// <summary>
+    /// The details of a customer: view (read-only, Edit unlocks), edit and create; the last name is required.
+    /// </summary>
+    public partial class frmCustomerDetails : PELNEROForm
+    {
+        public frmCustomerDetails()
+        {
+            InitializeComponent();
+        }
+
+        public void ShowCreateForm()
+        {
+            customerDetailsDataSet.CreateCustomerDetails();
+            EnableChange(true);
+            ShowDialog();
+        }
+
+        public void ShowEditForm(Guid instanceId)
+        {
+            customerDetailsDataSet.LoadCustomerDetails(instanceId);
+            EnableChange(CustomerRow != null);
+            ShowDialog();
+        }
+
+        public void ShowViewForm(Guid instanceId)
+        {
+            customerDetailsDataSet.LoadCustomerDetails(instanceId);
+            btnEdit.Visible = CustomerRow != null;
+            EnableChange(false);
+            ShowDialog();
+        }
+
+        internal global::PELNERO.Client.BusinessLogic.CustomerDetails.CustomerRow CustomerRow
+        {
+            get { return customerDetailsDataSet.Customer.Count > 0 ? customerDetailsDataSet.Customer[0] : null; }
+        }
+
+        private void AddField(string caption, TextBox textBox, string column)
+        {
+            Label label = new Label();
+            label.Text = caption;
+            label.AutoSize = true;
+            label.Anchor = AnchorStyles.Left;
+            textBox.Name = "tb" + column;
+            textBox.Dock = DockStyle.Fill;
+            textBox.DataBindings.Add(new Binding("Text", customerDetailsDataSet, "Customer." + column, true, DataSourceUpdateMode.OnValidation, DBNull.Value));
+            layout.Controls.Add(label);
+            layout.Controls.Add(textBox);
+        }
+
+        private void EnableChange(bool enable)
+        {
+            foreach (Control control in layout.Controls)
+            {
+                if (control is TextBox && control != tbCustomerNumber)
+                    control.Enabled = enable;
+            }
+            btnSave.Visible = enable;
+        }
+
+        private void btnEdit_Click(object sender, EventArgs e)
+        {
+            btnEdit.Visible = false;
+            EnableChange(true);
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            errorProvider.Clear();
+            if (tbLastName.Text.Trim().Length == 0)
+            {
+                errorProvider.SetError(tbLastName, "Enter the customer's last name.");
+                return;
+            }
+
+            BindingContext[customerDetailsDataSet, customerDetailsDataSet.Customer.TableName].EndCurrentEdit();
+            if (customerDetailsDataSet.SaveChanges() || !customerDetailsDataSet.HasChanges())
+                DialogResult = DialogResult.OK;
+        }
+    }
+}
