@@ -19,7 +19,7 @@ namespace PELNERO.Client.CustomerDetails
         {
             this.components = new System.ComponentModel.Container();
             this.customerDetailsDataSet = new PELNERO.Client.BusinessLogic.CustomerDetails();
-            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.lRequired = new System.Windows.Forms.Label();
             this.layout = new System.Windows.Forms.TableLayoutPanel();
             this.tbCustomerNumber = new System.Windows.Forms.TextBox();
             this.tbFirstName = new System.Windows.Forms.TextBox();
@@ -46,7 +46,6 @@ namespace PELNERO.Client.CustomerDetails
             this.btnSave = new System.Windows.Forms.Button();
             this.btnEdit = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.customerDetailsDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.layout.SuspendLayout();
             this.buttons.SuspendLayout();
             this.SuspendLayout();
@@ -99,10 +98,17 @@ namespace PELNERO.Client.CustomerDetails
             this.buttons.Controls.Add(this.btnClose);
             this.buttons.Controls.Add(this.btnSave);
             this.buttons.Controls.Add(this.btnEdit);
+            this.buttons.Controls.Add(this.lRequired);
             this.buttons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.buttons.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
             this.buttons.Height = 35;
             this.buttons.Name = "buttons";
+            // 
+            // lRequired
+            // 
+            this.lRequired.AutoSize = true;
+            this.lRequired.ForeColor = System.Drawing.Color.Red;
+            this.lRequired.Name = "lRequired";
             // 
             // btnClose
             // 
@@ -133,7 +139,6 @@ namespace PELNERO.Client.CustomerDetails
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Customer Details";
             ((System.ComponentModel.ISupportInitialize)(this.customerDetailsDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.layout.ResumeLayout(false);
             this.layout.PerformLayout();
             this.buttons.ResumeLayout(false);
@@ -143,7 +148,7 @@ namespace PELNERO.Client.CustomerDetails
         #endregion
 
         private PELNERO.Client.BusinessLogic.CustomerDetails customerDetailsDataSet;
-        private System.Windows.Forms.ErrorProvider errorProvider;
+        internal System.Windows.Forms.Label lRequired;
         private System.Windows.Forms.TableLayoutPanel layout;
         internal System.Windows.Forms.TextBox tbCustomerNumber;
         internal System.Windows.Forms.TextBox tbFirstName;

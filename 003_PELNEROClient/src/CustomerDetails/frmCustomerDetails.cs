@@ -49,7 +49,7 @@ namespace PELNERO.Client.CustomerDetails
             label.Anchor = AnchorStyles.Left;
             textBox.Name = "tb" + column;
             textBox.Dock = DockStyle.Fill;
-            textBox.DataBindings.Add(new Binding("Text", customerDetailsDataSet, "Customer." + column, true, DataSourceUpdateMode.OnValidation, DBNull.Value));
+            textBox.DataBindings.Add(new Binding("Text", customerDetailsDataSet, "Customer." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
             layout.Controls.Add(label);
             layout.Controls.Add(textBox);
         }
@@ -72,10 +72,11 @@ namespace PELNERO.Client.CustomerDetails
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            errorProvider.Clear();
+            lRequired.Text = "";
             if (tbLastName.Text.Trim().Length == 0)
             {
-                errorProvider.SetError(tbLastName, "Enter the customer's last name.");
+                lRequired.Text = "Enter the customer's last name.";
+                tbLastName.Focus();
                 return;
             }
 

@@ -19,7 +19,7 @@ namespace PELNERO.Client.OrderDetails
         {
             this.components = new System.ComponentModel.Container();
             this.orderDetailsDataSet = new PELNERO.Client.BusinessLogic.OrderDetails();
-            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.lRequired = new System.Windows.Forms.Label();
             this.layout = new System.Windows.Forms.TableLayoutPanel();
             this.tbOrderNumber = new System.Windows.Forms.TextBox();
             this.tbCustomerName = new System.Windows.Forms.TextBox();
@@ -49,7 +49,6 @@ namespace PELNERO.Client.OrderDetails
             this.btnEditItem = new System.Windows.Forms.Button();
             this.btnAddItem = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.orderDetailsDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdItems)).BeginInit();
             this.layout.SuspendLayout();
             this.buttons.SuspendLayout();
@@ -112,10 +111,17 @@ namespace PELNERO.Client.OrderDetails
             this.buttons.Controls.Add(this.btnDeleteItem);
             this.buttons.Controls.Add(this.btnEditItem);
             this.buttons.Controls.Add(this.btnAddItem);
+            this.buttons.Controls.Add(this.lRequired);
             this.buttons.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.buttons.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
             this.buttons.Height = 35;
             this.buttons.Name = "buttons";
+            // 
+            // lRequired
+            // 
+            this.lRequired.AutoSize = true;
+            this.lRequired.ForeColor = System.Drawing.Color.Red;
+            this.lRequired.Name = "lRequired";
             // 
             // btnClose
             // 
@@ -171,7 +177,6 @@ namespace PELNERO.Client.OrderDetails
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Order Details";
             ((System.ComponentModel.ISupportInitialize)(this.orderDetailsDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grdItems)).EndInit();
             this.layout.ResumeLayout(false);
             this.layout.PerformLayout();
@@ -183,7 +188,7 @@ namespace PELNERO.Client.OrderDetails
         #endregion
 
         private PELNERO.Client.BusinessLogic.OrderDetails orderDetailsDataSet;
-        private System.Windows.Forms.ErrorProvider errorProvider;
+        internal System.Windows.Forms.Label lRequired;
         private System.Windows.Forms.TableLayoutPanel layout;
         internal System.Windows.Forms.TextBox tbOrderNumber;
         internal System.Windows.Forms.TextBox tbCustomerName;

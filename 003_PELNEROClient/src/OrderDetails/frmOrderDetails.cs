@@ -64,7 +64,7 @@ namespace PELNERO.Client.OrderDetails
             label.Anchor = AnchorStyles.Left;
             textBox.Name = "tb" + column;
             textBox.Dock = DockStyle.Fill;
-            textBox.DataBindings.Add(new Binding("Text", orderDetailsDataSet, "OrderDetails." + column, true, DataSourceUpdateMode.OnValidation, DBNull.Value));
+            textBox.DataBindings.Add(new Binding("Text", orderDetailsDataSet, "OrderDetails." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
             layout.Controls.Add(label);
             layout.Controls.Add(textBox);
         }
@@ -84,10 +84,11 @@ namespace PELNERO.Client.OrderDetails
 
         private bool Save()
         {
-            errorProvider.Clear();
+            lRequired.Text = "";
             if (tbDELAddressLine1.Text.Trim().Length == 0)
             {
-                errorProvider.SetError(tbDELAddressLine1, "Enter the first line of the delivery address.");
+                lRequired.Text = "Enter the first line of the delivery address.";
+                tbDELAddressLine1.Focus();
                 return false;
             }
 
