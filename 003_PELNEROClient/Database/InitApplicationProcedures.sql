@@ -2086,6 +2086,81 @@ BEGIN
 END
 GO
 
+DROP PROCEDURE IF EXISTS RetrieveItemDetailsByID;
+GO
+-- The item of the store; IsFormLocked 2 (locked) once the item or its order is on an invoice.
+CREATE PROCEDURE RetrieveItemDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN ItemID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM Item i WHERE i.ItemID = ItemID AND i.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The item does not exist.';
+    ELSE
+        SELECT i.ItemID, i.OrderID, i.ItemNumber, i.Description, i.SubDescription, i.Quantity, i.NetAmount, i.VATAmount, i.VATPercentage,
+            i.EnumVATCode, i.IsGetItFast, i.EnumRecordOwner,
+            CONCAT('Created ', DATE_FORMAT(i.CreatedDate, '%d/%m/%Y %H:%i'), ', last updated ', DATE_FORMAT(i.LastUpdatedDate, '%d/%m/%Y %H:%i')) AS RecordInformation,
+            CASE WHEN i.InvoiceID IS NOT NULL OR EXISTS (SELECT 1 FROM OrderInvoice oi WHERE oi.OrderID = i.OrderID) THEN 2 ELSE 0 END AS IsFormLocked,
+            i.version, i.CreatedBy, i.CreatedDate, i.LastUpdatedBy, i.LastUpdatedDate
+        FROM Item i
+        WHERE i.ItemID = ItemID AND i.ContextID = ContextID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateItemDetailsByID;
+GO
+-- Saves an item of an order: inserts it when ItemID is not yet stored, else updates it if version is still the stored one.
+-- The VAT percentage comes from the store's VAT code; an item of an order on an invoice stays as it is. Returns the new version.
+CREATE PROCEDURE UpdateItemDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN ItemID CHAR(36), IN OrderID CHAR(36),
+    IN ItemNumber VARCHAR(25), IN Description VARCHAR(100), IN SubDescription VARCHAR(100), IN Quantity DECIMAL(19,4), IN NetAmount DECIMAL(19,4),
+    IN EnumVATCode CHAR(36), IN IsGetItFast TINYINT UNSIGNED, IN EnumRecordOwner CHAR(36),
+    INOUT version CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vPercentage DECIMAL(19,4);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SET vVersion = (SELECT i.version FROM Item i WHERE i.ItemID = ItemID AND i.ContextID = ContextID);
+    SET vPercentage = COALESCE((SELECT v.VATPercentage FROM VATCode v WHERE v.EnumVATCode = EnumVATCode AND v.ContextID = ContextID LIMIT 1), 0);
+    IF NOT EXISTS (SELECT 1 FROM `Order` o WHERE o.OrderID = OrderID AND o.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The order of the item does not exist.';
+    ELSEIF EXISTS (SELECT 1 FROM OrderInvoice oi WHERE oi.OrderID = OrderID)
+        OR EXISTS (SELECT 1 FROM Item i WHERE i.ItemID = ItemID AND i.InvoiceID IS NOT NULL) THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The item is on an invoice and cannot be changed.';
+    ELSEIF vVersion IS NULL THEN
+        SET version = UUID();
+        INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, SubDescription, Quantity, NetAmount, VATAmount, VATPercentage,
+            EnumVATCode, IsGetItFast, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (ItemID, ContextID, OrderID, ItemNumber, Description, SubDescription, Quantity, NetAmount, ROUND(Quantity * NetAmount * vPercentage / 100, 2), vPercentage,
+            EnumVATCode, IsGetItFast, EnumRecordOwner, version, UserID, NOW(), UserID, NOW());
+    ELSEIF NOT (vVersion <=> version) THEN
+        SET ErrorNo = 50003;
+        SET ErrorDesc = 'The item has been changed by another user. Open it again to see the changes.';
+    ELSE
+        SET version = UUID();
+        UPDATE Item i SET i.ItemNumber = ItemNumber, i.Description = Description, i.SubDescription = SubDescription, i.Quantity = Quantity,
+            i.NetAmount = NetAmount, i.VATAmount = ROUND(Quantity * NetAmount * vPercentage / 100, 2), i.VATPercentage = vPercentage,
+            i.EnumVATCode = EnumVATCode, i.IsGetItFast = IsGetItFast, i.EnumRecordOwner = EnumRecordOwner, i.version = version,
+            i.LastUpdatedBy = UserID, i.LastUpdatedDate = NOW()
+        WHERE i.ItemID = ItemID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveVATPercentageByEnumVATCode;
+GO
+-- The store's VAT percentage of a VAT code (0 when the code has none).
+CREATE PROCEDURE RetrieveVATPercentageByEnumVATCode(IN UserID CHAR(36), IN ContextID CHAR(36), IN EnumVATCode CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SELECT COALESCE((SELECT v.VATPercentage FROM VATCode v WHERE v.EnumVATCode = EnumVATCode AND v.ContextID = ContextID LIMIT 1), 0) AS VATPercentage;
+END
+GO
+
 
 
 
