@@ -301,14 +301,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             private global::System.Data.DataColumn columnversion;
             
-            private global::System.Data.DataColumn columnCreatedBy;
-            
-            private global::System.Data.DataColumn columnCreatedDate;
-            
-            private global::System.Data.DataColumn columnLastUpdatedBy;
-            
-            private global::System.Data.DataColumn columnLastUpdatedDate;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public ItemDetailsDataTable() {
@@ -464,38 +456,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CreatedByColumn {
-                get {
-                    return this.columnCreatedBy;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CreatedDateColumn {
-                get {
-                    return this.columnCreatedDate;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn LastUpdatedByColumn {
-                get {
-                    return this.columnLastUpdatedBy;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn LastUpdatedDateColumn {
-                get {
-                    return this.columnLastUpdatedDate;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -531,7 +491,7 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public ItemDetailsRow AddItemDetailsRow(global::System.Guid ItemID, global::System.Guid OrderID, string ItemNumber, string Description, string SubDescription, decimal Quantity, decimal NetAmount, decimal VATAmount, decimal VATPercentage, global::System.Guid EnumVATCode, byte IsGetItFast, global::System.Guid EnumRecordOwner, string RecordInformation, int IsFormLocked, global::System.Guid version, global::System.Guid CreatedBy, global::System.DateTime CreatedDate, global::System.Guid LastUpdatedBy, global::System.DateTime LastUpdatedDate) {
+            public ItemDetailsRow AddItemDetailsRow(global::System.Guid ItemID, global::System.Guid OrderID, string ItemNumber, string Description, string SubDescription, decimal Quantity, decimal NetAmount, decimal VATAmount, decimal VATPercentage, global::System.Guid EnumVATCode, byte IsGetItFast, global::System.Guid EnumRecordOwner, string RecordInformation, int IsFormLocked, global::System.Guid version) {
                 ItemDetailsRow rowItemDetailsRow = ((ItemDetailsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         ItemID,
@@ -548,11 +508,7 @@ namespace PELNERO.Client.BusinessLogic {
                         EnumRecordOwner,
                         RecordInformation,
                         IsFormLocked,
-                        version,
-                        CreatedBy,
-                        CreatedDate,
-                        LastUpdatedBy,
-                        LastUpdatedDate};
+                        version};
                 rowItemDetailsRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowItemDetailsRow);
                 return rowItemDetailsRow;
@@ -590,10 +546,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnRecordInformation = base.Columns["RecordInformation"];
                 this.columnIsFormLocked = base.Columns["IsFormLocked"];
                 this.columnversion = base.Columns["version"];
-                this.columnCreatedBy = base.Columns["CreatedBy"];
-                this.columnCreatedDate = base.Columns["CreatedDate"];
-                this.columnLastUpdatedBy = base.Columns["LastUpdatedBy"];
-                this.columnLastUpdatedDate = base.Columns["LastUpdatedDate"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -629,14 +581,6 @@ namespace PELNERO.Client.BusinessLogic {
                 base.Columns.Add(this.columnIsFormLocked);
                 this.columnversion = new global::System.Data.DataColumn("version", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnversion);
-                this.columnCreatedBy = new global::System.Data.DataColumn("CreatedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreatedBy);
-                this.columnCreatedDate = new global::System.Data.DataColumn("CreatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCreatedDate);
-                this.columnLastUpdatedBy = new global::System.Data.DataColumn("LastUpdatedBy", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLastUpdatedBy);
-                this.columnLastUpdatedDate = new global::System.Data.DataColumn("LastUpdatedDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnLastUpdatedDate);
                 this.columnItemID.AllowDBNull = false;
                 this.columnOrderID.AllowDBNull = false;
                 this.columnQuantity.AllowDBNull = false;
@@ -644,10 +588,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnIsGetItFast.AllowDBNull = false;
                 this.columnEnumRecordOwner.AllowDBNull = false;
                 this.columnversion.AllowDBNull = false;
-                this.columnCreatedBy.AllowDBNull = false;
-                this.columnCreatedDate.AllowDBNull = false;
-                this.columnLastUpdatedBy.AllowDBNull = false;
-                this.columnLastUpdatedDate.AllowDBNull = false;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -963,50 +903,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid CreatedBy {
-                get {
-                    return ((global::System.Guid)(this[this.tableItemDetails.CreatedByColumn]));
-                }
-                set {
-                    this[this.tableItemDetails.CreatedByColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.DateTime CreatedDate {
-                get {
-                    return ((global::System.DateTime)(this[this.tableItemDetails.CreatedDateColumn]));
-                }
-                set {
-                    this[this.tableItemDetails.CreatedDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid LastUpdatedBy {
-                get {
-                    return ((global::System.Guid)(this[this.tableItemDetails.LastUpdatedByColumn]));
-                }
-                set {
-                    this[this.tableItemDetails.LastUpdatedByColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.DateTime LastUpdatedDate {
-                get {
-                    return ((global::System.DateTime)(this[this.tableItemDetails.LastUpdatedDateColumn]));
-                }
-                set {
-                    this[this.tableItemDetails.LastUpdatedDateColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public bool IsItemNumberNull() {
                 return this.IsNull(this.tableItemDetails.ItemNumberColumn);
             }
@@ -1230,10 +1126,6 @@ namespace PELNERO.Client.BusinessLogic.ItemDetailsTableAdapters {
             tableMapping.ColumnMappings.Add("RecordInformation", "RecordInformation");
             tableMapping.ColumnMappings.Add("IsFormLocked", "IsFormLocked");
             tableMapping.ColumnMappings.Add("version", "version");
-            tableMapping.ColumnMappings.Add("CreatedBy", "CreatedBy");
-            tableMapping.ColumnMappings.Add("CreatedDate", "CreatedDate");
-            tableMapping.ColumnMappings.Add("LastUpdatedBy", "LastUpdatedBy");
-            tableMapping.ColumnMappings.Add("LastUpdatedDate", "LastUpdatedDate");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.SelectCommand = new global::MySqlConnector.MySqlCommand();
             this._adapter.SelectCommand.Connection = this.Connection;

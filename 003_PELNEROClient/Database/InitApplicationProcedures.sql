@@ -2101,7 +2101,7 @@ BEGIN
             i.EnumVATCode, i.IsGetItFast, i.EnumRecordOwner,
             CONCAT('Created ', DATE_FORMAT(i.CreatedDate, '%d/%m/%Y %H:%i'), ', last updated ', DATE_FORMAT(i.LastUpdatedDate, '%d/%m/%Y %H:%i')) AS RecordInformation,
             CASE WHEN i.InvoiceID IS NOT NULL OR EXISTS (SELECT 1 FROM OrderInvoice oi WHERE oi.OrderID = i.OrderID) THEN 2 ELSE 0 END AS IsFormLocked,
-            i.version, i.CreatedBy, i.CreatedDate, i.LastUpdatedBy, i.LastUpdatedDate
+            i.version
         FROM Item i
         WHERE i.ItemID = ItemID AND i.ContextID = ContextID;
     END IF;

@@ -241,5 +241,56 @@ namespace PELNERO.Tests.Client
             Assert.Equal("Enter the first line of the delivery address.", refusal);
             Assert.Equal(0L, Count("`Order`", ""));
         }
+
+        [Fact]
+        public void ItemOfAnOrder_IsCreatedWithTheStoresVatAndEdited_AndAnInvoicedOrdersItemIsNotChanged()
+        {
+            Guid customerId = SeedCustomer("Smith");
+            Guid vatCode = Guid.NewGuid();
+            TestDatabase.Execute(string.Format("INSERT INTO VATCode (VATCodeID, ContextID, EnumVATCode, VATPercentage) VALUES (UUID(), '{0}', '{1}', 20)",
+                ApplicationIdentity.ContextID, vatCode));
+            _answer = form => { ((frmOrderDetails)form).btnSave.PerformClick(); return false; };
+            EventDispatcher<OrderMessage>.SendDispatchedMessage(new OrderMessage(new CreateRequest(customerId)));
+            Guid orderId = (Guid)(TestDatabase.Scalar(string.Format("SELECT OrderID FROM `Order` WHERE ContextID = '{0}'", ApplicationIdentity.ContextID)));
+            Assert.Equal("20.00", ControllerFactory.Controller<VatCodeController>.Instance.LoadInstance(vatCode).Substring(0, 5));
+
+            ItemDetailsController created = new ItemDetailsController();
+            created.DataSetInstance = new PELNERO.Client.BusinessLogic.ItemDetails();
+            created.LoadInstance(Guid.Empty);
+            PELNERO.Client.BusinessLogic.ItemDetails.ItemDetailsRow row = created.DataSetInstance._ItemDetails.NewItemDetailsRow();
+            row.EnumRecordOwner = _recordOwner;
+            row.ItemNumber = "2001";
+            row.Description = "Teapot";
+            row.Quantity = 2m;
+            row.NetAmount = 10m;
+            row.EnumVATCode = vatCode;
+            created.DataSetInstance._ItemDetails.AddItemDetailsRow(row);
+            created.Save(orderId);
+            Assert.Empty(_notified);
+            Guid itemId = row.ItemID;
+            Assert.Equal(4m, Convert.ToDecimal(Field("Item", "VATAmount", "ItemID", itemId)));
+
+            ItemDetailsController edited = new ItemDetailsController();
+            edited.DataSetInstance = new PELNERO.Client.BusinessLogic.ItemDetails();
+            edited.LoadInstance(itemId);
+            Assert.Equal(0, edited.DataSetInstance._ItemDetails[0].IsFormLocked);
+            edited.DataSetInstance._ItemDetails[0].Quantity = 3m;
+            edited.Save(Guid.Empty);
+            Assert.Equal(6m, Convert.ToDecimal(Field("Item", "VATAmount", "ItemID", itemId)));
+
+            Guid invoiceId = Guid.NewGuid();
+            TestDatabase.Execute(string.Format(
+                "INSERT INTO Invoice (InvoiceID, ContextID, CustomerID, InvoiceNumber, InvoiceDate, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
+                "VALUES ('{0}', '{1}', '{2}', '1', NOW(), '{3}', UUID(), '{4}', NOW(), '{4}', NOW())",
+                invoiceId, ApplicationIdentity.ContextID, customerId, _recordOwner, ApplicationIdentity.UserID));
+            TestDatabase.Execute(string.Format("INSERT INTO OrderInvoice (OrderID, InvoiceID, ContextID, CreatedBy, CreatedDate) VALUES ('{0}', '{1}', '{2}', '{3}', NOW())",
+                orderId, invoiceId, ApplicationIdentity.ContextID, ApplicationIdentity.UserID));
+            edited.LoadInstance(itemId);
+            Assert.Equal((int)PELNERO.Client.Common.RecordLocked.Locked, edited.DataSetInstance._ItemDetails[0].IsFormLocked);
+            edited.DataSetInstance._ItemDetails[0].Quantity = 9m;
+            edited.Save(Guid.Empty);
+            Assert.Equal("The item is on an invoice and cannot be changed.", Assert.Single(_notified).Message);
+            Assert.Equal(3m, Convert.ToDecimal(Field("Item", "Quantity", "ItemID", itemId)));
+        }
     }
 }

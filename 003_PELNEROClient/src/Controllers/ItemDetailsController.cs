@@ -31,10 +31,6 @@ namespace PELNERO.Client.Controllers
                 table.IsGetItFastColumn.DefaultValue = (byte)0;
                 table.IsFormLockedColumn.DefaultValue = 0;
                 table.versionColumn.DefaultValue = Guid.Empty;
-                table.CreatedByColumn.DefaultValue = ApplicationIdentity.UserID;
-                table.CreatedDateColumn.DefaultValue = DateTime.Now;
-                table.LastUpdatedByColumn.DefaultValue = ApplicationIdentity.UserID;
-                table.LastUpdatedDateColumn.DefaultValue = DateTime.Now;
                 return;
             }
 
