@@ -2161,6 +2161,206 @@ BEGIN
 END
 GO
 
+DROP PROCEDURE IF EXISTS RetrieveInvoiceDetailsByID;
+GO
+-- The invoice of the store with its customer; IsFormLocked 2 (locked) once the invoice is archived.
+CREATE PROCEDURE RetrieveInvoiceDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM Invoice i WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The invoice does not exist.';
+    ELSE
+        SELECT i.InvoiceID, i.CustomerID, i.EnumRecordOwner, CASE WHEN i.IsArchived = 1 THEN 2 ELSE 0 END AS IsFormLocked,
+            i.InvoiceNumber, i.InvoiceDate, i.EnumInvoiceStatus, i.NetTotalAmount, i.VATTotalAmount, i.GrossTotalAmount, i.Notes,
+            (SELECT COUNT(*) FROM `Order` co WHERE co.CustomerID = i.CustomerID) AS TotalQTYOrders,
+            (SELECT COALESCE(SUM(co.NetAmount), 0) FROM `Order` co WHERE co.CustomerID = i.CustomerID) AS NetTotalOrders,
+            c.eBayBuyerID, CONCAT_WS(' ', c.FirstName, c.LastName) AS CustomerName, c.CustomerNumber,
+            i.DELFirstName, i.DELLastName, i.DELCompanyName, i.DELCounty, i.DELPostCode, i.DELEnumCountry,
+            i.INVFirstName, i.INVLastName, i.INVCompanyName, i.INVCounty, i.INVPostCode, i.INVEnumCountry,
+            i.DeliveryAmount, i.DiscountAmount, i.DiscountDescription, e1.Description AS EnumDeliveryMethodDescription,
+            e2.Description AS EnumDeliveryServiceDescription, i.InsuranceAmount, i.CreatedDate,
+            CONCAT('Created ', DATE_FORMAT(i.CreatedDate, '%d/%m/%Y %H:%i'), ', last updated ', DATE_FORMAT(i.LastUpdatedDate, '%d/%m/%Y %H:%i')) AS RecordInformation,
+            i.version
+        FROM Invoice i
+            JOIN Customer c ON c.CustomerID = i.CustomerID
+            LEFT JOIN EnumerationValue e1 ON e1.EnumerationValueID = i.EnumDeliveryMethod
+            LEFT JOIN EnumerationValue e2 ON e2.EnumerationValueID = i.EnumDeliveryService
+        WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveInvoiceItemsByInvoiceID;
+GO
+CREATE PROCEDURE RetrieveInvoiceItemsByInvoiceID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SELECT i.ItemID, i.ItemNumber, i.Description AS ItemDescription, i.Quantity AS ItemQTY, i.Quantity * i.NetAmount AS NetTotal
+    FROM Item i
+    WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID
+    ORDER BY i.CreatedDate, i.ItemNumber;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveInvoiceOrdersByInvoiceID;
+GO
+CREATE PROCEDURE RetrieveInvoiceOrdersByInvoiceID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SELECT o.OrderID, o.OrderNumber, o.OrderDate, (SELECT COALESCE(SUM(it.Quantity), 0) FROM Item it WHERE it.OrderID = o.OrderID) AS ItemQTY, o.NetAmount
+    FROM OrderInvoice oi
+        JOIN `Order` o ON o.OrderID = oi.OrderID
+    WHERE oi.InvoiceID = InvoiceID AND oi.ContextID = ContextID
+    ORDER BY o.OrderNumber;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RecalculateInvoiceTotalsByID;
+GO
+-- The invoice's totals from the items on it.
+CREATE PROCEDURE RecalculateInvoiceTotalsByID(IN InvoiceID CHAR(36))
+BEGIN
+    UPDATE Invoice i
+        JOIN (SELECT COALESCE(SUM(it.Quantity * it.NetAmount), 0) AS Net, COALESCE(SUM(it.VATAmount), 0) AS VAT FROM Item it WHERE it.InvoiceID = InvoiceID) t
+    SET i.NetTotalAmount = t.Net, i.VATTotalAmount = t.VAT, i.GrossTotalAmount = t.Net + t.VAT
+    WHERE i.InvoiceID = InvoiceID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateInvoiceDetailsByID;
+GO
+-- Saves the invoice's status, notes and addresses if version is still the stored one; of an archived (locked) invoice only the notes.
+CREATE PROCEDURE UpdateInvoiceDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), IN EnumInvoiceStatus CHAR(36), IN Notes VARCHAR(1000),
+    IN DELFirstName VARCHAR(50), IN DELLastName VARCHAR(50), IN DELCompanyName VARCHAR(50), IN DELCounty VARCHAR(100), IN DELPostCode VARCHAR(25), IN DELEnumCountry CHAR(36),
+    IN INVFirstName VARCHAR(50), IN INVLastName VARCHAR(50), IN INVCompanyName VARCHAR(50), IN INVCounty VARCHAR(100), IN INVPostCode VARCHAR(25), IN INVEnumCountry CHAR(36),
+    INOUT version CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vArchived TINYINT UNSIGNED;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    SELECT i.version, i.IsArchived INTO vVersion, vArchived FROM Invoice i WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID;
+    IF vVersion IS NULL THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The invoice does not exist.';
+    ELSEIF NOT (vVersion <=> version) THEN
+        SET ErrorNo = 50003;
+        SET ErrorDesc = 'The invoice has been changed by another user. Open it again to see the changes.';
+    ELSEIF vArchived = 1 THEN
+        SET version = UUID();
+        UPDATE Invoice i SET i.Notes = Notes, i.version = version, i.LastUpdatedBy = UserID, i.LastUpdatedDate = NOW() WHERE i.InvoiceID = InvoiceID;
+    ELSE
+        SET version = UUID();
+        UPDATE Invoice i SET i.EnumInvoiceStatus = EnumInvoiceStatus, i.Notes = Notes,
+            i.DELFirstName = DELFirstName, i.DELLastName = DELLastName, i.DELCompanyName = DELCompanyName, i.DELCounty = DELCounty, i.DELPostCode = DELPostCode,
+            i.DELEnumCountry = DELEnumCountry, i.INVFirstName = INVFirstName, i.INVLastName = INVLastName, i.INVCompanyName = INVCompanyName, i.INVCounty = INVCounty,
+            i.INVPostCode = INVPostCode, i.INVEnumCountry = INVEnumCountry, i.version = version, i.LastUpdatedBy = UserID, i.LastUpdatedDate = NOW()
+        WHERE i.InvoiceID = InvoiceID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS CreateInvoiceByOrderList;
+GO
+-- Creates an invoice of the orders in ListXml (<Batch><E ID="..."/></Batch>), all of one customer and none on an invoice yet,
+-- with the next invoice number and the addresses of the first order; their items go on the invoice. Returns InvoiceID.
+CREATE PROCEDURE CreateInvoiceByOrderList(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml TEXT, INOUT InvoiceID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vCount INT;
+    DECLARE vIndex INT DEFAULT 1;
+    DECLARE vFirst CHAR(36);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    DROP TEMPORARY TABLE IF EXISTS tInvoiceOrders;
+    CREATE TEMPORARY TABLE tInvoiceOrders (OrderID CHAR(36) NOT NULL, Position INT NOT NULL);
+    SET vCount = ExtractValue(ListXml, 'count(/Batch/E)');
+    WHILE vIndex <= vCount DO
+        INSERT INTO tInvoiceOrders (OrderID, Position) VALUES (ExtractValue(ListXml, CONCAT('/Batch/E[', vIndex, ']/@ID')), vIndex);
+        SET vIndex = vIndex + 1;
+    END WHILE;
+    SET vFirst = (SELECT t.OrderID FROM tInvoiceOrders t ORDER BY t.Position LIMIT 1);
+    IF vFirst IS NULL OR EXISTS (SELECT 1 FROM tInvoiceOrders t LEFT JOIN `Order` o ON o.OrderID = t.OrderID AND o.ContextID = ContextID WHERE o.OrderID IS NULL) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The order does not exist.';
+    ELSEIF (SELECT COUNT(DISTINCT o.CustomerID) FROM tInvoiceOrders t JOIN `Order` o ON o.OrderID = t.OrderID) > 1 THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The orders of an invoice must be of one customer.';
+    ELSEIF EXISTS (SELECT 1 FROM tInvoiceOrders t JOIN OrderInvoice oi ON oi.OrderID = t.OrderID) THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The order is already on an invoice.';
+    ELSE
+        SET InvoiceID = UUID();
+        INSERT INTO Invoice (InvoiceID, ContextID, CustomerID, InvoiceNumber, InvoiceDate, Notes, DELFirstName, DELLastName, DELCompanyName, DELAddressLine1,
+            DELAddressLine2, DELAddressLine3, DELCounty, DELPostCode, DELEnumCountry, INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2,
+            INVAddressLine3, INVCounty, INVPostCode, INVEnumCountry, EnumDeliveryMethod, EnumDeliveryService, DeliveryAmount, InsuranceAmount, DiscountAmount,
+            DiscountDescription, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        SELECT InvoiceID, ContextID, o.CustomerID,
+            CAST(COALESCE((SELECT MAX(CAST(i.InvoiceNumber AS UNSIGNED)) FROM Invoice i WHERE i.ContextID = ContextID), 0) + 1 AS CHAR),
+            NOW(), o.Notes, o.DELFirstName, o.DELLastName, o.DELCompanyName, o.DELAddressLine1, o.DELAddressLine2, o.DELAddressLine3, o.DELCounty, o.DELPostCode,
+            o.DELEnumCountry, o.INVFirstName, o.INVLastName, o.INVCompanyName, o.INVAddressLine1, o.INVAddressLine2, o.INVAddressLine3, o.INVCounty, o.INVPostCode,
+            o.INVEnumCountry, o.EnumDeliveryMethod, o.EnumDeliveryService, o.DeliveryAmount, o.InsuranceAmount, o.DiscountAmount, o.DiscountDescription,
+            o.EnumRecordOwner, UUID(), UserID, NOW(), UserID, NOW()
+        FROM `Order` o WHERE o.OrderID = vFirst;
+        INSERT INTO OrderInvoice (OrderID, InvoiceID, ContextID, CreatedBy, CreatedDate)
+        SELECT t.OrderID, InvoiceID, ContextID, UserID, NOW() FROM tInvoiceOrders t;
+        UPDATE Item it JOIN tInvoiceOrders t ON t.OrderID = it.OrderID SET it.InvoiceID = InvoiceID;
+        CALL RecalculateInvoiceTotalsByID(InvoiceID);
+    END IF;
+    DROP TEMPORARY TABLE tInvoiceOrders;
+END
+GO
+
+DROP PROCEDURE IF EXISTS DeleteInvoiceByID;
+GO
+-- Deletes the invoice; its orders and items are free again. An archived (locked) invoice stays.
+CREATE PROCEDURE DeleteInvoiceByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM Invoice i WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The invoice does not exist.';
+    ELSEIF EXISTS (SELECT 1 FROM Invoice i WHERE i.InvoiceID = InvoiceID AND i.IsArchived = 1) THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The invoice is archived and cannot be deleted.';
+    ELSE
+        UPDATE Item it SET it.InvoiceID = NULL WHERE it.InvoiceID = InvoiceID;
+        DELETE oi FROM OrderInvoice oi WHERE oi.InvoiceID = InvoiceID;
+        DELETE i FROM Invoice i WHERE i.InvoiceID = InvoiceID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS DeleteOrderFromInvoiceByID;
+GO
+-- Takes an order and its items off the invoice; the last order of an invoice, or one of an archived invoice, stays.
+CREATE PROCEDURE DeleteOrderFromInvoiceByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), IN OrderID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+    IF NOT EXISTS (SELECT 1 FROM OrderInvoice oi WHERE oi.InvoiceID = InvoiceID AND oi.OrderID = OrderID AND oi.ContextID = ContextID) THEN
+        SET ErrorNo = 50001;
+        SET ErrorDesc = 'The order is not on the invoice.';
+    ELSEIF EXISTS (SELECT 1 FROM Invoice i WHERE i.InvoiceID = InvoiceID AND i.IsArchived = 1) THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The invoice is archived and cannot be changed.';
+    ELSEIF (SELECT COUNT(*) FROM OrderInvoice oi WHERE oi.InvoiceID = InvoiceID) = 1 THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The last order of an invoice cannot be taken off it.';
+    ELSE
+        UPDATE Item it SET it.InvoiceID = NULL WHERE it.InvoiceID = InvoiceID AND it.OrderID = OrderID;
+        DELETE oi FROM OrderInvoice oi WHERE oi.InvoiceID = InvoiceID AND oi.OrderID = OrderID;
+        CALL RecalculateInvoiceTotalsByID(InvoiceID);
+    END IF;
+END
+GO
+
 
 
 
