@@ -46,11 +46,11 @@ namespace PELNERO.Tests.Client
             ExceptionHandler.Instance.ExceptionOccurs -= _notified.Add;
         }
 
-        // Answers the window on top once; the answer returns true when it is done with the window, which is then
+        // Answers the details window on top once (windows of other tests are left alone); the answer returns true when it is done with the window, which is then
         // closed (as it is when it is still open at the next idle time).
         private void AnswerOpenWindow(object sender, EventArgs e)
         {
-            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && (f is frmCustomerDetails || f is frmOrderDetails));
             if (form == null)
                 return;
             if (_shown.Contains(form))
