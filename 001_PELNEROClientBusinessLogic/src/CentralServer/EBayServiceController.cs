@@ -14,6 +14,7 @@ using PELNERO.Client.BusinessLogic.eBayTableAdapters;
 using PELNERO.Client.BusinessLogic.eBaySettingsDataSetTableAdapters;
 using PELNERO.Client.BusinessLogic.Properties;
 using Settings = PELNERO.Client.BusinessLogic.Properties.Settings;
+using QueriesTableAdapter = PELNERO.Client.BusinessLogic.eBayTableAdapters.QueriesTableAdapter;
 using System.Xml;
 
 namespace PELNERO.Client.BusinessLogic.CentralServer
