@@ -849,6 +849,53 @@ GO
 -- eBay: imports, results, feedback
 -- ==========================================================================================
 
+-- A batch is one install of an eBay package; its results (what each import did, and each order it could not
+-- take) are listed in the results window.
+CREATE TABLE IF NOT EXISTS ProcessBatch (
+    ProcessBatchID CHAR(36) NOT NULL,
+    ContextID CHAR(36) NOT NULL,
+    UserID CHAR(36) NOT NULL,
+    StartDate DATETIME NOT NULL,
+    FinishDate DATETIME NULL,
+    PRIMARY KEY (ProcessBatchID),
+    KEY IX_ProcessBatch_ContextID (ContextID)
+)
+GO
+
+CREATE TABLE IF NOT EXISTS ProcessBatchResult (
+    ProcessBatchResultID CHAR(36) NOT NULL,
+    ProcessBatchID CHAR(36) NOT NULL,
+    ContextID CHAR(36) NOT NULL,
+    ProcessType VARCHAR(50) NOT NULL,
+    ErrorNumber INT NOT NULL DEFAULT 0,
+    ErrorResult VARCHAR(4000) NULL,
+    Description VARCHAR(1000) NULL,
+    ResultDate DATETIME NOT NULL,
+    PRIMARY KEY (ProcessBatchResultID),
+    KEY IX_ProcessBatchResult_Batch (ProcessBatchID),
+    CONSTRAINT FK_ProcessBatchResult_Batch FOREIGN KEY (ProcessBatchID) REFERENCES ProcessBatch (ProcessBatchID)
+)
+GO
+
+-- Staging copies of the feedback rows of the eBay download (DTO Feedback); ImportFeedback puts them on the items.
+CREATE TABLE IF NOT EXISTS eBayFeedback (
+    eBayFeedbackID CHAR(36) NOT NULL,
+    UserID CHAR(36) NOT NULL,
+    ContextID CHAR(36) NOT NULL,
+    Role VARCHAR(50) NULL,
+    ItemID VARCHAR(50) NULL,
+    TransactionID VARCHAR(50) NULL,
+    CommentType VARCHAR(50) NULL,
+    CommentText VARCHAR(1000) NULL,
+    CommentTime DATETIME NULL,
+    CommentReplaced TINYINT UNSIGNED NULL,
+    CommentingUser VARCHAR(50) NULL,
+    FeedbackID VARCHAR(50) NULL,
+    FeedbackResponse VARCHAR(1000) NULL,
+    PRIMARY KEY (eBayFeedbackID),
+    KEY IX_eBayFeedback_Context (ContextID, ItemID, TransactionID)
+)
+GO
 
 
 

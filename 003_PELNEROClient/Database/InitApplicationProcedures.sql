@@ -1999,6 +1999,467 @@ GO
 -- eBay: imports, results, feedback
 -- ==========================================================================================
 
+DROP PROCEDURE IF EXISTS UpdateCustomerDetailsByEbayID;
+-- The store's customer with this eBay user ID, made if there is none, with the name, address, telephone and e-mail
+-- (delivery and invoice address alike) of the eBay download. CountryCode is matched to the country enumeration.
+CREATE PROCEDURE UpdateCustomerDetailsByEbayID(IN UserID CHAR(36), IN ContextID CHAR(36), IN Name VARCHAR(100),
+    IN eBayBuyerID VARCHAR(50), IN Notes VARCHAR(1000), IN CompanyName VARCHAR(50), IN AddressLine1 VARCHAR(100),
+    IN AddressLine2 VARCHAR(100), IN AddressLine3 VARCHAR(100), IN County VARCHAR(100), IN PostCode VARCHAR(25),
+    IN CountryCode VARCHAR(50), IN TelephoneNumber VARCHAR(25), IN EmailAddress VARCHAR(50),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vCustomerID CHAR(36);
+    DECLARE vFirstName VARCHAR(50);
+    DECLARE vLastName VARCHAR(50);
+    DECLARE vCountry CHAR(36);
+    DECLARE vOwner CHAR(36);
+    DECLARE vNumber VARCHAR(25);
+
+    SET vFirstName = LEFT(SUBSTRING_INDEX(TRIM(COALESCE(Name, '')), ' ', 1), 50);
+    SET vLastName = LEFT(TRIM(SUBSTRING(TRIM(COALESCE(Name, '')), CHAR_LENGTH(SUBSTRING_INDEX(TRIM(COALESCE(Name, '')), ' ', 1)) + 1)), 50);
+    SET vCountry = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
+                    WHERE ev.ContextID = ContextID AND (ev.Value = CountryCode OR ev.ExternalValue = CountryCode) LIMIT 1);
+    SET vCustomerID = (SELECT c.CustomerID FROM Customer c WHERE c.ContextID = ContextID AND c.eBayBuyerID = eBayBuyerID LIMIT 1);
+
+    IF vCustomerID IS NULL THEN
+        SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
+                      JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+                      WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                      ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
+        SET vNumber = (SELECT CAST(COALESCE(MAX(CAST(c.CustomerNumber AS UNSIGNED)), 0) + 1 AS CHAR)
+                       FROM Customer c WHERE c.ContextID = ContextID AND c.CustomerNumber REGEXP '^[0-9]+$');
+        INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
+            DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty,
+            DELPostCode, DELEnumCountry, DELTelephoneNumber, DELEmailAddress,
+            INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVCounty,
+            INVPostCode, INVEnumCountry, INVTelephoneNumber, INVEmailAddress,
+            EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (UUID(), ContextID, vNumber, vFirstName, vLastName, eBayBuyerID, Notes,
+            vFirstName, vLastName, CompanyName, AddressLine1, AddressLine2, AddressLine3, County,
+            PostCode, vCountry, TelephoneNumber, EmailAddress,
+            vFirstName, vLastName, CompanyName, AddressLine1, AddressLine2, AddressLine3, County,
+            PostCode, vCountry, TelephoneNumber, EmailAddress,
+            vOwner, 0, UUID(), UserID, NOW(), UserID, NOW());
+    ELSE
+        UPDATE Customer c SET
+            c.FirstName = vFirstName, c.LastName = vLastName, c.Notes = COALESCE(Notes, c.Notes),
+            c.DELFirstName = vFirstName, c.DELLastName = vLastName, c.DELCompanyName = COALESCE(CompanyName, c.DELCompanyName),
+            c.DELAddressLine1 = AddressLine1, c.DELAddressLine2 = AddressLine2, c.DELAddressLine3 = AddressLine3,
+            c.DELCounty = County, c.DELPostCode = PostCode, c.DELEnumCountry = COALESCE(vCountry, c.DELEnumCountry),
+            c.DELTelephoneNumber = COALESCE(TelephoneNumber, c.DELTelephoneNumber),
+            c.DELEmailAddress = COALESCE(EmailAddress, c.DELEmailAddress),
+            c.version = UUID(), c.LastUpdatedBy = UserID, c.LastUpdatedDate = NOW()
+        WHERE c.CustomerID = vCustomerID;
+    END IF;
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS StartBatch;
+-- Opens the batch of one eBay package install.
+CREATE PROCEDURE StartBatch(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT ProcessBatchID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ProcessBatchID = UUID();
+    INSERT INTO ProcessBatch (ProcessBatchID, ContextID, UserID, StartDate) VALUES (ProcessBatchID, ContextID, UserID, NOW());
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS FinishBatch;
+-- Closes the batch; what is still staged for the store (rows of a package that failed half way) is dropped.
+CREATE PROCEDURE FinishBatch(IN ContextID CHAR(36), IN ProcessBatchID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    UPDATE ProcessBatch b SET b.FinishDate = NOW() WHERE b.ProcessBatchID = ProcessBatchID AND b.ContextID = ContextID;
+    DELETE s FROM eBayOrder s WHERE s.ContextID = ContextID;
+    DELETE s FROM eBayOrderTransaction s WHERE s.ContextID = ContextID;
+    DELETE s FROM eBayTransaction s WHERE s.ContextID = ContextID;
+    DELETE s FROM eBayFeedback s WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS AddProcessBatchResult;
+-- One line of the batch results.
+CREATE PROCEDURE AddProcessBatchResult(IN ContextID CHAR(36), IN ProcessBatchID CHAR(36), IN ProcessType VARCHAR(50),
+    IN ErrorNumber INT, IN ErrorResult VARCHAR(4000), IN Description VARCHAR(1000))
+BEGIN
+    INSERT INTO ProcessBatchResult (ProcessBatchResultID, ProcessBatchID, ContextID, ProcessType, ErrorNumber, ErrorResult, Description, ResultDate)
+    VALUES (UUID(), ProcessBatchID, ContextID, ProcessType, ErrorNumber, ErrorResult, Description, NOW());
+END
+GO
+
+DROP PROCEDURE IF EXISTS ImporteBaySale;
+-- One eBay sale (an item bought in a transaction) on the order OrderID: a new Item with its ItemeBayDetail, or, when
+-- the sale is already there, its paid and shipped state brought up to date.
+CREATE PROCEDURE ImporteBaySale(IN UserID CHAR(36), IN ContextID CHAR(36), IN OrderID CHAR(36), IN OwnerID CHAR(36),
+    IN eBayItemID VARCHAR(50), IN TransactionID VARCHAR(50), IN Buyer VARCHAR(50), IN Title VARCHAR(100),
+    IN Quantity INT, IN Price DECIMAL(19,4), IN SaleDate DATETIME, IN IsSingle TINYINT UNSIGNED, IN SKU VARCHAR(255),
+    IN SalesRecordNumber INT, IN PaidTime DATETIME, IN ShippedTime DATETIME)
+BEGIN
+    DECLARE vItemID CHAR(36);
+    IF EXISTS (SELECT 1 FROM ItemeBayDetail d WHERE d.ContextID = ContextID AND d.eBayItemID = eBayItemID AND d.TransactionID = TransactionID) THEN
+        UPDATE ItemeBayDetail d SET
+            d.IsPaid = IF(PaidTime IS NULL, d.IsPaid, 1), d.PaidDate = COALESCE(PaidTime, d.PaidDate),
+            d.IsShipped = IF(ShippedTime IS NULL, d.IsShipped, 1), d.ShippedDate = COALESCE(ShippedTime, d.ShippedDate),
+            d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
+        WHERE d.ContextID = ContextID AND d.eBayItemID = eBayItemID AND d.TransactionID = TransactionID;
+    ELSE
+        SET vItemID = UUID();
+        INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount,
+            EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (vItemID, ContextID, OrderID, LEFT(eBayItemID, 25), Title, COALESCE(Quantity, 1), COALESCE(Price, 0), 0,
+            OwnerID, UUID(), UserID, NOW(), UserID, NOW());
+        INSERT INTO ItemeBayDetail (ItemeBayDetailID, ContextID, ItemID, eBayItemID, TransactionID, eBayBuyerID,
+            TransactionDate, IsSingleTransaction, SKU, SMSalesRecordNumber, PaidDate, ShippedDate, IsPaid, IsShipped,
+            version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (UUID(), ContextID, vItemID, eBayItemID, TransactionID, Buyer,
+            SaleDate, IsSingle, SKU, SalesRecordNumber, PaidTime, ShippedTime, PaidTime IS NOT NULL, ShippedTime IS NOT NULL,
+            UUID(), UserID, NOW(), UserID, NOW());
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS ImporteBayOrderHeader;
+-- The order of the customer for one eBay sale (order or single transaction): the order that already holds one of
+-- its items (Ref = the eBay order ID, or item ID and transaction ID), else a new order with the next number.
+CREATE PROCEDURE ImporteBayOrderHeader(IN UserID CHAR(36), IN ContextID CHAR(36), IN CustomerID CHAR(36),
+    IN OwnerID CHAR(36), IN OrderRef VARCHAR(150), IN OrderDate DATETIME, IN NetAmount DECIMAL(19,4),
+    IN DeliveryAmount DECIMAL(19,4), INOUT OrderID CHAR(36))
+BEGIN
+    DECLARE vOrderNumber VARCHAR(25);
+    IF OrderID IS NULL THEN
+        CALL RetrieveNextOrderNumberByContextID(ContextID, vOrderNumber);
+        SET OrderID = UUID();
+        INSERT INTO `Order` (OrderID, ContextID, CustomerID, OrderNumber, OrderDate, NetAmount, Notes,
+            DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty, DELPostCode, DELEnumCountry,
+            INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVCounty, INVPostCode, INVEnumCountry,
+            DeliveryAmount, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        SELECT OrderID, ContextID, c.CustomerID, vOrderNumber, OrderDate, COALESCE(NetAmount, 0), OrderRef,
+            c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELAddressLine1, c.DELAddressLine2, c.DELAddressLine3, c.DELCounty, c.DELPostCode, c.DELEnumCountry,
+            c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVAddressLine1, c.INVAddressLine2, c.INVAddressLine3, c.INVCounty, c.INVPostCode, c.INVEnumCountry,
+            DeliveryAmount, OwnerID, 0, UUID(), UserID, NOW(), UserID, NOW()
+        FROM Customer c WHERE c.CustomerID = CustomerID;
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS ImportOrders;
+-- Each staged eBay order of the store becomes an order of its buyer (the customer with that eBay user ID, made or
+-- brought up to date from the order's shipping address) with an item for each of its transactions; an order seen
+-- before gets only its new items, and the paid/shipped state of the others. An order without a buyer or without
+-- transactions is not taken and is listed in the batch results. The order's staged rows (also its transactions)
+-- are removed.
+CREATE PROCEDURE ImportOrders(IN UserID CHAR(36), IN ContextID CHAR(36), IN ProcessBatchID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vDone INT DEFAULT 0;
+    DECLARE vImported INT DEFAULT 0;
+    DECLARE vStagingID CHAR(36);
+    DECLARE vOnlineOrderID VARCHAR(50);
+    DECLARE vBuyer VARCHAR(50);
+    DECLARE vOrderDate DATETIME;
+    DECLARE vCustomerID CHAR(36);
+    DECLARE vOrderID CHAR(36);
+    DECLARE vOwner CHAR(36);
+    DECLARE vEmail VARCHAR(100);
+    DECLARE vItemID VARCHAR(50);
+    DECLARE vTransactionID VARCHAR(50);
+    DECLARE vTitle VARCHAR(100);
+    DECLARE vQuantity INT;
+    DECLARE vPrice DECIMAL(19,4);
+    DECLARE vSKU VARCHAR(255);
+    DECLARE vRecord INT;
+    DECLARE vPaid DATETIME;
+    DECLARE vShipped DATETIME;
+    DECLARE cOrders CURSOR FOR
+        SELECT s.eBayOrderStagingID, s.OnlineOrderID, NULLIF(TRIM(s.bUserID), ''), COALESCE(s.OrderCreatedTime, s.Timestamp)
+        FROM eBayOrder s WHERE s.ContextID = ContextID ORDER BY s.Timestamp, s.OnlineOrderID;
+    DECLARE cSales CURSOR FOR
+        SELECT ot.ItemID, ot.TransactionID, COALESCE(ot.ItemTitle, t.ItemTitle), COALESCE(ot.QuantityPurchased, t.iQuantityPurchased),
+            COALESCE(ot.Price, t.TransactionPrice), COALESCE(ot.iSKU, t.iSKU),
+            COALESCE(ot.SellingManagerSalesRecordNumber, t.SellingManagerSalesRecordNumber),
+            COALESCE(ot.PaidTime, t.PaidTime), COALESCE(ot.ShippedTime, t.ShippedTime)
+        FROM eBayOrderTransaction ot
+        LEFT JOIN eBayTransaction t ON t.ContextID = ot.ContextID AND t.TransactionID = ot.TransactionID AND t.ItemID = ot.ItemID
+        WHERE ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID
+        ORDER BY ot.TransactionID, ot.ItemID;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vDone = 1;
+
+    OPEN cOrders;
+    orders: LOOP
+        SET vDone = 0;
+        FETCH cOrders INTO vStagingID, vOnlineOrderID, vBuyer, vOrderDate;
+        IF vDone = 1 THEN LEAVE orders; END IF;
+
+        IF vBuyer IS NULL THEN
+            CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Orders', 50001, 'The eBay order has no buyer.',
+                CONCAT('eBay order ', vOnlineOrderID));
+        ELSEIF NOT EXISTS (SELECT 1 FROM eBayOrderTransaction ot WHERE ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID) THEN
+            CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Orders', 50002, 'The eBay order has no transactions.',
+                CONCAT('eBay order ', vOnlineOrderID));
+        ELSE
+            SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
+                          JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+                          WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                          ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
+            SET vEmail = (SELECT ot.Email FROM eBayOrderTransaction ot
+                          WHERE ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID AND ot.Email IS NOT NULL LIMIT 1);
+            CALL UpdateCustomerDetailsByEbayID(UserID, ContextID,
+                (SELECT s.saName FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID), vBuyer, NULL, NULL,
+                (SELECT s.saStreet1 FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saStreet2 FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saCityName FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saStateOrProvince FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saPostalCode FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saCountry FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.saPhone FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                vEmail, ErrorNo, ErrorDesc);
+            SET vCustomerID = (SELECT c.CustomerID FROM Customer c WHERE c.ContextID = ContextID AND c.eBayBuyerID = vBuyer LIMIT 1);
+            SET vOrderID = (SELECT i.OrderID FROM ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+                            JOIN eBayOrderTransaction ot ON ot.ItemID = d.eBayItemID AND ot.TransactionID = d.TransactionID
+                            WHERE d.ContextID = ContextID AND ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID LIMIT 1);
+            CALL ImporteBayOrderHeader(UserID, ContextID, vCustomerID, vOwner, CONCAT('eBay order ', vOnlineOrderID), vOrderDate,
+                (SELECT s.SubTotal FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID),
+                (SELECT s.ShippingServiceCost FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID), vOrderID);
+
+            OPEN cSales;
+            sales: LOOP
+                SET vDone = 0;
+                FETCH cSales INTO vItemID, vTransactionID, vTitle, vQuantity, vPrice, vSKU, vRecord, vPaid, vShipped;
+                IF vDone = 1 THEN LEAVE sales; END IF;
+                CALL ImporteBaySale(UserID, ContextID, vOrderID, vOwner, vItemID, vTransactionID, vBuyer, vTitle,
+                    vQuantity, vPrice, vOrderDate, 0, vSKU, vRecord, vPaid, vShipped);
+            END LOOP;
+            CLOSE cSales;
+            SET vImported = vImported + 1;
+        END IF;
+
+        DELETE t FROM eBayTransaction t JOIN eBayOrderTransaction ot
+            ON ot.ContextID = t.ContextID AND ot.TransactionID = t.TransactionID AND ot.ItemID = t.ItemID
+            WHERE t.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID;
+        DELETE ot FROM eBayOrderTransaction ot WHERE ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID;
+        DELETE s FROM eBayOrder s WHERE s.eBayOrderStagingID = vStagingID;
+    END LOOP;
+    CLOSE cOrders;
+
+    CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Orders', 0, NULL, CONCAT(vImported, ' eBay order(s) imported'));
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS ImportTransactions;
+-- Each staged eBay transaction that belongs to no order (ImportOrders has taken those) is a sale of its own: an
+-- order of the buyer with the one item. A transaction without a buyer is listed in the batch results.
+CREATE PROCEDURE ImportTransactions(IN UserID CHAR(36), IN ContextID CHAR(36), IN ProcessBatchID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vDone INT DEFAULT 0;
+    DECLARE vImported INT DEFAULT 0;
+    DECLARE vStagingID CHAR(36);
+    DECLARE vItemID VARCHAR(50);
+    DECLARE vTransactionID VARCHAR(50);
+    DECLARE vBuyer VARCHAR(50);
+    DECLARE vDate DATETIME;
+    DECLARE vCustomerID CHAR(36);
+    DECLARE vOrderID CHAR(36);
+    DECLARE vOwner CHAR(36);
+    DECLARE cSales CURSOR FOR
+        SELECT t.eBayTransactionStagingID, t.ItemID, t.TransactionID, NULLIF(TRIM(t.bUserID), ''),
+            COALESCE(t.TransactionCreatedDate, t.Timestamp)
+        FROM eBayTransaction t WHERE t.ContextID = ContextID ORDER BY t.Timestamp, t.TransactionID;
+    DECLARE CONTINUE HANDLER FOR NOT FOUND SET vDone = 1;
+
+    SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
+                  JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+                  WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                  ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
+    OPEN cSales;
+    sales: LOOP
+        SET vDone = 0;
+        FETCH cSales INTO vStagingID, vItemID, vTransactionID, vBuyer, vDate;
+        IF vDone = 1 THEN LEAVE sales; END IF;
+
+        IF vBuyer IS NULL THEN
+            CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Transactions', 50001, 'The eBay transaction has no buyer.',
+                CONCAT('eBay item ', vItemID, ', transaction ', vTransactionID));
+        ELSE
+            CALL UpdateCustomerDetailsByEbayID(UserID, ContextID,
+                (SELECT t.bsaName FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID), vBuyer, NULL,
+                (SELECT t.bsaCompanyName FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaStreet1 FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaStreet2 FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaCityName FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaStateOrProvince FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaPostalCode FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaCountry FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.bsaPhone FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.Email FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                ErrorNo, ErrorDesc);
+            SET vCustomerID = (SELECT c.CustomerID FROM Customer c WHERE c.ContextID = ContextID AND c.eBayBuyerID = vBuyer LIMIT 1);
+            SET vOrderID = (SELECT i.OrderID FROM ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+                            WHERE d.ContextID = ContextID AND d.eBayItemID = vItemID AND d.TransactionID = vTransactionID LIMIT 1);
+            CALL ImporteBayOrderHeader(UserID, ContextID, vCustomerID, vOwner,
+                CONCAT('eBay item ', vItemID, ', transaction ', vTransactionID), vDate,
+                (SELECT t.TransactionPrice * COALESCE(t.iQuantityPurchased, 1) FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.ShippingServiceCost FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID), vOrderID);
+            CALL ImporteBaySale(UserID, ContextID, vOrderID, vOwner, vItemID, vTransactionID, vBuyer,
+                (SELECT t.ItemTitle FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.iQuantityPurchased FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.TransactionPrice FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                vDate, 1,
+                (SELECT t.iSKU FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.SellingManagerSalesRecordNumber FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.PaidTime FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID),
+                (SELECT t.ShippedTime FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID));
+            SET vImported = vImported + 1;
+        END IF;
+        DELETE t FROM eBayTransaction t WHERE t.eBayTransactionStagingID = vStagingID;
+    END LOOP;
+    CLOSE cSales;
+
+    CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Transactions', 0, NULL, CONCAT(vImported, ' eBay transaction(s) imported'));
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateeBayFeedbackByContextID;
+-- Stages one feedback row of the eBay download for ImportFeedback.
+CREATE PROCEDURE UpdateeBayFeedbackByContextID(IN UserID CHAR(36), IN ContextID CHAR(36), IN Role VARCHAR(50),
+    IN ItemID VARCHAR(50), IN TransactionID VARCHAR(50), IN CommentType VARCHAR(50), IN CommentText VARCHAR(1000),
+    IN CommentTime DATETIME, IN CommentReplaced TINYINT UNSIGNED, IN CommentingUser VARCHAR(50), IN FeedbackID VARCHAR(50),
+    IN FeedbackResponse VARCHAR(1000), OUT eBayFeedbackID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET eBayFeedbackID = UUID();
+    INSERT INTO eBayFeedback (eBayFeedbackID, UserID, ContextID, Role, ItemID, TransactionID, CommentType, CommentText,
+        CommentTime, CommentReplaced, CommentingUser, FeedbackID, FeedbackResponse)
+    VALUES (eBayFeedbackID, UserID, ContextID, Role, ItemID, TransactionID, CommentType, CommentText,
+        CommentTime, CommentReplaced, CommentingUser, FeedbackID, FeedbackResponse);
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS ImportFeedback;
+-- Puts each staged feedback on its sale: the buyer's comment is the seller's feedback (SellerFeedback), a comment
+-- of anyone else the feedback left for the buyer (BuyerFeedback); the rating is the enumeration value named like
+-- the comment type. Feedback on a sale the store does not have is listed in the batch results.
+CREATE PROCEDURE ImportFeedback(IN UserID CHAR(36), IN ContextID CHAR(36), IN ProcessBatchID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE vImported INT DEFAULT 0;
+    DECLARE vMissing INT DEFAULT 0;
+
+    SET vMissing = (SELECT COUNT(*) FROM eBayFeedback f WHERE f.ContextID = ContextID AND NOT EXISTS
+        (SELECT 1 FROM ItemeBayDetail d WHERE d.ContextID = ContextID AND d.eBayItemID = f.ItemID AND d.TransactionID = f.TransactionID));
+    UPDATE ItemeBayDetail d JOIN eBayFeedback f ON f.ContextID = d.ContextID AND f.ItemID = d.eBayItemID AND f.TransactionID = d.TransactionID
+    SET d.SellerFeedback = IF(f.CommentingUser = d.eBayBuyerID, f.CommentText, d.SellerFeedback),
+        d.EnumSellerFeedbackRating = IF(f.CommentingUser = d.eBayBuyerID,
+            (SELECT ev.EnumerationValueID FROM EnumerationValue ev WHERE ev.ContextID = d.ContextID AND ev.Value = f.CommentType LIMIT 1),
+            d.EnumSellerFeedbackRating),
+        d.BuyerFeedback = IF(f.CommentingUser = d.eBayBuyerID, d.BuyerFeedback, f.CommentText),
+        d.EnumBuyerFeedbackRating = IF(f.CommentingUser = d.eBayBuyerID, d.EnumBuyerFeedbackRating,
+            (SELECT ev.EnumerationValueID FROM EnumerationValue ev WHERE ev.ContextID = d.ContextID AND ev.Value = f.CommentType LIMIT 1)),
+        d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
+    WHERE d.ContextID = ContextID;
+    SET vImported = (SELECT COUNT(*) FROM eBayFeedback f WHERE f.ContextID = ContextID) - vMissing;
+    IF vMissing > 0 THEN
+        CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Feedback', 50003, 'The store has no such eBay sale.',
+            CONCAT(vMissing, ' feedback(s) on unknown sales'));
+    END IF;
+    DELETE f FROM eBayFeedback f WHERE f.ContextID = ContextID;
+
+    CALL AddProcessBatchResult(ContextID, ProcessBatchID, 'Feedback', 0, NULL, CONCAT(vImported, ' eBay feedback(s) imported'));
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveProcessBatchResultsByBatchID;
+-- The results of one batch, in the order they were written.
+CREATE PROCEDURE RetrieveProcessBatchResultsByBatchID(IN UserID CHAR(36), IN ContextID CHAR(36), IN ProcessBatchID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT r.ProcessBatchResultID, r.ProcessType AS EnumProcessTypeDescription, r.ErrorNumber, r.ErrorResult,
+        r.Description, r.ResultDate
+    FROM ProcessBatchResult r
+    WHERE r.ContextID = ContextID AND r.ProcessBatchID = ProcessBatchID
+    ORDER BY r.ResultDate, r.ErrorNumber DESC;
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateeBaySynchronisationDateByContextID;
+-- The time of the store's last eBay download.
+CREATE PROCEDURE UpdateeBaySynchronisationDateByContextID(IN UserID CHAR(36), IN ContextID CHAR(36),
+    IN LastSynchronisationDate DATETIME, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    UPDATE eBaySetting s SET s.LastSynchronisationDate = LastSynchronisationDate, s.version = UUID(),
+        s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+    WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveItemeBayDetailsToUpdateByContextID;
+-- The store's eBay sales marked to be completed at eBay (paid, shipped, or feedback for the buyer); text left
+-- empty comes as '' (the caller copies every column).
+CREATE PROCEDURE RetrieveItemeBayDetailsToUpdateByContextID(IN UserID CHAR(36), IN ContextID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT d.ItemeBayDetailID, COALESCE(d.eBayItemID, '') AS eBayItemID, COALESCE(d.TransactionID, '') AS TransactionID,
+        COALESCE(d.eBayBuyerID, '') AS eBayBuyerID, COALESCE(d.BuyerFeedback, '') AS BuyerFeedback,
+        COALESCE(ev.Value, '') AS EnumBuyerFeedbackRatingValue,
+        d.ProcessBuyerFeedback <> 0 AS ProcessBuyerFeedback, d.ProcessPaid <> 0 AS ProcessPaid,
+        d.ProcessShipped <> 0 AS ProcessShipped, d.IsPaid <> 0 AS IsPaid, d.IsShipped <> 0 AS IsShipped
+    FROM ItemeBayDetail d
+    LEFT JOIN EnumerationValue ev ON ev.EnumerationValueID = d.EnumBuyerFeedbackRating
+    WHERE d.ContextID = ContextID AND (d.ProcessPaid <> 0 OR d.ProcessShipped <> 0 OR d.ProcessBuyerFeedback <> 0);
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveItemeBayDetailsWithoutFeedbackByContextID;
+-- The store's eBay sales that have no feedback from the buyer yet.
+CREATE PROCEDURE RetrieveItemeBayDetailsWithoutFeedbackByContextID(IN UserID CHAR(36), IN ContextID CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT COALESCE(d.eBayItemID, '') AS eBayItemID, COALESCE(d.eBayBuyerID, '') AS eBayUserID,
+        COALESCE(d.TransactionID, '') AS TransactionID, 'Buyer' AS Role,
+        d.IsSingleTransaction <> 0 AS IsSingleTransaction, d.TransactionDate
+    FROM ItemeBayDetail d
+    WHERE d.ContextID = ContextID AND d.SellerFeedback IS NULL;
+    SET ErrorNo = 0;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateItemeBayDetailsFromeBayByContextID;
+-- The answer of eBay to CompleteSale: FeedbackListXML is <Batch><E ID=".." PBF="True|False" PS=".." PP=".."/></Batch>,
+-- one E for each sale sent, its flags telling what was done. Each sale sent is no longer marked; what was done is
+-- saved (paid and shipped with the time of the call).
+CREATE PROCEDURE UpdateItemeBayDetailsFromeBayByContextID(IN UserID CHAR(36), IN ContextID CHAR(36),
+    IN FeedbackListXML TEXT, IN eBayOfficialTime DATETIME, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE i INT DEFAULT 1;
+    DECLARE n INT;
+    DECLARE vID CHAR(36);
+    DECLARE vPaid TINYINT UNSIGNED;
+    DECLARE vShipped TINYINT UNSIGNED;
+
+    SET n = CAST(ExtractValue(FeedbackListXML, 'count(/Batch/E)') AS UNSIGNED);
+    WHILE i <= n DO
+        SET vID = ExtractValue(FeedbackListXML, CONCAT('/Batch/E[', i, ']/@ID'));
+        SET vPaid = LOWER(ExtractValue(FeedbackListXML, CONCAT('/Batch/E[', i, ']/@PP'))) = 'true';
+        SET vShipped = LOWER(ExtractValue(FeedbackListXML, CONCAT('/Batch/E[', i, ']/@PS'))) = 'true';
+        UPDATE ItemeBayDetail d SET
+            d.IsPaid = IF(vPaid, 1, d.IsPaid), d.PaidDate = IF(vPaid, eBayOfficialTime, d.PaidDate),
+            d.IsShipped = IF(vShipped, 1, d.IsShipped), d.ShippedDate = IF(vShipped, eBayOfficialTime, d.ShippedDate),
+            d.ProcessPaid = 0, d.ProcessShipped = 0, d.ProcessBuyerFeedback = 0,
+            d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
+        WHERE d.ItemeBayDetailID = vID AND d.ContextID = ContextID;
+        SET i = i + 1;
+    END WHILE;
+    SET ErrorNo = 0;
+END
+GO
 
 
 
