@@ -150,7 +150,7 @@ namespace PELNERO.Client.Controllers.DownloadManager
 				pError.GetErrorDescription(0U, out description);
 				
 				pJob.Complete();
-				Marshal.ReleaseComObject(pJob);
+				if (Marshal.IsComObject(pJob)) Marshal.ReleaseComObject(pJob);
 				pJob = null;
 
 				EventDispatcher<DownloadMessage>.SendDispatchedMessage(new ErrorDownloadMessage(description));
