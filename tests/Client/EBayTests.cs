@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.DownloadManager;
 using PELNERO.Client.Controllers.Messages;
+using PELNERO.Client.eBay;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Database;
 using Xunit;
@@ -115,6 +118,49 @@ namespace PELNERO.Tests.Client
 
             Assert.True(_finished.WaitOne(30000));
             Assert.Contains(_messages, m => m is ErrorDownloadMessage && ((ErrorDownloadMessage)m).ErrorDescription.Contains("404"));
+        }
+
+        [Fact]
+        public void ResultsWindow_ListsTheBatch_WithTheErrorOfABadOrder()
+        {
+            EBayImportTests.PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-9000000000001", "9000000000001", true);
+            EBayImportTests.PlaceOrder(_storeFolder, _server.DataFolder, "b.xml", "230000000001-9000000000002", "9000000000002", false);
+            EBayServiceController controller = new EBayServiceController();
+            EBayImportTests.DownloadPackage(controller);
+            Guid batch = EBayImportTests.Install(controller);
+            List<string> lines = new List<string>();
+            EventHandler answer = (sender, e) =>
+            {
+                foreach (ImportResultsForm form in Application.OpenForms.OfType<ImportResultsForm>().Where(f => f.Visible).ToList())
+                {
+                    DataGridView grid = Descendants(form).OfType<DataGridView>().Single();
+                    foreach (DataGridViewRow row in grid.Rows)
+                        lines.Add(string.Join("|", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue))));
+                    form.Close();
+                }
+            };
+            Application.Idle += answer;
+            try
+            {
+                new ImportsResultsController().ShowResult(batch);
+            }
+            finally
+            {
+                Application.Idle -= answer;
+            }
+
+            Assert.Contains(lines, l => l.Contains("Orders") && l.Contains("50001") && l.Contains("The eBay order has no buyer.") && l.Contains("eBay order 230000000001-9000000000002"));
+            Assert.Contains(lines, l => l.Contains("1 eBay order(s) imported"));
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Descendants(child))
+                    yield return grandChild;
+            }
         }
 
         [Fact]
