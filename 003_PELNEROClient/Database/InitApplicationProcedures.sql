@@ -2461,6 +2461,25 @@ BEGIN
 END
 GO
 
+DROP PROCEDURE IF EXISTS UpdateFeedback;
+-- Leaves feedback for the buyer on the eBay sales of the orders in ListXml (E elements with the order's ID): the
+-- text and its rating (the enumeration value named FeedbackTypeValue, e.g. Positive), marked to be sent to eBay by
+-- the next CompleteSale. ReturnValue: the number of sales marked. IsAddToList is not kept here.
+CREATE PROCEDURE UpdateFeedback(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT,
+    IN FeedbackTypeValue VARCHAR(100), IN FeedbackValue VARCHAR(255), IN IsAddToList TINYINT UNSIGNED,
+    INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    UPDATE ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+    SET d.BuyerFeedback = FeedbackValue,
+        d.EnumBuyerFeedbackRating = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
+                                     WHERE ev.ContextID = ContextID AND ev.Value = FeedbackTypeValue LIMIT 1),
+        d.ProcessBuyerFeedback = 1, d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
+    WHERE d.ContextID = ContextID AND FIND_IN_SET(i.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
+    SET ReturnValue = ROW_COUNT();
+    SET ErrorNo = 0;
+END
+GO
+
 
 
 

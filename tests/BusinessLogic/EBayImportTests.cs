@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Threading;
 using System.Xml;
+using MySqlConnector;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Client.BusinessLogic.ImportResultsTableAdapters;
@@ -225,6 +226,74 @@ namespace PELNERO.Tests.BusinessLogic
             controller.CompleteSale();
 
             Assert.Equal(1, Count("SELECT COUNT(*) FROM ItemeBayDetail WHERE ContextID = '{0}' AND IsPaid = 0 AND ProcessPaid = 0"));
+        }
+        [Fact]
+        public void Install_TheBuyersFeedback_IsPutOnTheSale_FeedbackOnAnUnknownSaleIsListed()
+        {
+            PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-10000000001", "10000000001", true);
+            XmlDocument order = new XmlDocument();
+            order.Load(Path.Combine(_storeFolder, "orders", "a.xml"));
+            string ns = order.DocumentElement.NamespaceURI;
+            foreach (string[] feedback in new[] { new[] { "10000000001", "buyer_jo", "Great seller" }, new[] { "99", "someone", "Lost" } })
+            {
+                XmlElement row = order.CreateElement("Feedback", ns);
+                string[][] fields = {
+                    new[] { "Role", "Seller" }, new[] { "ItemID", "230000000001" }, new[] { "TransactionID", feedback[0] },
+                    new[] { "CommentType", "Positive" }, new[] { "CommentText", feedback[2] }, new[] { "CommentTime", "2025-01-12T10:00:00+00:00" },
+                    new[] { "CommentReplaced", "0" }, new[] { "CommentingUser", feedback[1] }, new[] { "FeedbackID", "F" + feedback[0] },
+                    new[] { "FeedbackResponse", "" } };
+                foreach (string[] field in fields)
+                {
+                    XmlElement cell = order.CreateElement(field[0], ns);
+                    cell.InnerText = field[1];
+                    row.AppendChild(cell);
+                }
+                order.DocumentElement.InsertBefore(row, order.DocumentElement.FirstChild);
+            }
+            order.Save(Path.Combine(_storeFolder, "orders", "a.xml"));
+            EBayServiceController controller = new EBayServiceController();
+
+            DownloadPackage(controller);
+            Guid batch = Install(controller);
+
+            Assert.Empty(_notified);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ItemeBayDetail WHERE ContextID = '{0}' AND SellerFeedback = 'Great seller' AND BuyerFeedback IS NULL"));
+            ImportResults.ProcessBatchResultsDataTable results = Results(batch);
+            Assert.Contains(results, r => r.ErrorNumber == 50003 && r.Description == "1 feedback(s) on unknown sales");
+            Assert.Contains(results, r => r.EnumProcessTypeDescription == "Feedback" && r.Description == "1 eBay feedback(s) imported");
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM eBayFeedback WHERE ContextID = '{0}'"));
+        }
+
+        [Fact]
+        public void LeaveFeedback_OnAnOrder_IsSentToTheBuyerByCompleteSale()
+        {
+            PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-11000000001", "11000000001", true);
+            EBayServiceController controller = new EBayServiceController();
+            DownloadPackage(controller);
+            Install(controller);
+            string orderID = Convert.ToString(TestDatabase.Scalar(string.Format("SELECT OrderID FROM `Order` WHERE ContextID = '{0}'", ApplicationIdentity.ContextID)));
+
+            using (MySqlConnection connection = new MySqlConnection(TestDatabase.ConnectionString))
+            {
+                connection.Open();
+                MySqlCommand call = new MySqlCommand("UpdateFeedback", connection) { CommandType = System.Data.CommandType.StoredProcedure };
+                call.Parameters.AddWithValue("@UserID", ApplicationIdentity.UserID);
+                call.Parameters.AddWithValue("@ContextID", ApplicationIdentity.ContextID);
+                call.Parameters.AddWithValue("@ListXml", "<Batch><E ID=\"" + orderID + "\"/></Batch>");
+                call.Parameters.AddWithValue("@FeedbackTypeValue", "Positive");
+                call.Parameters.AddWithValue("@FeedbackValue", "Prompt payment, thanks");
+                call.Parameters.AddWithValue("@IsAddToList", 0);
+                foreach (string name in new[] { "@ReturnValue", "@ErrorNo", "@ErrorDesc" })
+                    call.Parameters.Add(new MySqlParameter(name, DBNull.Value) { Direction = System.Data.ParameterDirection.InputOutput });
+                call.ExecuteNonQuery();
+                Assert.Equal(1, Convert.ToInt32(call.Parameters["@ReturnValue"].Value));
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ItemeBayDetail WHERE ContextID = '{0}' AND ProcessBuyerFeedback = 1"));
+            controller.ResetCounters();
+            controller.CompleteSale();
+
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ItemeBayDetail WHERE ContextID = '{0}' AND ProcessBuyerFeedback = 0 AND BuyerFeedback = 'Prompt payment, thanks'"));
+            Assert.Contains("<feedbackLeftCommentText>Prompt payment, thanks</feedbackLeftCommentText>", File.ReadAllText(Path.Combine(_storeFolder, "orders", "a.xml")));
         }
     }
 }
