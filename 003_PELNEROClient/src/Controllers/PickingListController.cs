@@ -13,10 +13,10 @@ using PELNERO.Client.Printing.PrintEngine;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.BusinessLogic.PickingListTableAdapters;
 using PELNERO.Client.BusinessLogic;
-using PELNERO.Client.BusinessLogic.PickingList;
+using static PELNERO.Client.BusinessLogic.PickingList;
 using PELNERO.Client.BusinessLogic.GetPickingListTableAdapters;
 using System.Data;
-using PELNERO.Client.BusinessLogic.GetPickingList;
+using static PELNERO.Client.BusinessLogic.GetPickingList;
 using PELNERO.Common.Exceptions;
 
 namespace PELNERO.Client.Controllers

@@ -12,8 +12,8 @@ using sharpPDF.Tables;
 using PELNERO.Common;
 using PELNERO.Common.Exceptions;
 using PELNERO.Client.Helpers;
-using PELNERO.Client.BusinessLogic.SelectedInvoice;
-using PELNERO.Client.BusinessLogic.InvoiceSenderDetails;
+using static PELNERO.Client.BusinessLogic.SelectedInvoice;
+using static PELNERO.Client.BusinessLogic.InvoiceSenderDetails;
 
 namespace PELNERO.Client.Printing.PrintEngine.PDF
 {
