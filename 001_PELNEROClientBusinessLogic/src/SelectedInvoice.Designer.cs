@@ -431,7 +431,7 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoiceItemsRow AddSelectedInvoiceItemsRow(decimal Quantity, string ItemNumber, string Description, decimal VATPercentage, decimal NetAmount, decimal NetTotal) {
+            public SelectedInvoiceItemsRow AddSelectedInvoiceItemsRow(int Quantity, string ItemNumber, string Description, decimal VATPercentage, decimal NetAmount, decimal NetTotal) {
                 SelectedInvoiceItemsRow rowSelectedInvoiceItemsRow = ((SelectedInvoiceItemsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         Quantity,
@@ -473,7 +473,7 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             private void InitClass() {
-                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnQuantity = new global::System.Data.DataColumn("Quantity", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnQuantity);
                 this.columnItemNumber = new global::System.Data.DataColumn("ItemNumber", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnItemNumber);
@@ -777,9 +777,9 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public decimal Quantity {
+            public int Quantity {
                 get {
-                    return ((decimal)(this[this.tableSelectedInvoiceItems.QuantityColumn]));
+                    return ((int)(this[this.tableSelectedInvoiceItems.QuantityColumn]));
                 }
                 set {
                     this[this.tableSelectedInvoiceItems.QuantityColumn] = value;

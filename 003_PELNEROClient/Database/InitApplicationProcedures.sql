@@ -1983,6 +1983,276 @@ GO
 -- Printing documents: invoices, delivery notes, picking lists
 -- ==========================================================================================
 
+-- The invoice print's settings for the store, with the store's own details (SenderDetails: the "Sender" texts).
+DROP PROCEDURE IF EXISTS RetrieveInvoiceSenderDetailsByContextID
+GO
+CREATE PROCEDURE RetrieveInvoiceSenderDetailsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT fn.Value AS EnumFontNameValue,
+           CASE WHEN fs.Value LIKE '%pt' THEN fs.Value ELSE CONCAT(fs.Value, 'pt') END AS EnumFontSizeValue,
+           COALESCE(lp.Value, '') AS EnumCompanyLogoPositionValue,
+           s.IsIncludeInvoiceNotes, s.Notes, s.IsShowWebsiteURL, ps.Value AS EnumPrintPageSizeValue,
+           s.IsPrintAdditionalCopy, s.IsCombinedPackingSlip, NULLIF(a.VATRegistrationNumber, '') AS VATRegistrationNumber,
+           COALESCE(cs.Value, '') AS EnumChangeStatusWhenPrintedValue, COALESCE(s.IsShowBorder, 0) AS IsShowBorder,
+           s.PrinterName, s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.CompanyLogo,
+           NULLIF(CONCAT_WS('\r\n', NULLIF(a.CompanyName, ''), NULLIF(a.HOAddressLine1, ''), NULLIF(a.HOAddressLine2, ''),
+                  NULLIF(a.HOAddressLine3, ''), NULLIF(a.HOCounty, ''), NULLIF(a.HOPostCode, '')), '') AS SendersAddress,
+           NULLIF(a.WebsiteAddress, '') AS WebsiteAddress
+    FROM InvoiceSettings s
+    LEFT JOIN ApplicationUserContact a ON a.ApplicationUserContactID =
+              (SELECT MIN(x.ApplicationUserContactID) FROM ApplicationUserContact x WHERE x.ContextID = s.ContextID)
+    LEFT JOIN EnumerationValue fn ON fn.EnumerationValueID = s.EnumFontName
+    LEFT JOIN EnumerationValue fs ON fs.EnumerationValueID = s.EnumFontSize
+    LEFT JOIN EnumerationValue lp ON lp.EnumerationValueID = s.EnumCompanyLogoPosition
+    LEFT JOIN EnumerationValue ps ON ps.EnumerationValueID = s.EnumPrintPageSize
+    LEFT JOIN EnumerationValue cs ON cs.EnumerationValueID = s.EnumChangeStatusWhenPrinted
+    WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The delivery note print's settings for the store, with the store's own details.
+DROP PROCEDURE IF EXISTS RetrieveDeliveryNoteSenderDetailsByContextID
+GO
+CREATE PROCEDURE RetrieveDeliveryNoteSenderDetailsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT fn.Value AS EnumFontNameValue,
+           CASE WHEN fs.Value LIKE '%pt' THEN fs.Value ELSE CONCAT(fs.Value, 'pt') END AS EnumFontSizeValue,
+           COALESCE(lp.Value, '') AS EnumCompanyLogoPositionValue,
+           s.IsIncludeDeliveryNotes, COALESCE(s.Notes, '') AS Notes, s.IsShowWebsiteURL, ps.Value AS EnumPrintPageSizeValue,
+           s.IsShowBorder, s.PrinterName, s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.CompanyLogo,
+           NULLIF(CONCAT_WS('\r\n', NULLIF(a.CompanyName, ''), NULLIF(a.HOAddressLine1, ''), NULLIF(a.HOAddressLine2, ''),
+                  NULLIF(a.HOAddressLine3, ''), NULLIF(a.HOCounty, ''), NULLIF(a.HOPostCode, '')), '') AS SendersAddress,
+           NULLIF(a.WebsiteAddress, '') AS WebsiteAddress
+    FROM DeliveryNoteSettings s
+    LEFT JOIN ApplicationUserContact a ON a.ApplicationUserContactID =
+              (SELECT MIN(x.ApplicationUserContactID) FROM ApplicationUserContact x WHERE x.ContextID = s.ContextID)
+    LEFT JOIN EnumerationValue fn ON fn.EnumerationValueID = s.EnumFontName
+    LEFT JOIN EnumerationValue fs ON fs.EnumerationValueID = s.EnumFontSize
+    LEFT JOIN EnumerationValue lp ON lp.EnumerationValueID = s.EnumCompanyLogoPosition
+    LEFT JOIN EnumerationValue ps ON ps.EnumerationValueID = s.EnumPrintPageSize
+    WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The selected invoices (ListXml <Batch><E ID="..."/></Batch>) with the invoice address, in invoice number order.
+DROP PROCEDURE IF EXISTS RetrieveSelectedInvoices
+GO
+CREATE PROCEDURE RetrieveSelectedInvoices(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT i.InvoiceID, i.InvoiceNumber, i.InvoiceDate, i.NetTotalAmount, i.VATTotalAmount, i.GrossTotalAmount,
+           CONCAT_WS(' ', NULLIF(i.INVFirstName, ''), NULLIF(i.INVLastName, '')) AS CustomerName,
+           CONCAT_WS('\r\n', NULLIF(i.INVCompanyName, ''), NULLIF(i.INVAddressLine1, ''), NULLIF(i.INVAddressLine2, ''),
+                     NULLIF(i.INVAddressLine3, ''), NULLIF(i.INVCounty, ''), NULLIF(i.INVPostCode, '')) AS CustomerAddress,
+           c.DELEmailAddress AS DeliveryEmail,
+           ROW_NUMBER() OVER (ORDER BY i.InvoiceNumber) AS RowNumber
+    FROM Invoice i
+    JOIN Customer c ON c.CustomerID = i.CustomerID
+    WHERE i.ContextID = ContextID AND LOCATE(CONCAT('"', i.InvoiceID, '"'), ListXml) > 0
+    ORDER BY i.InvoiceNumber;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The invoice's items: those invoiced directly and those of the orders on the invoice.
+DROP PROCEDURE IF EXISTS RetrieveSelectedInvoiceItems
+GO
+CREATE PROCEDURE RetrieveSelectedInvoiceItems(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN InvoiceID CHAR(36),
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT CAST(it.Quantity AS SIGNED) AS Quantity, it.ItemNumber, it.Description, COALESCE(it.VATPercentage, 0) AS VATPercentage, it.NetAmount,
+           it.Quantity * it.NetAmount AS NetTotal
+    FROM Item it
+    WHERE it.ContextID = ContextID
+      AND (it.InvoiceID = InvoiceID OR EXISTS (SELECT 1 FROM OrderInvoice oi WHERE oi.OrderID = it.OrderID AND oi.InvoiceID = InvoiceID))
+    ORDER BY it.CreatedDate, it.ItemNumber;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The invoice's delivery charge: its delivery service and amount, at the VAT rate of its orders' delivery.
+DROP PROCEDURE IF EXISTS RetrieveSelectedInvoiceDeliveryCharge
+GO
+CREATE PROCEDURE RetrieveSelectedInvoiceDeliveryCharge(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN InvoiceID CHAR(36),
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT COALESCE(ds.Description, 'Delivery') AS EnumDeliveryServiceDescription,
+           COALESCE((SELECT ROUND(SUM(o.DeliveryVATAmount) * 100 / NULLIF(SUM(o.DeliveryAmount), 0), 2)
+                     FROM OrderInvoice oi JOIN `Order` o ON o.OrderID = oi.OrderID WHERE oi.InvoiceID = i.InvoiceID), 0) AS VATPercentage,
+           i.DeliveryAmount AS NetTotal
+    FROM Invoice i
+    LEFT JOIN EnumerationValue ds ON ds.EnumerationValueID = i.EnumDeliveryService
+    WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID AND COALESCE(i.DeliveryAmount, 0) <> 0;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The invoice's further charges after delivery (insurance, discount as a negative amount); the print reads
+-- columns 2-4 (description, VAT %, amount).
+DROP PROCEDURE IF EXISTS RetrieveSelectedInvoiceItemsAdd
+GO
+CREATE PROCEDURE RetrieveSelectedInvoiceItemsAdd(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN InvoiceID CHAR(36),
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT i.InvoiceID, i.InvoiceNumber, 'Insurance' AS Description,
+           COALESCE((SELECT ROUND(SUM(o.InsuranceVATAmount) * 100 / NULLIF(SUM(o.InsuranceAmount), 0), 2)
+                     FROM OrderInvoice oi JOIN `Order` o ON o.OrderID = oi.OrderID WHERE oi.InvoiceID = i.InvoiceID), 0) AS VATPercentage,
+           i.InsuranceAmount AS NetAmount
+    FROM Invoice i
+    WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID AND COALESCE(i.InsuranceAmount, 0) <> 0
+    UNION ALL
+    SELECT i.InvoiceID, i.InvoiceNumber, COALESCE(NULLIF(i.DiscountDescription, ''), 'Discount'),
+           COALESCE((SELECT ROUND(SUM(o.DiscountVATAmount) * 100 / NULLIF(SUM(o.DiscountAmount), 0), 2)
+                     FROM OrderInvoice oi JOIN `Order` o ON o.OrderID = oi.OrderID WHERE oi.InvoiceID = i.InvoiceID), 0),
+           -i.DiscountAmount
+    FROM Invoice i
+    WHERE i.InvoiceID = InvoiceID AND i.ContextID = ContextID AND COALESCE(i.DiscountAmount, 0) <> 0;
+    SET ErrorNo = 0;
+END
+GO
+
+-- Delivery notes of the selected orders, to their delivery address.
+DROP PROCEDURE IF EXISTS RetrieveSelectedDeliveryNoteOrders
+GO
+CREATE PROCEDURE RetrieveSelectedDeliveryNoteOrders(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT o.OrderID, o.OrderNumber, COALESCE(o.OrderDate, o.CreatedDate) AS OrderDate,
+           CONCAT_WS(' ', NULLIF(o.DELFirstName, ''), NULLIF(o.DELLastName, '')) AS CustomerName,
+           CONCAT_WS('\r\n', NULLIF(o.DELCompanyName, ''), NULLIF(o.DELAddressLine1, ''), NULLIF(o.DELAddressLine2, ''),
+                     NULLIF(o.DELAddressLine3, ''), NULLIF(o.DELCounty, ''), NULLIF(o.DELPostCode, '')) AS CustomerAddress,
+           ROW_NUMBER() OVER (ORDER BY o.OrderNumber) AS RowNumber
+    FROM `Order` o
+    WHERE o.ContextID = ContextID AND LOCATE(CONCAT('"', o.OrderID, '"'), ListXml) > 0
+    ORDER BY o.OrderNumber;
+    SET ErrorNo = 0;
+END
+GO
+
+-- Delivery notes of the selected invoices, to their delivery address.
+DROP PROCEDURE IF EXISTS RetrieveSelectedDeliveryNoteInvoices
+GO
+CREATE PROCEDURE RetrieveSelectedDeliveryNoteInvoices(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT i.InvoiceID, i.InvoiceNumber, i.InvoiceDate,
+           CONCAT_WS(' ', NULLIF(i.DELFirstName, ''), NULLIF(i.DELLastName, '')) AS CustomerName,
+           CONCAT_WS('\r\n', NULLIF(i.DELCompanyName, ''), NULLIF(i.DELAddressLine1, ''), NULLIF(i.DELAddressLine2, ''),
+                     NULLIF(i.DELAddressLine3, ''), NULLIF(i.DELCounty, ''), NULLIF(i.DELPostCode, '')) AS CustomerAddress,
+           ROW_NUMBER() OVER (ORDER BY i.InvoiceNumber) AS RowNumber
+    FROM Invoice i
+    WHERE i.ContextID = ContextID AND LOCATE(CONCAT('"', i.InvoiceID, '"'), ListXml) > 0
+    ORDER BY i.InvoiceNumber;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The items of one order for its delivery note.
+DROP PROCEDURE IF EXISTS RetrieveSelectedOrderItems
+GO
+CREATE PROCEDURE RetrieveSelectedOrderItems(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN OrderID CHAR(36),
+    INOUT InstanceSecurityAttributeID INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT CAST(it.Quantity AS SIGNED) AS Quantity, it.ItemNumber, it.Description
+    FROM Item it
+    WHERE it.OrderID = OrderID AND it.ContextID = ContextID
+    ORDER BY it.CreatedDate, it.ItemNumber;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The picking list of the selected orders: one row per item, by customer, order and item; the title and a
+-- description of the count and value come back in Title and Description.
+DROP PROCEDURE IF EXISTS RetrievePickingList
+GO
+CREATE PROCEDURE RetrievePickingList(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN ListXml TEXT,
+    INOUT Title VARCHAR(255),
+    INOUT Description VARCHAR(255),
+    INOUT ReturnValue INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    DECLARE orderCount INT;
+    DECLARE itemCount DECIMAL(19,4);
+    DECLARE totalValue DECIMAL(19,4);
+    SELECT COUNT(DISTINCT o.OrderID), COALESCE(SUM(it.Quantity), 0), COALESCE(SUM(it.Quantity * it.NetAmount), 0)
+      INTO orderCount, itemCount, totalValue
+    FROM `Order` o
+    LEFT JOIN Item it ON it.OrderID = o.OrderID
+    WHERE o.ContextID = ContextID AND LOCATE(CONCAT('"', o.OrderID, '"'), ListXml) > 0;
+
+    SELECT c.CustomerNumber, c.eBayBuyerID, c.DELTelephoneNumber AS TelephoneNumber, c.DELEmailAddress AS EmailAddress,
+           c.FirstName, c.LastName,
+           DENSE_RANK() OVER (ORDER BY c.LastName, c.FirstName, c.CustomerNumber, o.OrderNumber) AS RowNumber,
+           o.OrderNumber, COALESCE(o.OrderDate, o.CreatedDate) AS OrderDate,
+           ds.Description AS EnumDeliveryServiceDescription,
+           CAST((SELECT SUM(x.Quantity) FROM Item x WHERE x.OrderID = o.OrderID) AS SIGNED) AS ItemCount,
+           o.TrackingReferenceNumber, it.Description AS ItemDescription, it.ItemNumber,
+           CAST(it.Quantity AS SIGNED) AS ItemQTY, it.Quantity * it.NetAmount AS NetTotal,
+           e.PaidDate, e.ShippedDate, e.SMSalesRecordNumber, e.SKU
+    FROM `Order` o
+    JOIN Customer c ON c.CustomerID = o.CustomerID
+    JOIN Item it ON it.OrderID = o.OrderID
+    LEFT JOIN ItemeBayDetail e ON e.ItemID = it.ItemID
+    LEFT JOIN EnumerationValue ds ON ds.EnumerationValueID = o.EnumDeliveryService
+    WHERE o.ContextID = ContextID AND LOCATE(CONCAT('"', o.OrderID, '"'), ListXml) > 0
+    ORDER BY c.LastName, c.FirstName, c.CustomerNumber, o.OrderNumber, it.ItemNumber;
+
+    SET Title = 'Picking List';
+    SET Description = CONCAT(orderCount, ' order(s), ', CAST(itemCount AS SIGNED), ' item(s) to the value of ', FORMAT(totalValue, 2));
+    SET ReturnValue = 0;
+    SET ErrorNo = 0;
+END
+GO
+
 
 
 
