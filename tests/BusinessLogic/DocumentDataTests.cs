@@ -42,13 +42,9 @@ namespace PELNERO.Tests.BusinessLogic
             Guid fonts = Guid.NewGuid(), sizes = Guid.NewGuid(), pages = Guid.NewGuid();
             Guid arial = Guid.NewGuid(), ten = Guid.NewGuid(), a4 = Guid.NewGuid(), courier = Guid.NewGuid();
             TestDatabase.Execute(string.Format(
-                "INSERT INTO EnumerationType (EnumerationTypeID, Description) VALUES ({0}, 'Font Name {3}'), ({1}, 'Font Size {3}'), ({2}, 'Print Page Size {3}')",
-                Q(fonts), Q(sizes), Q(pages), Store));
-            TestDatabase.Execute(string.Format(
                 "INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value) VALUES " +
                 "({0}, {4}, {5}, 'Arial', 'Arial'), ({1}, {4}, {6}, '10', '10'), ({2}, {4}, {7}, 'A4', 'A4'), ({3}, {4}, {8}, 'Royal Mail 1st Class', 'RM1')",
                 Q(arial), Q(ten), Q(a4), Q(courier), Q(Store), Q(fonts), Q(sizes), Q(pages), Q(Guid.NewGuid())));
-            TestDatabase.Execute("INSERT INTO EnumerationType (EnumerationTypeID, Description) SELECT ev.EnumerationTypeID, CONCAT('Delivery Service ', ev.EnumerationTypeID) FROM EnumerationValue ev WHERE ev.EnumerationValueID = " + Q(courier));
             TestDatabase.Execute(string.Format(
                 "INSERT INTO ApplicationUserContact (ApplicationUserContactID, UserID, ContextID, FirstName, LastName, CompanyName, HOAddressLine1, HOPostCode, " +
                 "VATRegistrationNumber, WebsiteAddress, version, CreatedDate, LastUpdatedDate) VALUES ({0}, {1}, {2}, 'Sam', 'Seller', 'Seller Supplies Ltd', " +
