@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using PELNERO.Client.BusinessLogic;
+using PELNERO.Client.Controllers;
+using PELNERO.Client.Controllers.Messages;
+using PELNERO.Client.Printing;
+using PELNERO.Client.Printing.PrintEngine;
+using PELNERO.Tests.BusinessLogic;
+using PELNERO.Tests.Database;
+using Xunit;
+
+namespace PELNERO.Tests.Client
+{
+    /// <summary>
+    /// Jobs 18-21: the grids' print messages for selected invoices and orders of a seeded store (behind the licence
+    /// gate), printed by the program's controllers through the print engine on the CUPS queue "PDF" (files under
+    /// ~/PDF), or written as invoice PDFs by sharpPDF. The PDFs are read back with pdftotext.
+    /// </summary>
+    [Collection("Database")]
+    public class DocumentPrintingTests : IDisposable
+    {
+        private static readonly string Spool = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+        private readonly List<Form> _shown = new List<Form>();
+
+        public DocumentPrintingTests()
+        {
+            Application.Idle += CloseOpenWindow;
+            ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
+            ControllerFactory.Controller<PickingListController>.Instance.ToString();
+            ControllerFactory.Controller<PDFController>.Instance.ToString();
+            PrinterManager.Instance.Preview = false;
+        }
+
+        public void Dispose()
+        {
+            Application.Idle -= CloseOpenWindow;
+            PrinterManager.Instance.Preview = false;
+        }
+
+        private void CloseOpenWindow(object sender, EventArgs e)
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
+            {
+                _shown.Add(form);
+                form.Close();
+            }
+        }
+
+        /// <summary>Runs the job and returns the text of the PDFs that the queue wrote meanwhile.</summary>
+        private static string PrintedText(Action job)
+        {
+            Directory.CreateDirectory(Spool);
+            HashSet<string> before = new HashSet<string>(Directory.GetFiles(Spool, "*.pdf"));
+            job();
+            List<string> written = new List<string>();
+            for (int i = 0; i < 60 && written.Count == 0; i++)
+            {
+                Thread.Sleep(500);
+                written = Directory.GetFiles(Spool, "*.pdf").Where(f => !before.Contains(f)).ToList();
+            }
+            Thread.Sleep(1000);
+            written = Directory.GetFiles(Spool, "*.pdf").Where(f => !before.Contains(f)).OrderBy(f => f).ToList();
+            return string.Concat(written.Select(PdfText));
+        }
+
+        private static string PdfText(string file)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
+        // Job 18: selected invoices print with their items, delivery charge and totals; a negative total is a credit note.
+        [Fact]
+        public void Invoices_PrintOnThePdfQueue_WithItemsDeliveryAndTotals_CreditNoteForANegativeTotal()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+
+            string text = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
+                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1, s.Credit))));
+
+            Assert.Contains("Invoice No: INV-0001", text);
+            Assert.Contains("Blue Kettle", text);
+            Assert.Contains("Tea Mugs", text);
+            Assert.Contains("Royal Mail 1st Class", text);
+            Assert.Contains("41.40", text);
+            Assert.Contains("Seller Supplies Ltd", text);
+            Assert.Contains("7 Invoice Lane", text);
+            Assert.Contains("Credit Note", text);
+            Assert.Contains("-21.60", text);
+            Assert.Contains("Packing Slip", text);
+        }
+
+        // Job 18: the preview shows the invoices in the preview window and prints nothing.
+        [Fact]
+        public void Invoices_Preview_OpensThePreviewOfThePdfQueue()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+            PrinterManager.Instance.Preview = true;
+
+            string text = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
+                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1))));
+
+            PrintPreviewDialog preview = _shown.OfType<PrintPreviewDialog>().Single();
+            Assert.Equal("PDF", preview.Document.PrinterSettings.PrinterName);
+            Assert.Equal("", text);
+        }
+
+        // Job 19: delivery notes from the orders grid and from the invoices grid.
+        [Fact]
+        public void DeliveryNotes_PrintFromOrders_AndFromInvoices()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+
+            ControllerFactory.Controller<PrintController>.Instance.SelectedType = SelectedType.Orders;
+            string orders = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
+                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Order1, s.Order3))));
+            Assert.Contains("Delivery Note", orders);
+            Assert.Contains("Reference No : ORD-001", orders);
+            Assert.Contains("Reference No : ORD-003", orders);
+            Assert.Contains("Blue Kettle", orders);
+            Assert.Contains("Teapot", orders);
+            Assert.Contains("5 Delivery Road", orders);
+
+            ControllerFactory.Controller<PrintController>.Instance.SelectedType = SelectedType.Invoices;
+            string invoices = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
+                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Invoice1))));
+            Assert.Contains("Delivery Note", invoices);
+            Assert.Contains("Reference No : INV-0001", invoices);
+            Assert.Contains("Tea Mugs", invoices);
+        }
+
+        // Job 20: the picking list of the selected orders, by customer and order.
+        [Fact]
+        public void PickingList_OfSelectedOrders_GroupedByCustomerAndOrder()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+
+            string text = PrintedText(() => EventDispatcher<StringMessage>.SendDispatchedMessage(
+                new StringMessage("PrintPickingList", DocumentStore.List(s.Order3, s.Order2, s.Order1))));
+
+            Assert.Contains("Picking List", text);
+            Assert.Contains("£55.00", text);
+            int jones = text.IndexOf("Jones"), smith = text.IndexOf("Smith");
+            Assert.True(jones >= 0 && smith > jones);
+            int order1 = text.IndexOf("ORD-001"), order2 = text.IndexOf("ORD-002"), order3 = text.IndexOf("ORD-003");
+            Assert.True(order3 < order1 && order1 < order2);
+            Assert.True(text.IndexOf("Blue Kettle") > order1 && text.IndexOf("Spoon Set") > order2);
+        }
+
+        // Job 21: invoice PDFs are written to the store's folder and listed.
+        [Fact]
+        public void InvoicePdfs_AreWrittenToTheStoresFolder_AndListed()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+            string store = "Docs Store " + s.Store.ToString().Substring(0, 8);
+            TestDatabase.Execute(string.Format("INSERT INTO Context (ContextID, ApplicationID, UserID, Description, version, CreatedDate, LastUpdatedDate) " +
+                "VALUES ('{0}', '25FB2AE3-1FEB-46F8-A5BA-87BE460F8D9D', '{1}', '{2}', UUID(), NOW(), NOW())", s.Store, s.User, store));
+            List<string> listed = null;
+            RecieveDispatchedMessageEventHandler<FormMessageObject> saved = m => { if (m.ActionName == "SavingPDF") listed = (List<string>)m.Sender; };
+            EventDispatcher<FormMessageObject>.RecieveDispatchedMessage += saved;
+            try
+            {
+                EventDispatcher<StringMessage>.SendDispatchedMessage(new StringMessage("CreateInvoicePDF", DocumentStore.List(s.Invoice1, s.Credit)));
+            }
+            finally
+            {
+                EventDispatcher<FormMessageObject>.RecieveDispatchedMessage -= saved;
+            }
+
+            string folder = Path.GetFullPath(store);
+            try
+            {
+                InvoicePdfsListed(listed, folder);
+            }
+            finally
+            {
+                if (Directory.Exists(folder))
+                    Directory.Delete(folder, true);
+            }
+        }
+
+        private void InvoicePdfsListed(List<string> listed, string folder)
+        {
+            Assert.Equal(2, listed.Count);
+            string first = Path.Combine(folder, "INV-0001.PDF");
+            Assert.True(File.Exists(first), first);
+            string text = PdfText(first);
+            Assert.Contains("Invoice No: INV-0001", text);
+            Assert.Contains("Blue Kettle", text);
+            Assert.Contains("Royal Mail 1st Class", text);
+            Assert.Contains("41.40", text);
+            Assert.Contains("GB123456789", text);
+            Assert.True(File.Exists(Path.Combine(folder, "INV-0002.PDF")));
+
+            new frmPDFMessage().ShowForm(listed);
+            Assert.Contains(_shown, f => f is frmPDFMessage);
+        }
+    }
+}
