@@ -14,7 +14,6 @@ namespace PELNERO.Client.BusinessLogic {
         
         private DeliveryNoteSenderDetailsDataTable tableDeliveryNoteSenderDetails;
         
-        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -35,54 +34,6 @@ namespace PELNERO.Client.BusinessLogic {
             get {
                 return this.tableDeliveryNoteSenderDetails;
             }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
-        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataTableCollection Tables {
-            get {
-                return base.Tables;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public override global::System.Data.DataSet Clone() {
-            DeliveryNoteSenderDetails cln = ((DeliveryNoteSenderDetails)(base.Clone()));
-            cln.InitVars();
-            cln.SchemaSerializationMode = this.SchemaSerializationMode;
-            return cln;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -312,50 +263,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void AddDeliveryNoteSenderDetailsRow(DeliveryNoteSenderDetailsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public DeliveryNoteSenderDetailsRow AddDeliveryNoteSenderDetailsRow(string EnumFontNameValue, string EnumFontSizeValue, string EnumCompanyLogoPositionValue, byte IsIncludeDeliveryNotes, string Notes, byte IsShowWebsiteURL, string EnumPrintPageSizeValue, byte IsShowBorder, string PrinterName, decimal PageMarginTop, decimal PageMarginBottom, decimal PageMarginLeft, decimal PageMarginRight, byte[] CompanyLogo) {
-                DeliveryNoteSenderDetailsRow rowDeliveryNoteSenderDetailsRow = ((DeliveryNoteSenderDetailsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        EnumFontNameValue,
-                        EnumFontSizeValue,
-                        EnumCompanyLogoPositionValue,
-                        IsIncludeDeliveryNotes,
-                        Notes,
-                        IsShowWebsiteURL,
-                        EnumPrintPageSizeValue,
-                        IsShowBorder,
-                        PrinterName,
-                        PageMarginTop,
-                        PageMarginBottom,
-                        PageMarginLeft,
-                        PageMarginRight,
-                        CompanyLogo};
-                rowDeliveryNoteSenderDetailsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowDeliveryNoteSenderDetailsRow);
-                return rowDeliveryNoteSenderDetailsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                DeliveryNoteSenderDetailsDataTable cln = ((DeliveryNoteSenderDetailsDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new DeliveryNoteSenderDetailsDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
                 this.columnEnumFontNameValue = base.Columns["EnumFontNameValue"];
                 this.columnEnumFontSizeValue = base.Columns["EnumFontSizeValue"];
@@ -420,12 +327,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public DeliveryNoteSenderDetailsRow NewDeliveryNoteSenderDetailsRow() {
-                return ((DeliveryNoteSenderDetailsRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DeliveryNoteSenderDetailsRow(builder);
             }
@@ -470,12 +371,6 @@ namespace PELNERO.Client.BusinessLogic {
                 if ((this.DeliveryNoteSenderDetailsRowDeleting != null)) {
                     this.DeliveryNoteSenderDetailsRowDeleting(this, new DeliveryNoteSenderDetailsRowChangeEvent(((DeliveryNoteSenderDetailsRow)(e.Row)), e.Action));
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemoveDeliveryNoteSenderDetailsRow(DeliveryNoteSenderDetailsRow row) {
-                this.Rows.Remove(row);
             }
             
         }

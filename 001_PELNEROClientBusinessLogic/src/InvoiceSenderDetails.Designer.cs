@@ -14,7 +14,6 @@ namespace PELNERO.Client.BusinessLogic {
         
         private InvoiceSenderDetailsDataTable tableInvoiceSenderDetails;
         
-        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -35,54 +34,6 @@ namespace PELNERO.Client.BusinessLogic {
             get {
                 return this.tableInvoiceSenderDetails;
             }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
-        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataTableCollection Tables {
-            get {
-                return base.Tables;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public override global::System.Data.DataSet Clone() {
-            InvoiceSenderDetails cln = ((InvoiceSenderDetails)(base.Clone()));
-            cln.InitVars();
-            cln.SchemaSerializationMode = this.SchemaSerializationMode;
-            return cln;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -372,56 +323,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void AddInvoiceSenderDetailsRow(InvoiceSenderDetailsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public InvoiceSenderDetailsRow AddInvoiceSenderDetailsRow(string EnumFontNameValue, string EnumFontSizeValue, string EnumCompanyLogoPositionValue, byte IsIncludeInvoiceNotes, string Notes, byte IsShowWebsiteURL, string EnumPrintPageSizeValue, byte IsPrintAdditionalCopy, byte IsCombinedPackingSlip, string VATRegistrationNumber, string EnumChangeStatusWhenPrintedValue, byte IsShowBorder, string PrinterName, decimal PageMarginTop, decimal PageMarginBottom, decimal PageMarginLeft, decimal PageMarginRight, byte[] CompanyLogo, string SendersAddress, string WebsiteAddress) {
-                InvoiceSenderDetailsRow rowInvoiceSenderDetailsRow = ((InvoiceSenderDetailsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        EnumFontNameValue,
-                        EnumFontSizeValue,
-                        EnumCompanyLogoPositionValue,
-                        IsIncludeInvoiceNotes,
-                        Notes,
-                        IsShowWebsiteURL,
-                        EnumPrintPageSizeValue,
-                        IsPrintAdditionalCopy,
-                        IsCombinedPackingSlip,
-                        VATRegistrationNumber,
-                        EnumChangeStatusWhenPrintedValue,
-                        IsShowBorder,
-                        PrinterName,
-                        PageMarginTop,
-                        PageMarginBottom,
-                        PageMarginLeft,
-                        PageMarginRight,
-                        CompanyLogo,
-                        SendersAddress,
-                        WebsiteAddress};
-                rowInvoiceSenderDetailsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowInvoiceSenderDetailsRow);
-                return rowInvoiceSenderDetailsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                InvoiceSenderDetailsDataTable cln = ((InvoiceSenderDetailsDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new InvoiceSenderDetailsDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
                 this.columnEnumFontNameValue = base.Columns["EnumFontNameValue"];
                 this.columnEnumFontSizeValue = base.Columns["EnumFontSizeValue"];
@@ -506,12 +407,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public InvoiceSenderDetailsRow NewInvoiceSenderDetailsRow() {
-                return ((InvoiceSenderDetailsRow)(this.NewRow()));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new InvoiceSenderDetailsRow(builder);
             }
@@ -556,12 +451,6 @@ namespace PELNERO.Client.BusinessLogic {
                 if ((this.InvoiceSenderDetailsRowDeleting != null)) {
                     this.InvoiceSenderDetailsRowDeleting(this, new InvoiceSenderDetailsRowChangeEvent(((InvoiceSenderDetailsRow)(e.Row)), e.Action));
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemoveInvoiceSenderDetailsRow(InvoiceSenderDetailsRow row) {
-                this.Rows.Remove(row);
             }
             
         }

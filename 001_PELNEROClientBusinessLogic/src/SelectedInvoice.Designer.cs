@@ -18,7 +18,6 @@ namespace PELNERO.Client.BusinessLogic {
         
         private SelectedInvoiceDeliveryChargeDataTable tableSelectedInvoiceDeliveryCharge;
         
-        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -59,54 +58,6 @@ namespace PELNERO.Client.BusinessLogic {
             get {
                 return this.tableSelectedInvoiceDeliveryCharge;
             }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.BrowsableAttribute(true)]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
-        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
-            get {
-                return this._schemaSerializationMode;
-            }
-            set {
-                this._schemaSerializationMode = value;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataTableCollection Tables {
-            get {
-                return base.Tables;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.ComponentModel.DesignerSerializationVisibilityAttribute(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
-        public new global::System.Data.DataRelationCollection Relations {
-            get {
-                return base.Relations;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        protected override void InitializeDerivedDataSet() {
-            this.BeginInit();
-            this.InitClass();
-            this.EndInit();
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public override global::System.Data.DataSet Clone() {
-            SelectedInvoice cln = ((SelectedInvoice)(base.Clone()));
-            cln.InitVars();
-            cln.SchemaSerializationMode = this.SchemaSerializationMode;
-            return cln;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -218,49 +169,12 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void AddSelectedInvoicesRow(SelectedInvoicesRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoicesRow AddSelectedInvoicesRow() {
-                SelectedInvoicesRow rowSelectedInvoicesRow = ((SelectedInvoicesRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        };
-                rowSelectedInvoicesRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSelectedInvoicesRow);
-                return rowSelectedInvoicesRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                SelectedInvoicesDataTable cln = ((SelectedInvoicesDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SelectedInvoicesDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             private void InitClass() {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoicesRow NewSelectedInvoicesRow() {
-                return ((SelectedInvoicesRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -309,12 +223,6 @@ namespace PELNERO.Client.BusinessLogic {
                 if ((this.SelectedInvoicesRowDeleting != null)) {
                     this.SelectedInvoicesRowDeleting(this, new SelectedInvoicesRowChangeEvent(((SelectedInvoicesRow)(e.Row)), e.Action));
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemoveSelectedInvoicesRow(SelectedInvoicesRow row) {
-                this.Rows.Remove(row);
             }
             
         }
@@ -425,42 +333,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void AddSelectedInvoiceItemsRow(SelectedInvoiceItemsRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoiceItemsRow AddSelectedInvoiceItemsRow(int Quantity, string ItemNumber, string Description, decimal VATPercentage, decimal NetAmount, decimal NetTotal) {
-                SelectedInvoiceItemsRow rowSelectedInvoiceItemsRow = ((SelectedInvoiceItemsRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        Quantity,
-                        ItemNumber,
-                        Description,
-                        VATPercentage,
-                        NetAmount,
-                        NetTotal};
-                rowSelectedInvoiceItemsRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSelectedInvoiceItemsRow);
-                return rowSelectedInvoiceItemsRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                SelectedInvoiceItemsDataTable cln = ((SelectedInvoiceItemsDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SelectedInvoiceItemsDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
                 this.columnQuantity = base.Columns["Quantity"];
                 this.columnItemNumber = base.Columns["ItemNumber"];
@@ -488,12 +360,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnQuantity.AllowDBNull = false;
                 this.columnVATPercentage.AllowDBNull = false;
                 this.columnNetAmount.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoiceItemsRow NewSelectedInvoiceItemsRow() {
-                return ((SelectedInvoiceItemsRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -542,12 +408,6 @@ namespace PELNERO.Client.BusinessLogic {
                 if ((this.SelectedInvoiceItemsRowDeleting != null)) {
                     this.SelectedInvoiceItemsRowDeleting(this, new SelectedInvoiceItemsRowChangeEvent(((SelectedInvoiceItemsRow)(e.Row)), e.Action));
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemoveSelectedInvoiceItemsRow(SelectedInvoiceItemsRow row) {
-                this.Rows.Remove(row);
             }
             
         }
@@ -628,39 +488,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void AddSelectedInvoiceDeliveryChargeRow(SelectedInvoiceDeliveryChargeRow row) {
-                this.Rows.Add(row);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoiceDeliveryChargeRow AddSelectedInvoiceDeliveryChargeRow(string EnumDeliveryServiceDescription, decimal VATPercentage, decimal NetTotal) {
-                SelectedInvoiceDeliveryChargeRow rowSelectedInvoiceDeliveryChargeRow = ((SelectedInvoiceDeliveryChargeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        EnumDeliveryServiceDescription,
-                        VATPercentage,
-                        NetTotal};
-                rowSelectedInvoiceDeliveryChargeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowSelectedInvoiceDeliveryChargeRow);
-                return rowSelectedInvoiceDeliveryChargeRow;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public override global::System.Data.DataTable Clone() {
-                SelectedInvoiceDeliveryChargeDataTable cln = ((SelectedInvoiceDeliveryChargeDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new SelectedInvoiceDeliveryChargeDataTable();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
                 this.columnEnumDeliveryServiceDescription = base.Columns["EnumDeliveryServiceDescription"];
                 this.columnVATPercentage = base.Columns["VATPercentage"];
@@ -679,12 +506,6 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnEnumDeliveryServiceDescription.AllowDBNull = false;
                 this.columnVATPercentage.AllowDBNull = false;
                 this.columnNetTotal.AllowDBNull = false;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public SelectedInvoiceDeliveryChargeRow NewSelectedInvoiceDeliveryChargeRow() {
-                return ((SelectedInvoiceDeliveryChargeRow)(this.NewRow()));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -733,12 +554,6 @@ namespace PELNERO.Client.BusinessLogic {
                 if ((this.SelectedInvoiceDeliveryChargeRowDeleting != null)) {
                     this.SelectedInvoiceDeliveryChargeRowDeleting(this, new SelectedInvoiceDeliveryChargeRowChangeEvent(((SelectedInvoiceDeliveryChargeRow)(e.Row)), e.Action));
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void RemoveSelectedInvoiceDeliveryChargeRow(SelectedInvoiceDeliveryChargeRow row) {
-                this.Rows.Remove(row);
             }
             
         }
