@@ -1995,7 +1995,7 @@ BEGIN
     SELECT fn.Value AS EnumFontNameValue,
            CASE WHEN fs.Value LIKE '%pt' THEN fs.Value ELSE CONCAT(fs.Value, 'pt') END AS EnumFontSizeValue,
            COALESCE(lp.Value, '') AS EnumCompanyLogoPositionValue,
-           s.IsIncludeInvoiceNotes, s.Notes, s.IsShowWebsiteURL, ps.Value AS EnumPrintPageSizeValue,
+           s.IsIncludeInvoiceNotes, COALESCE(s.Notes, '') AS Notes, s.IsShowWebsiteURL, ps.Value AS EnumPrintPageSizeValue,
            s.IsPrintAdditionalCopy, s.IsCombinedPackingSlip, NULLIF(a.VATRegistrationNumber, '') AS VATRegistrationNumber,
            COALESCE(cs.Value, '') AS EnumChangeStatusWhenPrintedValue, COALESCE(s.IsShowBorder, 0) AS IsShowBorder,
            s.PrinterName, s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.CompanyLogo,

@@ -174,6 +174,8 @@ namespace PELNERO.Tests.BusinessLogic
             Assert.Equal("Seller Supplies Ltd\r\n1 Market Street\r\nAB1 2CD", invoice.SendersAddress);
             Assert.Equal((byte)1, invoice.IsCombinedPackingSlip);
             Assert.Equal("PDF", invoice.PrinterName);
+            TestDatabase.Execute("UPDATE InvoiceSettings SET Notes = NULL WHERE ContextID = '" + s.Store + "'");
+            Assert.Equal("", new InvoiceSenderDetailsTableAdapter().GetData(s.User, s.Store, ref _errorNo, ref _errorDesc).Single().Notes);
 
             DeliveryNoteSenderDetails.DeliveryNoteSenderDetailsRow note = new DeliveryNoteSenderDetailsTableAdapter().GetData(s.User, s.Store, ref _errorNo, ref _errorDesc).Single();
             Assert.Equal("Arial", note.EnumFontNameValue);
