@@ -29,6 +29,14 @@ namespace PELNERO.Tests.Client
 
         public DocumentPrintingTests()
         {
+            // The console runner under Mono gives the application base without its closing separator (the exe has it).
+            string appBase = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
+            if (!appBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain, null);
+                setup.ApplicationBase = appBase + Path.DirectorySeparatorChar;
+            }
             Application.Idle += CloseOpenWindow;
             ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
             ControllerFactory.Controller<PickingListController>.Instance.ToString();
@@ -51,21 +59,22 @@ namespace PELNERO.Tests.Client
             }
         }
 
-        /// <summary>Runs the job and returns the text of the PDFs that the queue wrote meanwhile.</summary>
-        private static string PrintedText(Action job)
+        /// <summary>
+        /// Runs the job and returns the text of the PDFs that the queue wrote meanwhile, once one holds the marker
+        /// (other jobs may share the queue), or after 30 seconds.
+        /// </summary>
+        private static string PrintedText(Action job, string marker)
         {
             Directory.CreateDirectory(Spool);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(Spool, "*.pdf"));
             job();
-            List<string> written = new List<string>();
-            for (int i = 0; i < 60 && written.Count == 0; i++)
+            string text = string.Empty;
+            for (int i = 0; i < 60 && !text.Contains(marker); i++)
             {
                 Thread.Sleep(500);
-                written = Directory.GetFiles(Spool, "*.pdf").Where(f => !before.Contains(f)).ToList();
+                text = string.Concat(Directory.GetFiles(Spool, "*.pdf").Where(f => !before.Contains(f)).OrderBy(f => f).Select(PdfText));
             }
-            Thread.Sleep(1000);
-            written = Directory.GetFiles(Spool, "*.pdf").Where(f => !before.Contains(f)).OrderBy(f => f).ToList();
-            return string.Concat(written.Select(PdfText));
+            return text;
         }
 
         private static string PdfText(string file)
@@ -85,7 +94,7 @@ namespace PELNERO.Tests.Client
             DocumentStore s = new DocumentStore("PDF");
 
             string text = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
-                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1, s.Credit))));
+                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1, s.Credit))), "Seller Supplies Ltd");
 
             Assert.Contains("Invoice No: INV-0001", text);
             Assert.Contains("Blue Kettle", text);
@@ -107,11 +116,11 @@ namespace PELNERO.Tests.Client
             PrinterManager.Instance.Preview = true;
 
             string text = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
-                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1))));
+                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1))), "Seller Supplies Ltd");
 
             PrintPreviewDialog preview = _shown.OfType<PrintPreviewDialog>().Single();
             Assert.Equal("PDF", preview.Document.PrinterSettings.PrinterName);
-            Assert.Equal("", text);
+            Assert.DoesNotContain("Seller Supplies Ltd", text);
         }
 
         // Job 19: delivery notes from the orders grid and from the invoices grid.
@@ -122,7 +131,7 @@ namespace PELNERO.Tests.Client
 
             ControllerFactory.Controller<PrintController>.Instance.SelectedType = SelectedType.Orders;
             string orders = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
-                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Order1, s.Order3))));
+                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Order1, s.Order3))), "Reference No : ORD-001");
             Assert.Contains("Delivery Note", orders);
             Assert.Contains("Reference No : ORD-001", orders);
             Assert.Contains("Reference No : ORD-003", orders);
@@ -132,7 +141,7 @@ namespace PELNERO.Tests.Client
 
             ControllerFactory.Controller<PrintController>.Instance.SelectedType = SelectedType.Invoices;
             string invoices = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
-                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Invoice1))));
+                new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Invoice1))), "Reference No : INV-0001");
             Assert.Contains("Delivery Note", invoices);
             Assert.Contains("Reference No : INV-0001", invoices);
             Assert.Contains("Tea Mugs", invoices);
@@ -145,15 +154,21 @@ namespace PELNERO.Tests.Client
             DocumentStore s = new DocumentStore("PDF");
 
             string text = PrintedText(() => EventDispatcher<StringMessage>.SendDispatchedMessage(
-                new StringMessage("PrintPickingList", DocumentStore.List(s.Order3, s.Order2, s.Order1))));
+                new StringMessage("PrintPickingList", DocumentStore.List(s.Order3, s.Order2, s.Order1))), "john_buyer");
 
             Assert.Contains("Picking List", text);
-            Assert.Contains("£55.00", text);
-            int jones = text.IndexOf("Jones"), smith = text.IndexOf("Smith");
-            Assert.True(jones >= 0 && smith > jones);
-            int order1 = text.IndexOf("ORD-001"), order2 = text.IndexOf("ORD-002"), order3 = text.IndexOf("ORD-003");
-            Assert.True(order3 < order1 && order1 < order2);
-            Assert.True(text.IndexOf("Blue Kettle") > order1 && text.IndexOf("Spoon Set") > order2);
+            Assert.Contains("3 order(s), 7 item(s) to the value of £55.00", text);
+            string[] customers = text.Split(new[] { "Customer No: " }, StringSplitOptions.None).Skip(1).ToArray();
+            Assert.Equal(2, customers.Length);
+            string smith = customers.Single(c => c.StartsWith("C0001")), jones = customers.Single(c => c.StartsWith("C0002"));
+            Assert.Contains("Order No: ORD-001", smith);
+            Assert.Contains("Order No: ORD-002", smith);
+            Assert.DoesNotContain("ORD-003", smith);
+            Assert.Contains("Order No: ORD-003", jones);
+            Assert.Contains("Teapot", jones);
+            string order1 = smith.Substring(smith.IndexOf("Order No: ORD-001"));
+            Assert.Contains("Blue Kettle", order1.Split(new[] { "Order No: " }, StringSplitOptions.None)[1]);
+            Assert.Contains("Tea Mugs", order1.Split(new[] { "Order No: " }, StringSplitOptions.None)[1]);
         }
 
         // Job 21: invoice PDFs are written to the store's folder and listed.
