@@ -841,6 +841,53 @@ GO
 -- Options pages
 -- ==========================================================================================
 
+-- The store's numbering of new orders and customers (EntityName 'Order' / 'Customer'): the next record gets
+-- Prefix + Number padded with zeros to NumericalPaddingLength digits + Suffix, then Number goes up by one.
+CREATE TABLE IF NOT EXISTS AutoSequenceNumber (
+    AutoSequenceNumberID CHAR(36) NOT NULL,
+    ContextID CHAR(36) NOT NULL,
+    EntityName VARCHAR(25) NOT NULL,
+    Prefix VARCHAR(25) NULL,
+    Suffix VARCHAR(25) NULL,
+    NumericalPaddingLength INT NOT NULL,
+    Number INT NOT NULL,
+    IsUpdateCustomerAddress TINYINT(1) NOT NULL DEFAULT 0,
+    version CHAR(36) NOT NULL,
+    LastUpdatedBy CHAR(36) NULL,
+    LastUpdatedDate DATETIME NULL,
+    PRIMARY KEY (AutoSequenceNumberID),
+    UNIQUE KEY UX_AutoSequenceNumber_Context_Entity (ContextID, EntityName)
+) ENGINE=InnoDB
+GO
+
+-- One row of delivery note settings per store.
+CREATE TABLE IF NOT EXISTS DeliveryNoteSettings (
+    DeliveryNoteSettingsID CHAR(36) NOT NULL,
+    ContextID CHAR(36) NOT NULL,
+    CompanyLogo LONGBLOB NULL,
+    CompanyLogoPath VARCHAR(255) NULL,
+    EnumCompanyLogoPosition CHAR(36) NULL,
+    EnumFontName CHAR(36) NULL,
+    EnumFontSize CHAR(36) NULL,
+    IsShowWebsiteURL TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsIncludeDeliveryNotes TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    Notes VARCHAR(250) NULL,
+    EnumPrintPageSize CHAR(36) NULL,
+    IsShowBorder TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    PrinterName VARCHAR(100) NULL,
+    PageMarginTop DECIMAL(19,4) NOT NULL DEFAULT 0,
+    PageMarginBottom DECIMAL(19,4) NOT NULL DEFAULT 0,
+    PageMarginLeft DECIMAL(19,4) NOT NULL DEFAULT 0,
+    PageMarginRight DECIMAL(19,4) NOT NULL DEFAULT 0,
+    version CHAR(36) NOT NULL,
+    LastUpdatedBy CHAR(36) NULL,
+    LastUpdatedDate DATETIME NULL,
+    PRIMARY KEY (DeliveryNoteSettingsID),
+    UNIQUE KEY UX_DeliveryNoteSettings_ContextID (ContextID)
+) ENGINE=InnoDB
+GO
+
+
 
 
 

@@ -1991,6 +1991,303 @@ GO
 -- Options pages
 -- ==========================================================================================
 
+-- Enumeration values of a type by its description (LIKE pattern); with EnumType only the values related to
+-- that parent value (e.g. the label types of one label product).
+DROP PROCEDURE IF EXISTS RetrieveEnumerationValuesByName
+GO
+CREATE PROCEDURE RetrieveEnumerationValuesByName(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumName VARCHAR(100),
+    IN EnumType VARCHAR(100),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.EnumerationValueID, ev.EnumerationTypeID, ev.Description, ev.Value, ev.ExternalValue, ev.Sequence, ev.IsDefault
+      FROM EnumerationValue ev
+      JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND ev.IsVisible = 1 AND et.Description LIKE EnumName
+       AND (EnumType IS NULL OR EnumType = ''
+            OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
+                         JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
+                        WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID
+                          AND rv.ParentValue = EnumType AND rv.ChildValue = ev.Value))
+     ORDER BY ev.Sequence, ev.Description;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- As RetrieveEnumerationValuesByName, the default value(s) only.
+DROP PROCEDURE IF EXISTS RetrieveDefaultEnumerationValuesByName
+GO
+CREATE PROCEDURE RetrieveDefaultEnumerationValuesByName(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumName VARCHAR(100),
+    IN EnumType VARCHAR(100),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.EnumerationValueID, ev.EnumerationTypeID, ev.Description, ev.Value, ev.ExternalValue, ev.Sequence, ev.IsDefault
+      FROM EnumerationValue ev
+      JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND ev.IsDefault = 1 AND et.Description LIKE EnumName
+       AND (EnumType IS NULL OR EnumType = ''
+            OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
+                         JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
+                        WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID
+                          AND rv.ParentValue = EnumType AND rv.ChildValue = ev.Value))
+     ORDER BY ev.Sequence, ev.Description;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveEnumerationDescriptionByID
+GO
+CREATE PROCEDURE RetrieveEnumerationDescriptionByID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumerationValueID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.Description FROM EnumerationValue ev WHERE ev.EnumerationValueID = EnumerationValueID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveEnumerationValueByID
+GO
+CREATE PROCEDURE RetrieveEnumerationValueByID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumerationValueID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.Value FROM EnumerationValue ev WHERE ev.EnumerationValueID = EnumerationValueID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The store's Order numbering; a store without a row gets the default one.
+DROP PROCEDURE IF EXISTS RetrieveOrderSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveOrderSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, 'Order', 'ORD', NULL, 4, 1, UUID());
+    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.version
+      FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Refuses a change made on an older version of the row and a number below the one already reached.
+DROP PROCEDURE IF EXISTS UpdateOrderSettingsByContextID
+GO
+CREATE PROCEDURE UpdateOrderSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN Prefix VARCHAR(25),
+    IN Suffix VARCHAR(25),
+    IN NumericalPaddingLength INT,
+    IN Number INT,
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+proc: BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vNumber INT;
+    SELECT s.version, s.Number INTO vVersion, vNumber FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    IF vVersion IS NULL OR vVersion <> version THEN
+        SET ErrorNo = 50010;
+        SET ErrorDesc = 'The order numbering was changed by someone else; open the options again.';
+        LEAVE proc;
+    END IF;
+    IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
+        SET ErrorNo = 50011;
+        SET ErrorDesc = 'The order number cannot go below the number already reached.';
+        LEAVE proc;
+    END IF;
+    SET version = UUID();
+    UPDATE AutoSequenceNumber s
+       SET s.Prefix = Prefix, s.Suffix = Suffix, s.NumericalPaddingLength = NumericalPaddingLength, s.Number = Number,
+           s.version = version, s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The store's Customer numbering; a store without a row gets the default one.
+DROP PROCEDURE IF EXISTS RetrieveCustomerSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveCustomerSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, 'Customer', 'CUS', NULL, 4, 1, UUID());
+    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.IsUpdateCustomerAddress, s.version
+      FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Refuses a change made on an older version of the row and a number below the one already reached.
+DROP PROCEDURE IF EXISTS UpdateCustomerSettingsByContextID
+GO
+CREATE PROCEDURE UpdateCustomerSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN Prefix VARCHAR(25),
+    IN Suffix VARCHAR(25),
+    IN NumericalPaddingLength INT,
+    IN Number INT,
+    IN IsUpdateCustomerAddress TINYINT(1),
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+proc: BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vNumber INT;
+    SELECT s.version, s.Number INTO vVersion, vNumber FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    IF vVersion IS NULL OR vVersion <> version THEN
+        SET ErrorNo = 50010;
+        SET ErrorDesc = 'The customer numbering was changed by someone else; open the options again.';
+        LEAVE proc;
+    END IF;
+    IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
+        SET ErrorNo = 50011;
+        SET ErrorDesc = 'The customer number cannot go below the number already reached.';
+        LEAVE proc;
+    END IF;
+    SET version = UUID();
+    UPDATE AutoSequenceNumber s
+       SET s.Prefix = Prefix, s.Suffix = Suffix, s.NumericalPaddingLength = NumericalPaddingLength, s.Number = Number, s.IsUpdateCustomerAddress = IsUpdateCustomerAddress,
+           s.version = version, s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Takes the next number of the store's numbering of EntityName ('Order' / 'Customer') and moves it on by one.
+DROP PROCEDURE IF EXISTS RetrieveNextAutoSequenceNumber
+GO
+CREATE PROCEDURE RetrieveNextAutoSequenceNumber(IN ContextID CHAR(36), IN EntityName VARCHAR(25), OUT NextNumber VARCHAR(25))
+BEGIN
+    DECLARE vPrefix VARCHAR(25);
+    DECLARE vSuffix VARCHAR(25);
+    DECLARE vPadding INT;
+    DECLARE vNumber INT;
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, EntityName, IF(EntityName = 'Order', 'ORD', 'CUS'), NULL, 4, 1, UUID());
+    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number INTO vPrefix, vSuffix, vPadding, vNumber
+      FROM AutoSequenceNumber s WHERE s.ContextID = ContextID AND s.EntityName = EntityName FOR UPDATE;
+    UPDATE AutoSequenceNumber s SET s.Number = vNumber + 1 WHERE s.ContextID = ContextID AND s.EntityName = EntityName;
+    SET NextNumber = CONCAT(COALESCE(vPrefix, ''), LPAD(vNumber, GREATEST(vPadding, CHAR_LENGTH(vNumber)), '0'), COALESCE(vSuffix, ''));
+END
+GO
+
+-- New orders take their number from the store's order numbering (Options, Order Setup).
+DROP PROCEDURE IF EXISTS RetrieveNextOrderNumberByContextID
+GO
+CREATE PROCEDURE RetrieveNextOrderNumberByContextID(IN ContextID CHAR(36), OUT OrderNumber VARCHAR(25))
+BEGIN
+    CALL RetrieveNextAutoSequenceNumber(ContextID, 'Order', OrderNumber);
+END
+GO
+
+-- New customers take their number from the store's customer numbering (Options, Customer Setup).
+DROP PROCEDURE IF EXISTS RetrieveNextCustomerNumberByContextID
+GO
+CREATE PROCEDURE RetrieveNextCustomerNumberByContextID(IN ContextID CHAR(36), OUT CustomerNumber VARCHAR(25))
+BEGIN
+    CALL RetrieveNextAutoSequenceNumber(ContextID, 'Customer', CustomerNumber);
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveDeliveryNoteSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveDeliveryNoteSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT s.DeliveryNoteSettingsID, s.CompanyLogo, s.CompanyLogoPath, s.EnumCompanyLogoPosition, s.EnumFontName, s.EnumFontSize,
+           s.IsShowWebsiteURL, s.IsIncludeDeliveryNotes, s.Notes, s.EnumPrintPageSize, s.IsShowBorder, s.PrinterName,
+           s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.version
+      FROM DeliveryNoteSettings s
+     WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Saves the store's delivery note settings: updates its row, or adds it when the store has none yet.
+DROP PROCEDURE IF EXISTS UpdateDeliveryNoteSettingsByContextID
+GO
+CREATE PROCEDURE UpdateDeliveryNoteSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN CompanyLogo LONGBLOB,
+    IN CompanyLogoPath VARCHAR(255),
+    IN EnumCompanyLogoPosition CHAR(36),
+    IN EnumFontName CHAR(36),
+    IN EnumFontSize CHAR(36),
+    IN IsShowWebsiteURL TINYINT UNSIGNED,
+    IN IsIncludeDeliveryNotes TINYINT UNSIGNED,
+    IN Notes VARCHAR(250),
+    IN EnumPrintPageSize CHAR(36),
+    IN IsShowBorder TINYINT UNSIGNED,
+    IN PrinterName VARCHAR(100),
+    IN PageMarginTop DECIMAL(19,4),
+    IN PageMarginBottom DECIMAL(19,4),
+    IN PageMarginLeft DECIMAL(19,4),
+    IN PageMarginRight DECIMAL(19,4),
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET version = UUID();
+    INSERT INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, CompanyLogo, CompanyLogoPath, EnumCompanyLogoPosition,
+        EnumFontName, EnumFontSize, IsShowWebsiteURL, IsIncludeDeliveryNotes, Notes, EnumPrintPageSize, IsShowBorder, PrinterName,
+        PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, LastUpdatedBy, LastUpdatedDate)
+    VALUES (UUID(), ContextID, CompanyLogo, CompanyLogoPath, EnumCompanyLogoPosition,
+        EnumFontName, EnumFontSize, IsShowWebsiteURL, IsIncludeDeliveryNotes, Notes, EnumPrintPageSize, IsShowBorder, PrinterName,
+        PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, UserID, NOW())
+    ON DUPLICATE KEY UPDATE CompanyLogo = VALUES(CompanyLogo), CompanyLogoPath = VALUES(CompanyLogoPath),
+        EnumCompanyLogoPosition = VALUES(EnumCompanyLogoPosition), EnumFontName = VALUES(EnumFontName),
+        EnumFontSize = VALUES(EnumFontSize), IsShowWebsiteURL = VALUES(IsShowWebsiteURL),
+        IsIncludeDeliveryNotes = VALUES(IsIncludeDeliveryNotes), Notes = VALUES(Notes), EnumPrintPageSize = VALUES(EnumPrintPageSize),
+        IsShowBorder = VALUES(IsShowBorder), PrinterName = VALUES(PrinterName), PageMarginTop = VALUES(PageMarginTop),
+        PageMarginBottom = VALUES(PageMarginBottom), PageMarginLeft = VALUES(PageMarginLeft), PageMarginRight = VALUES(PageMarginRight),
+        version = VALUES(version), LastUpdatedBy = VALUES(LastUpdatedBy), LastUpdatedDate = VALUES(LastUpdatedDate);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+
 
 
 

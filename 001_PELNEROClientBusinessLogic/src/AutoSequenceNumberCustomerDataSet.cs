@@ -1,0 +1,132 @@
+namespace PELNERO.Client.BusinessLogic.AutoSequenceNumberCustomerDataSetTableAdapters {
+    
+    
+    public partial class CustomerSettingsByContextIDTableAdapter {
+        
+        private global::MySqlConnector.MySqlCommand[] _commandCollection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        protected global::MySqlConnector.MySqlCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::MySqlConnector.MySqlCommand[1];
+            this._commandCollection[0] = new global::MySqlConnector.MySqlCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "UpdateCustomerSettingsByContextID";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.StoredProcedure;
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@RETURN_VALUE", global::MySqlConnector.MySqlDbType.Int32, 4, global::System.Data.ParameterDirection.Output, false, 10, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@UserID", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@ContextID", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@Prefix", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@Suffix", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@NumericalPaddingLength", global::MySqlConnector.MySqlDbType.Int32, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@Number", global::MySqlConnector.MySqlDbType.Int32, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@IsUpdateCustomerAddress", global::MySqlConnector.MySqlDbType.Bool, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@version", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorNo", global::MySqlConnector.MySqlDbType.Int32, 0, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            this._commandCollection[0].Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorDesc", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, string Prefix, string Suffix, System.Nullable<int> NumericalPaddingLength, System.Nullable<int> Number, System.Nullable<bool> IsUpdateCustomerAddress, ref System.Nullable<System.Guid> version, out System.Nullable<int> ErrorNo, out string ErrorDesc) {
+            global::MySqlConnector.MySqlCommand command = this.CommandCollection[0];
+            if ((UserID.HasValue == true)) {
+                command.Parameters[1].Value = ((System.Guid)(UserID.Value));
+            }
+            else {
+                command.Parameters[1].Value = global::System.DBNull.Value;
+            }
+            if ((ContextID.HasValue == true)) {
+                command.Parameters[2].Value = ((System.Guid)(ContextID.Value));
+            }
+            else {
+                command.Parameters[2].Value = global::System.DBNull.Value;
+            }
+            if ((Prefix == null)) {
+                command.Parameters[3].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[3].Value = ((string)(Prefix));
+            }
+            if ((Suffix == null)) {
+                command.Parameters[4].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[4].Value = ((string)(Suffix));
+            }
+            if ((NumericalPaddingLength.HasValue == true)) {
+                command.Parameters[5].Value = ((int)(NumericalPaddingLength.Value));
+            }
+            else {
+                command.Parameters[5].Value = global::System.DBNull.Value;
+            }
+            if ((Number.HasValue == true)) {
+                command.Parameters[6].Value = ((int)(Number.Value));
+            }
+            else {
+                command.Parameters[6].Value = global::System.DBNull.Value;
+            }
+            if ((IsUpdateCustomerAddress.HasValue == true)) {
+                command.Parameters[7].Value = ((bool)(IsUpdateCustomerAddress.Value));
+            }
+            else {
+                command.Parameters[7].Value = global::System.DBNull.Value;
+            }
+            if ((version.HasValue == true)) {
+                command.Parameters[8].Value = ((System.Guid)(version.Value));
+            }
+            else {
+                command.Parameters[8].Value = global::System.DBNull.Value;
+            }
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            int returnValue;
+            try {
+                returnValue = command.ExecuteNonQuery();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((command.Parameters[8].Value == null) 
+                        || (command.Parameters[8].Value.GetType() == typeof(global::System.DBNull)))) {
+                version = new System.Nullable<System.Guid>();
+            }
+            else {
+                version = new System.Nullable<System.Guid>(((System.Guid)(command.Parameters[8].Value)));
+            }
+            if (((command.Parameters[9].Value == null) 
+                        || (command.Parameters[9].Value.GetType() == typeof(global::System.DBNull)))) {
+                ErrorNo = new System.Nullable<int>();
+            }
+            else {
+                ErrorNo = new System.Nullable<int>(((int)(command.Parameters[9].Value)));
+            }
+            if (((command.Parameters[10].Value == null) 
+                        || (command.Parameters[10].Value.GetType() == typeof(global::System.DBNull)))) {
+                ErrorDesc = null;
+            }
+            else {
+                ErrorDesc = ((string)(command.Parameters[10].Value));
+            }
+            return returnValue;
+        }
+        
+    }
+}
