@@ -271,8 +271,6 @@ namespace PELNERO.Client.BusinessLogic {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class DeliveryNoteSettingsDataTable : global::System.Data.TypedTableBase<DeliveryNoteSettingsRow> {
             
-            private global::System.Data.DataColumn columnDeliveryNoteSettingsID;
-            
             private global::System.Data.DataColumn columnCompanyLogo;
             
             private global::System.Data.DataColumn columnCompanyLogoPath;
@@ -336,14 +334,6 @@ namespace PELNERO.Client.BusinessLogic {
             protected DeliveryNoteSettingsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn DeliveryNoteSettingsIDColumn {
-                get {
-                    return this.columnDeliveryNoteSettingsID;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -511,10 +501,9 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public DeliveryNoteSettingsRow AddDeliveryNoteSettingsRow(global::System.Guid DeliveryNoteSettingsID, byte[] CompanyLogo, string CompanyLogoPath, global::System.Guid EnumCompanyLogoPosition, global::System.Guid EnumFontName, global::System.Guid EnumFontSize, byte IsShowWebsiteURL, byte IsIncludeDeliveryNotes, string Notes, global::System.Guid EnumPrintPageSize, byte IsShowBorder, string PrinterName, decimal PageMarginTop, decimal PageMarginBottom, decimal PageMarginLeft, decimal PageMarginRight, global::System.Guid version) {
+            public DeliveryNoteSettingsRow AddDeliveryNoteSettingsRow(byte[] CompanyLogo, string CompanyLogoPath, global::System.Guid EnumCompanyLogoPosition, global::System.Guid EnumFontName, global::System.Guid EnumFontSize, byte IsShowWebsiteURL, byte IsIncludeDeliveryNotes, string Notes, global::System.Guid EnumPrintPageSize, byte IsShowBorder, string PrinterName, decimal PageMarginTop, decimal PageMarginBottom, decimal PageMarginLeft, decimal PageMarginRight, global::System.Guid version) {
                 DeliveryNoteSettingsRow rowDeliveryNoteSettingsRow = ((DeliveryNoteSettingsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        DeliveryNoteSettingsID,
                         CompanyLogo,
                         CompanyLogoPath,
                         EnumCompanyLogoPosition,
@@ -553,7 +542,6 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
-                this.columnDeliveryNoteSettingsID = base.Columns["DeliveryNoteSettingsID"];
                 this.columnCompanyLogo = base.Columns["CompanyLogo"];
                 this.columnCompanyLogoPath = base.Columns["CompanyLogoPath"];
                 this.columnEnumCompanyLogoPosition = base.Columns["EnumCompanyLogoPosition"];
@@ -575,8 +563,6 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             private void InitClass() {
-                this.columnDeliveryNoteSettingsID = new global::System.Data.DataColumn("DeliveryNoteSettingsID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDeliveryNoteSettingsID);
                 this.columnCompanyLogo = new global::System.Data.DataColumn("CompanyLogo", typeof(byte[]), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnCompanyLogo);
                 this.columnCompanyLogoPath = new global::System.Data.DataColumn("CompanyLogoPath", typeof(string), null, global::System.Data.MappingType.Element);
@@ -609,7 +595,6 @@ namespace PELNERO.Client.BusinessLogic {
                 base.Columns.Add(this.columnPageMarginRight);
                 this.columnversion = new global::System.Data.DataColumn("version", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnversion);
-                this.columnDeliveryNoteSettingsID.AllowDBNull = false;
                 this.columnEnumFontName.AllowDBNull = false;
                 this.columnEnumFontSize.AllowDBNull = false;
                 this.columnIsShowWebsiteURL.AllowDBNull = false;
@@ -727,17 +712,6 @@ namespace PELNERO.Client.BusinessLogic {
             internal DeliveryNoteSettingsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableDeliveryNoteSettings = ((DeliveryNoteSettingsDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid DeliveryNoteSettingsID {
-                get {
-                    return ((global::System.Guid)(this[this.tableDeliveryNoteSettings.DeliveryNoteSettingsIDColumn]));
-                }
-                set {
-                    this[this.tableDeliveryNoteSettings.DeliveryNoteSettingsIDColumn] = value;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1115,7 +1089,6 @@ namespace PELNERO.Client.BusinessLogic.DeliveryNoteSettingsTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "DeliveryNoteSettings";
-            tableMapping.ColumnMappings.Add("DeliveryNoteSettingsID", "DeliveryNoteSettingsID");
             tableMapping.ColumnMappings.Add("CompanyLogo", "CompanyLogo");
             tableMapping.ColumnMappings.Add("CompanyLogoPath", "CompanyLogoPath");
             tableMapping.ColumnMappings.Add("EnumCompanyLogoPosition", "EnumCompanyLogoPosition");

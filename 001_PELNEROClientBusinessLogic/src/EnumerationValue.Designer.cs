@@ -273,15 +273,9 @@ namespace PELNERO.Client.BusinessLogic {
             
             private global::System.Data.DataColumn columnEnumerationValueID;
             
-            private global::System.Data.DataColumn columnEnumerationTypeID;
-            
             private global::System.Data.DataColumn columnDescription;
             
             private global::System.Data.DataColumn columnValue;
-            
-            private global::System.Data.DataColumn columnExternalValue;
-            
-            private global::System.Data.DataColumn columnSequence;
             
             private global::System.Data.DataColumn columnIsDefault;
             
@@ -328,14 +322,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn EnumerationTypeIDColumn {
-                get {
-                    return this.columnEnumerationTypeID;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public global::System.Data.DataColumn DescriptionColumn {
                 get {
                     return this.columnDescription;
@@ -347,22 +333,6 @@ namespace PELNERO.Client.BusinessLogic {
             public global::System.Data.DataColumn ValueColumn {
                 get {
                     return this.columnValue;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn ExternalValueColumn {
-                get {
-                    return this.columnExternalValue;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn SequenceColumn {
-                get {
-                    return this.columnSequence;
                 }
             }
             
@@ -411,15 +381,12 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public EnumerationValueRow AddEnumerationValueRow(global::System.Guid EnumerationValueID, global::System.Guid EnumerationTypeID, string Description, string Value, string ExternalValue, int Sequence, byte IsDefault) {
+            public EnumerationValueRow AddEnumerationValueRow(global::System.Guid EnumerationValueID, string Description, string Value, byte IsDefault) {
                 EnumerationValueRow rowEnumerationValueRow = ((EnumerationValueRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         EnumerationValueID,
-                        EnumerationTypeID,
                         Description,
                         Value,
-                        ExternalValue,
-                        Sequence,
                         IsDefault};
                 rowEnumerationValueRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowEnumerationValueRow);
@@ -444,11 +411,8 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
                 this.columnEnumerationValueID = base.Columns["EnumerationValueID"];
-                this.columnEnumerationTypeID = base.Columns["EnumerationTypeID"];
                 this.columnDescription = base.Columns["Description"];
                 this.columnValue = base.Columns["Value"];
-                this.columnExternalValue = base.Columns["ExternalValue"];
-                this.columnSequence = base.Columns["Sequence"];
                 this.columnIsDefault = base.Columns["IsDefault"];
             }
             
@@ -457,16 +421,10 @@ namespace PELNERO.Client.BusinessLogic {
             private void InitClass() {
                 this.columnEnumerationValueID = new global::System.Data.DataColumn("EnumerationValueID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnEnumerationValueID);
-                this.columnEnumerationTypeID = new global::System.Data.DataColumn("EnumerationTypeID", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEnumerationTypeID);
                 this.columnDescription = new global::System.Data.DataColumn("Description", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDescription);
                 this.columnValue = new global::System.Data.DataColumn("Value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnValue);
-                this.columnExternalValue = new global::System.Data.DataColumn("ExternalValue", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnExternalValue);
-                this.columnSequence = new global::System.Data.DataColumn("Sequence", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnSequence);
                 this.columnIsDefault = new global::System.Data.DataColumn("IsDefault", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIsDefault);
                 this.columnEnumerationValueID.AllowDBNull = false;
@@ -594,22 +552,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Guid EnumerationTypeID {
-                get {
-                    try {
-                        return ((global::System.Guid)(this[this.tableEnumerationValue.EnumerationTypeIDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EnumerationTypeID\' in table \'EnumerationValue\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableEnumerationValue.EnumerationTypeIDColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public string Description {
                 get {
                     return ((string)(this[this.tableEnumerationValue.DescriptionColumn]));
@@ -632,38 +574,6 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string ExternalValue {
-                get {
-                    try {
-                        return ((string)(this[this.tableEnumerationValue.ExternalValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ExternalValue\' in table \'EnumerationValue\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableEnumerationValue.ExternalValueColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public int Sequence {
-                get {
-                    try {
-                        return ((int)(this[this.tableEnumerationValue.SequenceColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'Sequence\' in table \'EnumerationValue\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableEnumerationValue.SequenceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public byte IsDefault {
                 get {
                     return ((byte)(this[this.tableEnumerationValue.IsDefaultColumn]));
@@ -671,42 +581,6 @@ namespace PELNERO.Client.BusinessLogic {
                 set {
                     this[this.tableEnumerationValue.IsDefaultColumn] = value;
                 }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsEnumerationTypeIDNull() {
-                return this.IsNull(this.tableEnumerationValue.EnumerationTypeIDColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetEnumerationTypeIDNull() {
-                this[this.tableEnumerationValue.EnumerationTypeIDColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsExternalValueNull() {
-                return this.IsNull(this.tableEnumerationValue.ExternalValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetExternalValueNull() {
-                this[this.tableEnumerationValue.ExternalValueColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsSequenceNull() {
-                return this.IsNull(this.tableEnumerationValue.SequenceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetSequenceNull() {
-                this[this.tableEnumerationValue.SequenceColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -824,11 +698,8 @@ namespace PELNERO.Client.BusinessLogic.EnumerationValueTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "EnumerationValue";
             tableMapping.ColumnMappings.Add("EnumerationValueID", "EnumerationValueID");
-            tableMapping.ColumnMappings.Add("EnumerationTypeID", "EnumerationTypeID");
             tableMapping.ColumnMappings.Add("Description", "Description");
             tableMapping.ColumnMappings.Add("Value", "Value");
-            tableMapping.ColumnMappings.Add("ExternalValue", "ExternalValue");
-            tableMapping.ColumnMappings.Add("Sequence", "Sequence");
             tableMapping.ColumnMappings.Add("IsDefault", "IsDefault");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.SelectCommand = new global::MySqlConnector.MySqlCommand();

@@ -2003,7 +2003,7 @@ CREATE PROCEDURE RetrieveEnumerationValuesByName(
     INOUT ErrorNo INT,
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
-    SELECT ev.EnumerationValueID, ev.EnumerationTypeID, ev.Description, ev.Value, ev.ExternalValue, ev.Sequence, ev.IsDefault
+    SELECT ev.EnumerationValueID, ev.Description, ev.Value, ev.IsDefault
       FROM EnumerationValue ev
       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND ev.IsVisible = 1 AND et.Description LIKE EnumName
@@ -2029,7 +2029,7 @@ CREATE PROCEDURE RetrieveDefaultEnumerationValuesByName(
     INOUT ErrorNo INT,
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
-    SELECT ev.EnumerationValueID, ev.EnumerationTypeID, ev.Description, ev.Value, ev.ExternalValue, ev.Sequence, ev.IsDefault
+    SELECT ev.EnumerationValueID, ev.Description, ev.Value, ev.IsDefault
       FROM EnumerationValue ev
       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND ev.IsDefault = 1 AND et.Description LIKE EnumName
@@ -2225,6 +2225,22 @@ BEGIN
 END
 GO
 
+-- The store's VAT percentage of a VAT code.
+DROP PROCEDURE IF EXISTS RetrieveVATPercentageByEnumVATCode
+GO
+CREATE PROCEDURE RetrieveVATPercentageByEnumVATCode(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumVATCode CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT vc.VATPercentage FROM VATCode vc WHERE vc.ContextID = ContextID AND vc.EnumVATCode = EnumVATCode LIMIT 1;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
 DROP PROCEDURE IF EXISTS RetrieveDeliveryNoteSettingsByContextID
 GO
 CREATE PROCEDURE RetrieveDeliveryNoteSettingsByContextID(
@@ -2233,7 +2249,7 @@ CREATE PROCEDURE RetrieveDeliveryNoteSettingsByContextID(
     INOUT ErrorNo INT,
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
-    SELECT s.DeliveryNoteSettingsID, s.CompanyLogo, s.CompanyLogoPath, s.EnumCompanyLogoPosition, s.EnumFontName, s.EnumFontSize,
+    SELECT s.CompanyLogo, s.CompanyLogoPath, s.EnumCompanyLogoPosition, s.EnumFontName, s.EnumFontSize,
            s.IsShowWebsiteURL, s.IsIncludeDeliveryNotes, s.Notes, s.EnumPrintPageSize, s.IsShowBorder, s.PrinterName,
            s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.version
       FROM DeliveryNoteSettings s
