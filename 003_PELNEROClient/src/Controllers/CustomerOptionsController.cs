@@ -2,6 +2,7 @@ using System;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Common.Exceptions;
 using System.Data;
+using AutoSequenceNumberCustomerDataSetTableAdapters = PELNERO.Client.BusinessLogic.AutoSequenceNumberCustomerDataSetTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {

@@ -14,5 +14,21 @@ namespace PELNERO.Client.Controllers
         {
             eBaySettingsDataSet.UpdateIsAutomaticDownload(mode);
         }
+
+        /// <summary>
+        /// Whether the current store downloads its eBay orders automatically.
+        /// </summary>
+        public static bool IsAutomaticDownload()
+        {
+            return eBaySettingsDataSet.IsAutomaticDownload();
+        }
+
+        /// <summary>
+        /// Whether the current store has an eBay account set up.
+        /// </summary>
+        public static bool IseBayStoreConfigured()
+        {
+            return eBaySettingsDataSet.IseBayStoreConfigured();
+        }
     }
 }

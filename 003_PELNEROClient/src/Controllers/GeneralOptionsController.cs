@@ -4,6 +4,7 @@ using System.Data;
 using System.Net;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Common.Exceptions;
+using ApplicationUserContactTableAdapters = PELNERO.Client.BusinessLogic.ApplicationUserContactTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {
@@ -140,7 +141,7 @@ namespace PELNERO.Client.Controllers
 					generalRow.IsHOMobileExtensionNull() ? null : generalRow.HOMobileExtension,
 					generalRow.IsHOEnumFaxCountryCodeNull() ? new Guid?() : generalRow.HOEnumFaxCountryCode,
 					generalRow.IsHOFaxNumberNull() ? null : generalRow.HOFaxNumber,
-					generalRow.IsHOMobileExtensionNull() ? null : generalRow.HOMobileExtension,
+					generalRow.IsHOFaxExtensionNull() ? null : generalRow.HOFaxExtension,
 					generalRow.IsCompanyRegistrationNumberNull() ? null : generalRow.CompanyRegistrationNumber,
 					new Guid?(generalRow.EnumVATCode),
 					generalRow.IsVATPercentageNull() ? new Decimal?() : generalRow.VATPercentage,

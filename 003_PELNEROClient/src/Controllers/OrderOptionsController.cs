@@ -2,6 +2,7 @@ using System;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Common.Exceptions;
 using System.Data;
+using AutoSequenceNumberOrderDataSetTableAdapters = PELNERO.Client.BusinessLogic.AutoSequenceNumberOrderDataSetTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {
