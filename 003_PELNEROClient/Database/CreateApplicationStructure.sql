@@ -841,8 +841,8 @@ GO
 -- Options pages
 -- ==========================================================================================
 
--- The store's numbering of new orders and customers (EntityName 'Order' / 'Customer'): the next record gets
--- Prefix + Number padded with zeros to NumericalPaddingLength digits + Suffix, then Number goes up by one.
+-- The store's numbering of new orders and customers (EntityName 'Order' / 'Customer'): a new record gets
+-- Prefix + Number (at least one more than the highest number already given) padded with zeros to NumericalPaddingLength digits + Suffix.
 CREATE TABLE IF NOT EXISTS AutoSequenceNumber (
     AutoSequenceNumberID CHAR(36) NOT NULL,
     ContextID CHAR(36) NOT NULL,

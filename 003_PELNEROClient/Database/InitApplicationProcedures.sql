@@ -2084,7 +2084,7 @@ CREATE PROCEDURE RetrieveOrderSettingsByContextID(
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
-    VALUES (UUID(), ContextID, 'Order', 'ORD', NULL, 4, 1, UUID());
+    VALUES (UUID(), ContextID, 'Order', NULL, NULL, 0, 1, UUID());
     SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.version
       FROM AutoSequenceNumber s
      WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
@@ -2093,7 +2093,7 @@ BEGIN
 END
 GO
 
--- Refuses a change made on an older version of the row and a number below the one already reached.
+-- Refuses a change made on an older version of the row and a number below the stored one.
 DROP PROCEDURE IF EXISTS UpdateOrderSettingsByContextID
 GO
 CREATE PROCEDURE UpdateOrderSettingsByContextID(
@@ -2118,7 +2118,7 @@ proc: BEGIN
     END IF;
     IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
         SET ErrorNo = 50011;
-        SET ErrorDesc = 'The order number cannot go below the number already reached.';
+        SET ErrorDesc = 'The order number cannot go below the current number.';
         LEAVE proc;
     END IF;
     SET version = UUID();
@@ -2141,7 +2141,7 @@ CREATE PROCEDURE RetrieveCustomerSettingsByContextID(
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
-    VALUES (UUID(), ContextID, 'Customer', 'CUS', NULL, 4, 1, UUID());
+    VALUES (UUID(), ContextID, 'Customer', NULL, NULL, 0, 1, UUID());
     SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.IsUpdateCustomerAddress, s.version
       FROM AutoSequenceNumber s
      WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
@@ -2150,7 +2150,7 @@ BEGIN
 END
 GO
 
--- Refuses a change made on an older version of the row and a number below the one already reached.
+-- Refuses a change made on an older version of the row and a number below the stored one.
 DROP PROCEDURE IF EXISTS UpdateCustomerSettingsByContextID
 GO
 CREATE PROCEDURE UpdateCustomerSettingsByContextID(
@@ -2176,7 +2176,7 @@ proc: BEGIN
     END IF;
     IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
         SET ErrorNo = 50011;
-        SET ErrorDesc = 'The customer number cannot go below the number already reached.';
+        SET ErrorDesc = 'The customer number cannot go below the current number.';
         LEAVE proc;
     END IF;
     SET version = UUID();
@@ -2189,7 +2189,10 @@ proc: BEGIN
 END
 GO
 
--- Takes the next number of the store's numbering of EntityName ('Order' / 'Customer') and moves it on by one.
+-- The number the next record of EntityName ('Order' / 'Customer') gets under the store's numbering: Prefix, the
+-- stored Number (or one more than the highest number the store's records already have with that prefix and suffix,
+-- if that is higher) padded with zeros to NumericalPaddingLength digits, Suffix. A store without numbering gets the
+-- default one (no prefix or suffix, no padding), which numbers 1, 2, 3, ...
 DROP PROCEDURE IF EXISTS RetrieveNextAutoSequenceNumber
 GO
 CREATE PROCEDURE RetrieveNextAutoSequenceNumber(IN ContextID CHAR(36), IN EntityName VARCHAR(25), OUT NextNumber VARCHAR(25))
@@ -2198,12 +2201,26 @@ BEGIN
     DECLARE vSuffix VARCHAR(25);
     DECLARE vPadding INT;
     DECLARE vNumber INT;
+    DECLARE vUsed INT;
     INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
-    VALUES (UUID(), ContextID, EntityName, IF(EntityName = 'Order', 'ORD', 'CUS'), NULL, 4, 1, UUID());
-    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number INTO vPrefix, vSuffix, vPadding, vNumber
-      FROM AutoSequenceNumber s WHERE s.ContextID = ContextID AND s.EntityName = EntityName FOR UPDATE;
-    UPDATE AutoSequenceNumber s SET s.Number = vNumber + 1 WHERE s.ContextID = ContextID AND s.EntityName = EntityName;
-    SET NextNumber = CONCAT(COALESCE(vPrefix, ''), LPAD(vNumber, GREATEST(vPadding, CHAR_LENGTH(vNumber)), '0'), COALESCE(vSuffix, ''));
+    VALUES (UUID(), ContextID, EntityName, NULL, NULL, 0, 1, UUID());
+    SELECT COALESCE(s.Prefix, ''), COALESCE(s.Suffix, ''), s.NumericalPaddingLength, s.Number INTO vPrefix, vSuffix, vPadding, vNumber
+      FROM AutoSequenceNumber s WHERE s.ContextID = ContextID AND s.EntityName = EntityName;
+    IF EntityName = 'Order' THEN
+        SELECT MAX(CAST(SUBSTRING(o.OrderNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(o.OrderNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) AS UNSIGNED))
+          INTO vUsed
+          FROM `Order` o
+         WHERE o.ContextID = ContextID AND LEFT(o.OrderNumber, CHAR_LENGTH(vPrefix)) = vPrefix AND RIGHT(o.OrderNumber, CHAR_LENGTH(vSuffix)) = vSuffix
+           AND SUBSTRING(o.OrderNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(o.OrderNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) REGEXP '^[0-9]+$';
+    ELSE
+        SELECT MAX(CAST(SUBSTRING(c.CustomerNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(c.CustomerNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) AS UNSIGNED))
+          INTO vUsed
+          FROM Customer c
+         WHERE c.ContextID = ContextID AND LEFT(c.CustomerNumber, CHAR_LENGTH(vPrefix)) = vPrefix AND RIGHT(c.CustomerNumber, CHAR_LENGTH(vSuffix)) = vSuffix
+           AND SUBSTRING(c.CustomerNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(c.CustomerNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) REGEXP '^[0-9]+$';
+    END IF;
+    SET vNumber = GREATEST(vNumber, COALESCE(vUsed, 0) + 1);
+    SET NextNumber = CONCAT(vPrefix, LPAD(vNumber, GREATEST(vPadding, CHAR_LENGTH(vNumber)), '0'), vSuffix);
 END
 GO
 
