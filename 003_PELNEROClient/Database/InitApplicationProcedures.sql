@@ -2085,7 +2085,7 @@ CREATE PROCEDURE RetrieveOrderSettingsByContextID(
 BEGIN
     INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
     VALUES (UUID(), ContextID, 'Order', NULL, NULL, 0, 1, UUID());
-    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.version
+    SELECT COALESCE(s.Prefix, '') AS Prefix, COALESCE(s.Suffix, '') AS Suffix, s.NumericalPaddingLength, s.Number, s.version
       FROM AutoSequenceNumber s
      WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
     SET ErrorNo = 0;
@@ -2142,7 +2142,7 @@ CREATE PROCEDURE RetrieveCustomerSettingsByContextID(
 BEGIN
     INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
     VALUES (UUID(), ContextID, 'Customer', NULL, NULL, 0, 1, UUID());
-    SELECT s.Prefix, s.Suffix, s.NumericalPaddingLength, s.Number, s.IsUpdateCustomerAddress, s.version
+    SELECT COALESCE(s.Prefix, '') AS Prefix, COALESCE(s.Suffix, '') AS Suffix, s.NumericalPaddingLength, s.Number, s.IsUpdateCustomerAddress, s.version
       FROM AutoSequenceNumber s
      WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
     SET ErrorNo = 0;

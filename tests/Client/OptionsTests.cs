@@ -41,8 +41,8 @@ namespace PELNERO.Tests.Client
                 "NOW() + INTERVAL 1 YEAR, NOW(), UUID(), '{1}', NOW(), '{1}', NOW())", ApplicationIdentity.ContextID, ApplicationIdentity.UserID));
             TestDatabase.Execute(string.Format("INSERT INTO InvoiceSettings (InvoiceSettingsID, ContextID, EnumFontName, EnumFontSize, IsCombinedPackingSlip, " +
                 "IsPrintAdditionalCopy, IsShowWebsiteURL, IsIncludeInvoiceNotes, Prefix, NumericalPaddingLength, Number, EnumPrintPageSize, PageMarginTop, " +
-                "PageMarginBottom, PageMarginLeft, PageMarginRight, IsCalculateVATOnTotalValue, RoundByDecimalPlaces, version, CreatedBy, CreatedDate, " +
-                "LastUpdatedBy, LastUpdatedDate) VALUES (UUID(), '{0}', '{1}', '{2}', 0, 0, 0, 0, 'INV', 4, 1, '{3}', 10, 10, 10, 10, 0, 2, UUID(), " +
+                "PageMarginBottom, PageMarginLeft, PageMarginRight, IsCalculateVATOnTotalValue, RoundByDecimalPlaces, IsShowBorder, version, CreatedBy, CreatedDate, " +
+                "LastUpdatedBy, LastUpdatedDate) VALUES (UUID(), '{0}', '{1}', '{2}', 0, 0, 0, 0, 'INV', 4, 1, '{3}', 10, 10, 10, 10, 0, 2, 0, UUID(), " +
                 "'{4}', NOW(), '{4}', NOW())", ApplicationIdentity.ContextID, _fontName, _fontSize, _pageSize, ApplicationIdentity.UserID));
         }
 
@@ -65,6 +65,15 @@ namespace PELNERO.Tests.Client
         private static T Find<T>(Control page, string name) where T : Control
         {
             return (T)page.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The user types into a box of the page and leaves it: the box's binding takes the value.</summary>
+        private static void Type<T>(Control page, string name, Action<T> change) where T : Control
+        {
+            T control = Find<T>(page, name);
+            change(control);
+            foreach (Binding binding in control.DataBindings)
+                binding.WriteValue();
         }
 
         /// <summary>OK of the options dialog: every open page saves itself.</summary>
@@ -101,9 +110,9 @@ namespace PELNERO.Tests.Client
         {
             OrderSetup page = new OrderSetup();
             Form form = Open(page);
-            Find<TextBox>(page, "tbPrefix").Text = "ORD";
-            Find<NumericUpDown>(page, "UpDownPaddinLengthg").Value = 5;
-            Find<NumericUpDown>(page, "UpDownNumber").Value = 42;
+            Type<TextBox>(page, "tbPrefix", c => c.Text = "ORD");
+            Type<NumericUpDown>(page, "UpDownPaddinLengthg", c => c.Value = 5);
+            Type<NumericUpDown>(page, "UpDownNumber", c => c.Value = 42);
             Assert.Equal("ORD00042", Find<TextBox>(page, "tbPreview").Text);
             PressOK(form);
 
@@ -112,7 +121,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal("ORD", Find<TextBox>(again, "tbPrefix").Text);
             Assert.Equal(42m, Find<NumericUpDown>(again, "UpDownNumber").Value);
             Assert.Equal(42m, Find<NumericUpDown>(again, "UpDownNumber").Minimum);
-            second.Close();
+            PressOK(second);
 
             Guid customerId = Guid.NewGuid();
             TestDatabase.Execute(string.Format("INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, DELFirstName, " +
@@ -122,6 +131,7 @@ namespace PELNERO.Tests.Client
             OrderDetails order = new OrderDetails();
             order.CreateOrderDetails(customerId, Guid.NewGuid());
             Assert.Equal("ORD00042", order._OrderDetails[0].OrderNumber);
+            order._OrderDetails[0].Notes = "First order";
             order.SaveChanges();
 
             OrderDetails next = new OrderDetails();
@@ -135,18 +145,18 @@ namespace PELNERO.Tests.Client
         {
             CustomerSetup page = new CustomerSetup();
             Form form = Open(page);
-            Find<TextBox>(page, "tbPrefix").Text = "CUS-";
-            Find<TextBox>(page, "tbSuffix").Text = "/W";
-            Find<NumericUpDown>(page, "UpDownPaddinLengthg").Value = 3;
-            Find<NumericUpDown>(page, "UpDownNumber").Value = 7;
-            Find<CheckBox>(page, "cbIsUpdateCustomerAddress").Checked = true;
+            Type<TextBox>(page, "tbPrefix", c => c.Text = "CUS-");
+            Type<TextBox>(page, "tbSuffix", c => c.Text = "/W");
+            Type<NumericUpDown>(page, "UpDownPaddinLengthg", c => c.Value = 3);
+            Type<NumericUpDown>(page, "UpDownNumber", c => c.Value = 7);
+            Type<CheckBox>(page, "cbIsUpdateCustomerAddress", c => c.Checked = true);
             PressOK(form);
 
             CustomerSetup again = new CustomerSetup();
             Form second = Open(again);
             Assert.Equal("CUS-", Find<TextBox>(again, "tbPrefix").Text);
             Assert.True(Find<CheckBox>(again, "cbIsUpdateCustomerAddress").Checked);
-            second.Close();
+            PressOK(second);
 
             Assert.Equal("CUS-007/W", NextCustomerNumber());
         }
@@ -160,9 +170,9 @@ namespace PELNERO.Tests.Client
             Ebay ebay = new Ebay();
             Form invoiceForm = Open(invoice), deliveryNoteForm = Open(deliveryNote), ebayForm = Open(ebay);
             Assert.Equal("INV0001", Find<TextBox>(invoice, "tbPreview").Text);
-            Find<TextBox>(invoice, "tbNotes").Text = "Thank you for your order";
+            Type<TextBox>(invoice, "tbNotes", c => c.Text = "Thank you for your order");
             Assert.False(EBayOptionsController.IsAutomaticDownload());
-            Find<CheckBox>(ebay, "cbAutomaticDownload").Checked = true;
+            Type<CheckBox>(ebay, "cbAutomaticDownload", c => c.Checked = true);
             PressOK(invoiceForm, deliveryNoteForm, ebayForm);
 
             Assert.Equal("Thank you for your order", Scalar("SELECT Notes FROM InvoiceSettings WHERE ContextID = '{0}'"));
@@ -174,7 +184,7 @@ namespace PELNERO.Tests.Client
             Form second = Open(invoiceAgain), third = Open(ebayAgain);
             Assert.Equal("Thank you for your order", Find<TextBox>(invoiceAgain, "tbNotes").Text);
             Assert.True(Find<CheckBox>(ebayAgain, "cbAutomaticDownload").Checked);
-            Find<CheckBox>(ebayAgain, "cbAutomaticDownload").Checked = false;
+            Type<CheckBox>(ebayAgain, "cbAutomaticDownload", c => c.Checked = false);
             PressOK(second, third);
             Assert.False(eBaySettingsDataSet.IsAutomaticDownload());
         }
@@ -185,15 +195,13 @@ namespace PELNERO.Tests.Client
         {
             OrderSetup page = new OrderSetup();
             Form form = Open(page);
-            NumericUpDown number = Find<NumericUpDown>(page, "UpDownNumber");
-            number.Value = 10;
+            Type<NumericUpDown>(page, "UpDownNumber", c => c.Value = 10);
             PressOK(form);
 
             OrderSetup again = new OrderSetup();
             Form second = Open(again);
             NumericUpDown numberAgain = Find<NumericUpDown>(again, "UpDownNumber");
-            numberAgain.Text = "3";
-            numberAgain.Validate();
+            Assert.Throws<ArgumentOutOfRangeException>(() => numberAgain.Value = 3);
             Assert.Equal(10m, numberAgain.Value);
             PressOK(second);
 

@@ -22,11 +22,11 @@ namespace PELNERO.Client.Options.UserControls
 
         protected override void OnLoadData()
         {
-            invoiceOptionsController.LoadInstance();
             enumerationController.GetEnumData("Font Name", enumFontNameDataSet);
             enumerationController.GetEnumData("Font Size", enumFontSizeDataSet);
             enumerationController.GetEnumData("Print Page Size", enumPrintPageSizeDataSet);
             LoadPrinters(ddlPrinterName.Items);
+            invoiceOptionsController.LoadInstance();
             bindingSource.ResetBindings(true);
             if (invoiceSettingsDataSet._InvoiceSettings.Count > 0 && !invoiceSettingsDataSet._InvoiceSettings[0].IsNumberNull())
                 UpDownNumber.Minimum = invoiceSettingsDataSet._InvoiceSettings[0].Number;
