@@ -301,13 +301,13 @@ namespace PELNERO.Client.Options.UserControls
             // ddlFontName
             // 
             this.ddlFontName.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumFontName", true));
-            this.ddlFontName.DataSource = this.enumFontNameDataSet;
-            this.ddlFontName.DisplayMember = "EnumerationValue.Description";
+            this.ddlFontName.DataSource = this.enumFontNameDataSet._EnumerationValue;
+            this.ddlFontName.DisplayMember = "Description";
             this.ddlFontName.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlFontName.Location = new System.Drawing.Point(150, 172);
             this.ddlFontName.Name = "ddlFontName";
             this.ddlFontName.Size = new System.Drawing.Size(160, 21);
-            this.ddlFontName.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlFontName.ValueMember = "EnumerationValueID";
             this.ddlFontName.TabIndex = 11;
             // 
             // lblFontSize
@@ -321,13 +321,13 @@ namespace PELNERO.Client.Options.UserControls
             // ddlFontSize
             // 
             this.ddlFontSize.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumFontSize", true));
-            this.ddlFontSize.DataSource = this.enumFontSizeDataSet;
-            this.ddlFontSize.DisplayMember = "EnumerationValue.Description";
+            this.ddlFontSize.DataSource = this.enumFontSizeDataSet._EnumerationValue;
+            this.ddlFontSize.DisplayMember = "Description";
             this.ddlFontSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlFontSize.Location = new System.Drawing.Point(150, 199);
             this.ddlFontSize.Name = "ddlFontSize";
             this.ddlFontSize.Size = new System.Drawing.Size(160, 21);
-            this.ddlFontSize.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlFontSize.ValueMember = "EnumerationValueID";
             this.ddlFontSize.TabIndex = 13;
             // 
             // lblPageSize
@@ -341,13 +341,13 @@ namespace PELNERO.Client.Options.UserControls
             // ddlPageSize
             // 
             this.ddlPageSize.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumPrintPageSize", true));
-            this.ddlPageSize.DataSource = this.enumPrintPageSizeDataSet;
-            this.ddlPageSize.DisplayMember = "EnumerationValue.Description";
+            this.ddlPageSize.DataSource = this.enumPrintPageSizeDataSet._EnumerationValue;
+            this.ddlPageSize.DisplayMember = "Description";
             this.ddlPageSize.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlPageSize.Location = new System.Drawing.Point(150, 226);
             this.ddlPageSize.Name = "ddlPageSize";
             this.ddlPageSize.Size = new System.Drawing.Size(160, 21);
-            this.ddlPageSize.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlPageSize.ValueMember = "EnumerationValueID";
             this.ddlPageSize.TabIndex = 15;
             // 
             // lblPrinter
