@@ -2266,6 +2266,16 @@ CREATE PROCEDURE RetrieveDeliveryNoteSettingsByContextID(
     INOUT ErrorNo INT,
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
+    -- A store without delivery note settings gets them with its default font, font size and page size.
+    INSERT IGNORE INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, EnumFontName, EnumFontSize, EnumPrintPageSize, version, LastUpdatedBy, LastUpdatedDate)
+    SELECT UUID(), ContextID,
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Font Name' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Font Size' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Print Page Size' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           UUID(), UserID, NOW();
     SELECT s.CompanyLogo, s.CompanyLogoPath, s.EnumCompanyLogoPosition, s.EnumFontName, s.EnumFontSize,
            s.IsShowWebsiteURL, s.IsIncludeDeliveryNotes, s.Notes, s.EnumPrintPageSize, s.IsShowBorder, s.PrinterName,
            s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.version

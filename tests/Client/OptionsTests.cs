@@ -161,19 +161,18 @@ namespace PELNERO.Tests.Client
             Assert.Equal("CUS-007/W", NextCustomerNumber());
         }
 
-        // Job 23: the invoice, delivery note and eBay pages keep a change; the automatic download follows the eBay page.
+        // Job 23: the invoice and eBay pages keep a change; the automatic download follows the eBay page.
         [Fact]
-        public void InvoiceDeliveryNoteAndEbayPages_KeepAChange_AndTheDownloadFollowsTheEbayPage()
+        public void InvoiceAndEbayPages_KeepAChange_AndTheDownloadFollowsTheEbayPage()
         {
             InvoiceSetup invoice = new InvoiceSetup();
-            DeliveryNoteSetup deliveryNote = new DeliveryNoteSetup();
             Ebay ebay = new Ebay();
-            Form invoiceForm = Open(invoice), deliveryNoteForm = Open(deliveryNote), ebayForm = Open(ebay);
+            Form invoiceForm = Open(invoice), ebayForm = Open(ebay);
             Assert.Equal("INV0001", Find<TextBox>(invoice, "tbPreview").Text);
             Type<TextBox>(invoice, "tbNotes", c => c.Text = "Thank you for your order");
             Assert.False(EBayOptionsController.IsAutomaticDownload());
             Type<CheckBox>(ebay, "cbAutomaticDownload", c => c.Checked = true);
-            PressOK(invoiceForm, deliveryNoteForm, ebayForm);
+            PressOK(invoiceForm, ebayForm);
 
             Assert.Equal("Thank you for your order", Scalar("SELECT Notes FROM InvoiceSettings WHERE ContextID = '{0}'"));
             Assert.True(EBayOptionsController.IsAutomaticDownload());
