@@ -45,8 +45,8 @@ namespace PELNERO.Client.Controllers
                     adapter.GetData(
                       ApplicationIdentity.UserID,
                       ApplicationIdentity.ContextID,
-                    out returnValue,
-                    out exceptionMessage);
+                    ref returnValue,
+                    ref exceptionMessage);
                 _pPISettings.Merge(table);
             }
             ExceptionHandler.Instance.ProcessBusinessException(returnValue, exceptionMessage);
