@@ -3065,6 +3065,346 @@ GO
 -- Options pages
 -- ==========================================================================================
 
+-- Enumeration values of a type by its description (LIKE pattern); with EnumType only the values related to
+-- that parent value (e.g. the label types of one label product).
+DROP PROCEDURE IF EXISTS RetrieveEnumerationValuesByName
+GO
+CREATE PROCEDURE RetrieveEnumerationValuesByName(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumName VARCHAR(100),
+    IN EnumType VARCHAR(100),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.EnumerationValueID, ev.Description, ev.Value, ev.IsDefault
+      FROM EnumerationValue ev
+      JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND ev.IsVisible = 1 AND et.Description LIKE EnumName
+       AND (EnumType IS NULL OR EnumType = ''
+            OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
+                         JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
+                        WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID
+                          AND rv.ParentValue = EnumType AND rv.ChildValue = ev.Value))
+     ORDER BY ev.Sequence, ev.Description;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- As RetrieveEnumerationValuesByName, the default value(s) only.
+DROP PROCEDURE IF EXISTS RetrieveDefaultEnumerationValuesByName
+GO
+CREATE PROCEDURE RetrieveDefaultEnumerationValuesByName(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumName VARCHAR(100),
+    IN EnumType VARCHAR(100),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.EnumerationValueID, ev.Description, ev.Value, ev.IsDefault
+      FROM EnumerationValue ev
+      JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+     WHERE ev.ContextID = ContextID AND ev.IsDefault = 1 AND et.Description LIKE EnumName
+       AND (EnumType IS NULL OR EnumType = ''
+            OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
+                         JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
+                        WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID
+                          AND rv.ParentValue = EnumType AND rv.ChildValue = ev.Value))
+     ORDER BY ev.Sequence, ev.Description;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveEnumerationDescriptionByID
+GO
+CREATE PROCEDURE RetrieveEnumerationDescriptionByID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumerationValueID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.Description FROM EnumerationValue ev WHERE ev.EnumerationValueID = EnumerationValueID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveEnumerationValueByID
+GO
+CREATE PROCEDURE RetrieveEnumerationValueByID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumerationValueID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT ev.Value FROM EnumerationValue ev WHERE ev.EnumerationValueID = EnumerationValueID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The store's Order numbering; a store without a row gets the default one.
+DROP PROCEDURE IF EXISTS RetrieveOrderSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveOrderSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, 'Order', NULL, NULL, 0, 1, UUID());
+    SELECT COALESCE(s.Prefix, '') AS Prefix, COALESCE(s.Suffix, '') AS Suffix, s.NumericalPaddingLength, s.Number, s.version
+      FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Refuses a change made on an older version of the row and a number below the stored one.
+DROP PROCEDURE IF EXISTS UpdateOrderSettingsByContextID
+GO
+CREATE PROCEDURE UpdateOrderSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN Prefix VARCHAR(25),
+    IN Suffix VARCHAR(25),
+    IN NumericalPaddingLength INT,
+    IN Number INT,
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+proc: BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vNumber INT;
+    SELECT s.version, s.Number INTO vVersion, vNumber FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    IF vVersion IS NULL OR vVersion <> version THEN
+        SET ErrorNo = 50010;
+        SET ErrorDesc = 'The order numbering was changed by someone else; open the options again.';
+        LEAVE proc;
+    END IF;
+    IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
+        SET ErrorNo = 50011;
+        SET ErrorDesc = 'The order number cannot go below the current number.';
+        LEAVE proc;
+    END IF;
+    SET version = UUID();
+    UPDATE AutoSequenceNumber s
+       SET s.Prefix = Prefix, s.Suffix = Suffix, s.NumericalPaddingLength = NumericalPaddingLength, s.Number = Number,
+           s.version = version, s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Order';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The store's Customer numbering; a store without a row gets the default one.
+DROP PROCEDURE IF EXISTS RetrieveCustomerSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveCustomerSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, 'Customer', NULL, NULL, 0, 1, UUID());
+    SELECT COALESCE(s.Prefix, '') AS Prefix, COALESCE(s.Suffix, '') AS Suffix, s.NumericalPaddingLength, s.Number, s.IsUpdateCustomerAddress, s.version
+      FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Refuses a change made on an older version of the row and a number below the stored one.
+DROP PROCEDURE IF EXISTS UpdateCustomerSettingsByContextID
+GO
+CREATE PROCEDURE UpdateCustomerSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN Prefix VARCHAR(25),
+    IN Suffix VARCHAR(25),
+    IN NumericalPaddingLength INT,
+    IN Number INT,
+    IN IsUpdateCustomerAddress TINYINT(1),
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+proc: BEGIN
+    DECLARE vVersion CHAR(36);
+    DECLARE vNumber INT;
+    SELECT s.version, s.Number INTO vVersion, vNumber FROM AutoSequenceNumber s
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    IF vVersion IS NULL OR vVersion <> version THEN
+        SET ErrorNo = 50010;
+        SET ErrorDesc = 'The customer numbering was changed by someone else; open the options again.';
+        LEAVE proc;
+    END IF;
+    IF Number IS NULL OR Number < vNumber OR NumericalPaddingLength IS NULL OR NumericalPaddingLength < 0 THEN
+        SET ErrorNo = 50011;
+        SET ErrorDesc = 'The customer number cannot go below the current number.';
+        LEAVE proc;
+    END IF;
+    SET version = UUID();
+    UPDATE AutoSequenceNumber s
+       SET s.Prefix = Prefix, s.Suffix = Suffix, s.NumericalPaddingLength = NumericalPaddingLength, s.Number = Number, s.IsUpdateCustomerAddress = IsUpdateCustomerAddress,
+           s.version = version, s.LastUpdatedBy = UserID, s.LastUpdatedDate = NOW()
+     WHERE s.ContextID = ContextID AND s.EntityName = 'Customer';
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- The number the next record of EntityName ('Order' / 'Customer') gets under the store's numbering: Prefix, the
+-- stored Number (or one more than the highest number the store's records already have with that prefix and suffix,
+-- if that is higher) padded with zeros to NumericalPaddingLength digits, Suffix. A store without numbering gets the
+-- default one (no prefix or suffix, no padding), which numbers 1, 2, 3, ...
+DROP PROCEDURE IF EXISTS RetrieveNextAutoSequenceNumber
+GO
+CREATE PROCEDURE RetrieveNextAutoSequenceNumber(IN ContextID CHAR(36), IN EntityName VARCHAR(25), OUT NextNumber VARCHAR(25))
+BEGIN
+    DECLARE vPrefix VARCHAR(25);
+    DECLARE vSuffix VARCHAR(25);
+    DECLARE vPadding INT;
+    DECLARE vNumber INT;
+    DECLARE vUsed INT;
+    INSERT IGNORE INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, Suffix, NumericalPaddingLength, Number, version)
+    VALUES (UUID(), ContextID, EntityName, NULL, NULL, 0, 1, UUID());
+    SELECT COALESCE(s.Prefix, ''), COALESCE(s.Suffix, ''), s.NumericalPaddingLength, s.Number INTO vPrefix, vSuffix, vPadding, vNumber
+      FROM AutoSequenceNumber s WHERE s.ContextID = ContextID AND s.EntityName = EntityName;
+    IF EntityName = 'Order' THEN
+        SELECT MAX(CAST(SUBSTRING(o.OrderNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(o.OrderNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) AS UNSIGNED))
+          INTO vUsed
+          FROM `Order` o
+         WHERE o.ContextID = ContextID AND LEFT(o.OrderNumber, CHAR_LENGTH(vPrefix)) = vPrefix AND RIGHT(o.OrderNumber, CHAR_LENGTH(vSuffix)) = vSuffix
+           AND SUBSTRING(o.OrderNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(o.OrderNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) REGEXP '^[0-9]+$';
+    ELSE
+        SELECT MAX(CAST(SUBSTRING(c.CustomerNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(c.CustomerNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) AS UNSIGNED))
+          INTO vUsed
+          FROM Customer c
+         WHERE c.ContextID = ContextID AND LEFT(c.CustomerNumber, CHAR_LENGTH(vPrefix)) = vPrefix AND RIGHT(c.CustomerNumber, CHAR_LENGTH(vSuffix)) = vSuffix
+           AND SUBSTRING(c.CustomerNumber, CHAR_LENGTH(vPrefix) + 1, CHAR_LENGTH(c.CustomerNumber) - CHAR_LENGTH(vPrefix) - CHAR_LENGTH(vSuffix)) REGEXP '^[0-9]+$';
+    END IF;
+    SET vNumber = GREATEST(vNumber, COALESCE(vUsed, 0) + 1);
+    SET NextNumber = CONCAT(vPrefix, LPAD(vNumber, GREATEST(vPadding, CHAR_LENGTH(vNumber)), '0'), vSuffix);
+END
+GO
+
+-- New orders take their number from the store's order numbering (Options, Order Setup).
+DROP PROCEDURE IF EXISTS RetrieveNextOrderNumberByContextID
+GO
+CREATE PROCEDURE RetrieveNextOrderNumberByContextID(IN ContextID CHAR(36), OUT OrderNumber VARCHAR(25))
+BEGIN
+    CALL RetrieveNextAutoSequenceNumber(ContextID, 'Order', OrderNumber);
+END
+GO
+
+-- New customers take their number from the store's customer numbering (Options, Customer Setup).
+DROP PROCEDURE IF EXISTS RetrieveNextCustomerNumberByContextID
+GO
+CREATE PROCEDURE RetrieveNextCustomerNumberByContextID(IN ContextID CHAR(36), OUT CustomerNumber VARCHAR(25))
+BEGIN
+    CALL RetrieveNextAutoSequenceNumber(ContextID, 'Customer', CustomerNumber);
+END
+GO
+
+-- The store's VAT percentage of a VAT code.
+DROP PROCEDURE IF EXISTS RetrieveVATPercentageByEnumVATCode
+GO
+CREATE PROCEDURE RetrieveVATPercentageByEnumVATCode(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN EnumVATCode CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT vc.VATPercentage FROM VATCode vc WHERE vc.ContextID = ContextID AND vc.EnumVATCode = EnumVATCode LIMIT 1;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveDeliveryNoteSettingsByContextID
+GO
+CREATE PROCEDURE RetrieveDeliveryNoteSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    -- A store without delivery note settings gets them with its default font, font size and page size.
+    INSERT IGNORE INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, EnumFontName, EnumFontSize, EnumPrintPageSize, version, LastUpdatedBy, LastUpdatedDate)
+    SELECT UUID(), ContextID,
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Font Name' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Font Size' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+             WHERE ev.ContextID = ContextID AND et.Description = 'Print Page Size' ORDER BY ev.IsDefault DESC, ev.Sequence LIMIT 1),
+           UUID(), UserID, NOW();
+    SELECT s.CompanyLogo, s.CompanyLogoPath, s.EnumCompanyLogoPosition, s.EnumFontName, s.EnumFontSize,
+           s.IsShowWebsiteURL, s.IsIncludeDeliveryNotes, s.Notes, s.EnumPrintPageSize, s.IsShowBorder, s.PrinterName,
+           s.PageMarginTop, s.PageMarginBottom, s.PageMarginLeft, s.PageMarginRight, s.version
+      FROM DeliveryNoteSettings s
+     WHERE s.ContextID = ContextID;
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+-- Saves the store's delivery note settings: updates its row, or adds it when the store has none yet.
+DROP PROCEDURE IF EXISTS UpdateDeliveryNoteSettingsByContextID
+GO
+CREATE PROCEDURE UpdateDeliveryNoteSettingsByContextID(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN CompanyLogo LONGBLOB,
+    IN CompanyLogoPath VARCHAR(255),
+    IN EnumCompanyLogoPosition CHAR(36),
+    IN EnumFontName CHAR(36),
+    IN EnumFontSize CHAR(36),
+    IN IsShowWebsiteURL TINYINT UNSIGNED,
+    IN IsIncludeDeliveryNotes TINYINT UNSIGNED,
+    IN Notes VARCHAR(250),
+    IN EnumPrintPageSize CHAR(36),
+    IN IsShowBorder TINYINT UNSIGNED,
+    IN PrinterName VARCHAR(100),
+    IN PageMarginTop DECIMAL(19,4),
+    IN PageMarginBottom DECIMAL(19,4),
+    IN PageMarginLeft DECIMAL(19,4),
+    IN PageMarginRight DECIMAL(19,4),
+    INOUT version CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET version = UUID();
+    INSERT INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, CompanyLogo, CompanyLogoPath, EnumCompanyLogoPosition,
+        EnumFontName, EnumFontSize, IsShowWebsiteURL, IsIncludeDeliveryNotes, Notes, EnumPrintPageSize, IsShowBorder, PrinterName,
+        PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, LastUpdatedBy, LastUpdatedDate)
+    VALUES (UUID(), ContextID, CompanyLogo, CompanyLogoPath, EnumCompanyLogoPosition,
+        EnumFontName, EnumFontSize, IsShowWebsiteURL, IsIncludeDeliveryNotes, Notes, EnumPrintPageSize, IsShowBorder, PrinterName,
+        PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, UserID, NOW())
+    ON DUPLICATE KEY UPDATE CompanyLogo = VALUES(CompanyLogo), CompanyLogoPath = VALUES(CompanyLogoPath),
+        EnumCompanyLogoPosition = VALUES(EnumCompanyLogoPosition), EnumFontName = VALUES(EnumFontName),
+        EnumFontSize = VALUES(EnumFontSize), IsShowWebsiteURL = VALUES(IsShowWebsiteURL),
+        IsIncludeDeliveryNotes = VALUES(IsIncludeDeliveryNotes), Notes = VALUES(Notes), EnumPrintPageSize = VALUES(EnumPrintPageSize),
+        IsShowBorder = VALUES(IsShowBorder), PrinterName = VALUES(PrinterName), PageMarginTop = VALUES(PageMarginTop),
+        PageMarginBottom = VALUES(PageMarginBottom), PageMarginLeft = VALUES(PageMarginLeft), PageMarginRight = VALUES(PageMarginRight),
+        version = VALUES(version), LastUpdatedBy = VALUES(LastUpdatedBy), LastUpdatedDate = VALUES(LastUpdatedDate);
+    SET ErrorNo = 0;
+    SET ErrorDesc = NULL;
+END
+GO
+
+
 
 
 
