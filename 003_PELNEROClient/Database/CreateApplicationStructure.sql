@@ -855,34 +855,6 @@ GO
 -- Printing documents: invoices, delivery notes, picking lists
 -- ==========================================================================================
 
--- The store's delivery note settings (one row per store), read by the delivery note print.
-CREATE TABLE IF NOT EXISTS DeliveryNoteSettings (
-    DeliveryNoteSettingsID CHAR(36) NOT NULL,
-    ContextID CHAR(36) NOT NULL,
-    CompanyLogo LONGBLOB NULL,
-    CompanyLogoPath VARCHAR(255) NULL,
-    EnumCompanyLogoPosition CHAR(36) NULL,
-    EnumFontName CHAR(36) NOT NULL,
-    EnumFontSize CHAR(36) NOT NULL,
-    IsIncludeDeliveryNotes TINYINT UNSIGNED NOT NULL DEFAULT 0,
-    IsShowWebsiteURL TINYINT UNSIGNED NOT NULL DEFAULT 0,
-    Notes VARCHAR(250) NULL,
-    EnumPrintPageSize CHAR(36) NOT NULL,
-    IsShowBorder TINYINT UNSIGNED NOT NULL DEFAULT 0,
-    PrinterName VARCHAR(100) NULL,
-    PageMarginTop DECIMAL(19,4) NOT NULL,
-    PageMarginBottom DECIMAL(19,4) NOT NULL,
-    PageMarginLeft DECIMAL(19,4) NOT NULL,
-    PageMarginRight DECIMAL(19,4) NOT NULL,
-    version CHAR(36) NOT NULL,
-    CreatedBy CHAR(36) NOT NULL,
-    CreatedDate DATETIME NOT NULL,
-    LastUpdatedBy CHAR(36) NOT NULL,
-    LastUpdatedDate DATETIME NOT NULL,
-    PRIMARY KEY (DeliveryNoteSettingsID),
-    UNIQUE KEY UX_DeliveryNoteSettings_ContextID (ContextID)
-)
-GO
 
 
 

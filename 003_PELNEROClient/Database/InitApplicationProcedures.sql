@@ -2560,16 +2560,6 @@ BEGIN
 END
 GO
 
-DROP PROCEDURE IF EXISTS RetrieveVATPercentageByEnumVATCode;
-GO
--- The store's VAT percentage of a VAT code (0 when the code has none).
-CREATE PROCEDURE RetrieveVATPercentageByEnumVATCode(IN UserID CHAR(36), IN ContextID CHAR(36), IN EnumVATCode CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
-BEGIN
-    SET ErrorNo = 0;
-    SET ErrorDesc = NULL;
-    SELECT COALESCE((SELECT v.VATPercentage FROM VATCode v WHERE v.EnumVATCode = EnumVATCode AND v.ContextID = ContextID LIMIT 1), 0) AS VATPercentage;
-END
-GO
 
 DROP PROCEDURE IF EXISTS RetrieveInvoiceDetailsByID;
 GO
