@@ -825,6 +825,64 @@ GO
 -- Printing labels
 -- ==========================================================================================
 
+-- The label settings of a store: the Enum* columns are EnumerationValue IDs; the label size comes from LabelType
+-- (by EnumLabelType).
+CREATE TABLE IF NOT EXISTS LabelSettings (
+    LabelSettingsID             CHAR(36)        NOT NULL,
+    ContextID                   CHAR(36)        NOT NULL,
+    CompanyLogo                 LONGBLOB        NULL,
+    CompanyLogoPath             VARCHAR(255)    NULL,
+    IsAcrossThenDown            TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintLogo                 TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsResizeAddress             TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsCapitaliseAddress         TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintInvoiceNumber        TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintItemNumber           TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintItemDescription      TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintItemSKU              TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintDeliveryService      TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsPrintAdditionalCopy       TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    AdditionalPrinterName       VARCHAR(255)    NULL,
+    SendersAddress              VARCHAR(1000)   NULL,
+    IsPrintSendersAddress       TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    EnumFontName                CHAR(36)        NOT NULL,
+    EnumFontSize                CHAR(36)        NOT NULL,
+    EnumFontColour              CHAR(36)        NOT NULL,
+    EnumLabelProduct            CHAR(36)        NOT NULL,
+    EnumLabelStyle              CHAR(36)        NOT NULL,
+    EnumLabelType               CHAR(36)        NOT NULL,
+    EnumChangeStatusWhenPrinted CHAR(36)        NULL,
+    IsShowBorder                TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    PrinterName                 VARCHAR(255)    NULL,
+    PageMarginTop               DECIMAL(19,4)   NOT NULL DEFAULT 0,
+    PageMarginBottom            DECIMAL(19,4)   NOT NULL DEFAULT 0,
+    PageMarginLeft              DECIMAL(19,4)   NOT NULL DEFAULT 0,
+    PageMarginRight             DECIMAL(19,4)   NOT NULL DEFAULT 0,
+    version                     CHAR(36)        NOT NULL,
+    LastUpdatedBy               CHAR(36)        NULL,
+    LastUpdatedDate             DATETIME        NOT NULL,
+    PRIMARY KEY (LabelSettingsID),
+    UNIQUE KEY UX_LabelSettings_ContextID (ContextID)
+) ENGINE=InnoDB
+GO
+
+-- The Royal Mail postage-paid impression of a store; the stamp image is PPIStampType.PPIImage.
+CREATE TABLE IF NOT EXISTS PPISettings (
+    PPISettingsID               CHAR(36)        NOT NULL,
+    ContextID                   CHAR(36)        NOT NULL,
+    PPINumber                   VARCHAR(50)     NULL,
+    PPINumberImage              LONGBLOB        NULL,
+    EnumPPIStampType            CHAR(36)        NULL,
+    IsIncludeOnInvoices         TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsIncludeOnLabels           TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    IsIncludeOnDeliveryNotes    TINYINT UNSIGNED NOT NULL DEFAULT 0,
+    version                     CHAR(36)        NOT NULL,
+    LastUpdatedBy               CHAR(36)        NULL,
+    LastUpdatedDate             DATETIME        NOT NULL,
+    PRIMARY KEY (PPISettingsID),
+    UNIQUE KEY UX_PPISettings_ContextID (ContextID)
+) ENGINE=InnoDB
+GO
 
 
 

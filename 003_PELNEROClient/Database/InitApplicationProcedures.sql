@@ -1975,6 +1975,232 @@ GO
 -- Printing labels
 -- ==========================================================================================
 
+DROP PROCEDURE IF EXISTS RetrieveLabelSenderDetails;
+-- The store's label settings with the enumeration texts and the size of the chosen label type.
+CREATE PROCEDURE RetrieveLabelSenderDetails(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SELECT ls.CompanyLogo, fn.Value AS EnumFontNameValue, fs.Value AS EnumFontSizeValue, fc.Value AS EnumFontColourValue,
+        st.Value AS EnumLabelStyleValue, lp.Value AS EnumLabelProductValue, lt.Value AS EnumLabelTypeValue,
+        ps.Value AS EnumPrintPageSizeValue, cs.Value AS EnumChangeStatusWhenPrintedValue, ls.SendersAddress,
+        ls.IsShowBorder, ls.IsPrintLogo, ls.IsAcrossThenDown, ls.IsPrintSendersAddress, ls.PrinterName, ls.AdditionalPrinterName,
+        ls.PageMarginTop, ls.PageMarginBottom, ls.PageMarginLeft, ls.PageMarginRight,
+        t.TopMargin, t.SideMargin, t.HorizontalPitch, t.VerticalPitch, t.LabelHeight, t.LabelWidth, t.NumberAcross, t.NumberDown,
+        ls.IsPrintInvoiceNumber, ls.IsPrintItemDescription, ls.IsPrintItemNumber, ls.IsPrintItemSKU, ls.IsPrintDeliveryService,
+        ls.IsPrintAdditionalCopy
+    FROM LabelSettings ls
+    LEFT JOIN EnumerationValue fn ON fn.EnumerationValueID = ls.EnumFontName
+    LEFT JOIN EnumerationValue fs ON fs.EnumerationValueID = ls.EnumFontSize
+    LEFT JOIN EnumerationValue fc ON fc.EnumerationValueID = ls.EnumFontColour
+    LEFT JOIN EnumerationValue st ON st.EnumerationValueID = ls.EnumLabelStyle
+    LEFT JOIN EnumerationValue lp ON lp.EnumerationValueID = ls.EnumLabelProduct
+    LEFT JOIN EnumerationValue lt ON lt.EnumerationValueID = ls.EnumLabelType
+    LEFT JOIN EnumerationValue cs ON cs.EnumerationValueID = ls.EnumChangeStatusWhenPrinted
+    LEFT JOIN LabelType t ON t.EnumLabelType = ls.EnumLabelType AND t.ContextID = ls.ContextID
+    LEFT JOIN EnumerationValue ps ON ps.EnumerationValueID = t.EnumPrintPageSize
+    WHERE ls.ContextID = ContextID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS FillLabelSelection;
+-- The IDs of a list <Batch><E ID="..."/>...</Batch> into the temporary table tLabelSelection, in list order.
+CREATE PROCEDURE FillLabelSelection(IN ListXml TEXT)
+BEGIN
+    DECLARE vCount INT;
+    DECLARE i INT DEFAULT 1;
+    DROP TEMPORARY TABLE IF EXISTS tLabelSelection;
+    CREATE TEMPORARY TABLE tLabelSelection (ID CHAR(36) NOT NULL, Position INT NOT NULL);
+    SET vCount = ExtractValue(ListXml, 'count(/Batch/E)');
+    WHILE i <= vCount DO
+        INSERT INTO tLabelSelection (ID, Position) VALUES (ExtractValue(ListXml, '/Batch/E[$i]/@ID'), i);
+        SET i = i + 1;
+    END WHILE;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveLabelsByOrders;
+-- One label per selected order: the delivery name and address (lines separated by CR), the items, the delivery service.
+CREATE PROCEDURE RetrieveLabelsByOrders(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    CALL FillLabelSelection(ListXml);
+    SELECT s.Position AS RowNumber,
+        TRIM(CONCAT_WS(' ', o.DELFirstName, o.DELLastName)) AS CustomerName,
+        CONCAT_WS('\r', NULLIF(o.DELCompanyName, ''), NULLIF(o.DELAddressLine1, ''), NULLIF(o.DELAddressLine2, ''), NULLIF(o.DELAddressLine3, ''),
+            NULLIF(o.DELCounty, ''), NULLIF(o.DELPostCode, '')) AS CustomerAddress,
+        (SELECT GROUP_CONCAT(i.ItemNumber SEPARATOR ', ') FROM Item i WHERE i.OrderID = o.OrderID) AS ItemNumber,
+        (SELECT GROUP_CONCAT(i.Description SEPARATOR ', ') FROM Item i WHERE i.OrderID = o.OrderID) AS ItemDescription,
+        (SELECT MIN(v.InvoiceNumber) FROM OrderInvoice oi JOIN Invoice v ON v.InvoiceID = oi.InvoiceID WHERE oi.OrderID = o.OrderID) AS InvoiceNumber,
+        NULL AS ItemSKU,
+        ds.Description AS DeliveryService
+    FROM tLabelSelection s
+    JOIN `Order` o ON o.OrderID = s.ID AND o.ContextID = ContextID
+    LEFT JOIN EnumerationValue ds ON ds.EnumerationValueID = o.EnumDeliveryService
+    ORDER BY s.Position;
+    DROP TEMPORARY TABLE IF EXISTS tLabelSelection;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveLabelsByInvoices;
+-- One label per selected invoice, with the store's PPI stamp.
+CREATE PROCEDURE RetrieveLabelsByInvoices(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    CALL FillLabelSelection(ListXml);
+    SELECT s.Position AS RowNumber,
+        TRIM(CONCAT_WS(' ', v.DELFirstName, v.DELLastName)) AS CustomerName,
+        CONCAT_WS('\r', NULLIF(v.DELCompanyName, ''), NULLIF(v.DELAddressLine1, ''), NULLIF(v.DELAddressLine2, ''), NULLIF(v.DELAddressLine3, ''),
+            NULLIF(v.DELCounty, ''), NULLIF(v.DELPostCode, '')) AS CustomerAddress,
+        (SELECT GROUP_CONCAT(i.ItemNumber SEPARATOR ', ') FROM OrderInvoice oi JOIN Item i ON i.OrderID = oi.OrderID WHERE oi.InvoiceID = v.InvoiceID) AS ItemNumber,
+        (SELECT GROUP_CONCAT(i.Description SEPARATOR ', ') FROM OrderInvoice oi JOIN Item i ON i.OrderID = oi.OrderID WHERE oi.InvoiceID = v.InvoiceID) AS ItemDescription,
+        v.InvoiceNumber,
+        NULL AS ItemSKU,
+        ds.Description AS DeliveryService,
+        pt.PPIImage,
+        sz.Value AS EnumPPIStampSizeValue
+    FROM tLabelSelection s
+    JOIN Invoice v ON v.InvoiceID = s.ID AND v.ContextID = ContextID
+    LEFT JOIN EnumerationValue ds ON ds.EnumerationValueID = v.EnumDeliveryService
+    LEFT JOIN PPISettings p ON p.ContextID = ContextID
+    LEFT JOIN PPIStampType pt ON pt.EnumPPIStampType = p.EnumPPIStampType AND pt.ContextID = ContextID
+    LEFT JOIN EnumerationValue sz ON sz.EnumerationValueID = pt.EnumPPIStampSize
+    ORDER BY s.Position;
+    DROP TEMPORARY TABLE IF EXISTS tLabelSelection;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveLabelsByCustomers;
+-- One label per selected customer (the delivery address), with the store's PPI stamp.
+CREATE PROCEDURE RetrieveLabelsByCustomers(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml TEXT,
+    INOUT InstanceSecurityAttributeID INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    CALL FillLabelSelection(ListXml);
+    SELECT s.Position AS RowNumber,
+        TRIM(CONCAT_WS(' ', c.DELFirstName, c.DELLastName)) AS CustomerName,
+        CONCAT_WS('\r', NULLIF(c.DELCompanyName, ''), NULLIF(c.DELAddressLine1, ''), NULLIF(c.DELAddressLine2, ''), NULLIF(c.DELAddressLine3, ''),
+            NULLIF(c.DELCounty, ''), NULLIF(c.DELPostCode, '')) AS CustomerAddress,
+        pt.PPIImage,
+        sz.Value AS EnumPPIStampSizeValue
+    FROM tLabelSelection s
+    JOIN Customer c ON c.CustomerID = s.ID AND c.ContextID = ContextID
+    LEFT JOIN PPISettings p ON p.ContextID = ContextID
+    LEFT JOIN PPIStampType pt ON pt.EnumPPIStampType = p.EnumPPIStampType AND pt.ContextID = ContextID
+    LEFT JOIN EnumerationValue sz ON sz.EnumerationValueID = pt.EnumPPIStampSize
+    ORDER BY s.Position;
+    DROP TEMPORARY TABLE IF EXISTS tLabelSelection;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrievePPISettings;
+-- The store's PPI settings; EnumPPIStampTypeValue reads like "<class>-<width>x<height>mm".
+CREATE PROCEDURE RetrievePPISettings(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SELECT p.PPISettingsID, p.PPINumber, p.PPINumberImage, p.EnumPPIStampType, tv.Value AS EnumPPIStampTypeValue,
+        pt.EnumPostageClass, pt.EnumPPIStampSize, pt.PPIImage, p.IsIncludeOnInvoices, p.IsIncludeOnLabels,
+        p.IsIncludeOnDeliveryNotes, p.version
+    FROM PPISettings p
+    LEFT JOIN EnumerationValue tv ON tv.EnumerationValueID = p.EnumPPIStampType
+    LEFT JOIN PPIStampType pt ON pt.EnumPPIStampType = p.EnumPPIStampType AND pt.ContextID = p.ContextID
+    WHERE p.ContextID = ContextID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdatePPISettings;
+CREATE PROCEDURE UpdatePPISettings(IN UserID CHAR(36), IN ContextID CHAR(36), IN PPINumber VARCHAR(50), IN PPINumberImage LONGBLOB,
+    IN EnumPPIStampType CHAR(36), IN IsIncludeOnInvoices TINYINT UNSIGNED, IN IsIncludeOnLabels TINYINT UNSIGNED,
+    IN IsIncludeOnDeliveryNotes TINYINT UNSIGNED, INOUT version CHAR(36), INOUT InstanceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    UPDATE PPISettings p SET p.PPINumber = PPINumber, p.PPINumberImage = PPINumberImage, p.EnumPPIStampType = EnumPPIStampType,
+        p.IsIncludeOnInvoices = IsIncludeOnInvoices, p.IsIncludeOnLabels = IsIncludeOnLabels, p.IsIncludeOnDeliveryNotes = IsIncludeOnDeliveryNotes,
+        p.version = UUID(), p.LastUpdatedBy = UserID, p.LastUpdatedDate = NOW()
+    WHERE p.PPISettingsID = InstanceID AND p.ContextID = ContextID AND p.version = version;
+    IF ROW_COUNT() = 0 THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The PPI settings were changed by another user.';
+    ELSE
+        SET version = (SELECT p.version FROM PPISettings p WHERE p.PPISettingsID = InstanceID);
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveLabelSettings;
+CREATE PROCEDURE RetrieveLabelSettings(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SELECT ls.LabelSettingsID, ls.CompanyLogo, ls.CompanyLogoPath, ls.IsAcrossThenDown, ls.IsPrintLogo, ls.IsResizeAddress, ls.IsCapitaliseAddress,
+        ls.IsPrintInvoiceNumber, ls.IsPrintItemNumber, ls.IsPrintItemDescription, ls.IsPrintItemSKU, ls.IsPrintDeliveryService,
+        ls.IsPrintAdditionalCopy, ls.AdditionalPrinterName, ls.SendersAddress, ls.IsPrintSendersAddress, ls.EnumFontName, ls.EnumFontSize,
+        ls.EnumFontColour, ls.EnumLabelProduct, ls.EnumLabelStyle, ls.EnumLabelType, ls.EnumChangeStatusWhenPrinted, ls.IsShowBorder,
+        ls.PrinterName, ls.PageMarginTop, ls.PageMarginBottom, ls.PageMarginLeft, ls.PageMarginRight, ls.version
+    FROM LabelSettings ls WHERE ls.ContextID = ContextID;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateLabelSettings;
+CREATE PROCEDURE UpdateLabelSettings(IN UserID CHAR(36), IN ContextID CHAR(36), IN CompanyLogo LONGBLOB, IN CompanyLogoPath VARCHAR(255),
+    IN IsAcrossThenDown TINYINT UNSIGNED, IN IsPrintLogo TINYINT UNSIGNED, IN IsResizeAddress TINYINT UNSIGNED, IN IsCapitaliseAddress TINYINT UNSIGNED,
+    IN IsPrintInvoiceNumber TINYINT UNSIGNED, IN IsPrintItemNumber TINYINT UNSIGNED, IN IsPrintItemDescription TINYINT UNSIGNED,
+    IN IsPrintItemSKU TINYINT UNSIGNED, IN IsPrintDeliveryService TINYINT UNSIGNED, IN IsPrintAdditionalCopy TINYINT UNSIGNED,
+    IN AdditionalPrinterName VARCHAR(255), IN SendersAddress VARCHAR(1000), IN IsPrintSendersAddress TINYINT UNSIGNED,
+    IN EnumFontName CHAR(36), IN EnumFontSize CHAR(36), IN EnumFontColour CHAR(36), IN EnumLabelProduct CHAR(36), IN EnumLabelStyle CHAR(36),
+    IN EnumLabelType CHAR(36), IN EnumChangeStatusWhenPrinted CHAR(36), IN IsShowBorder TINYINT UNSIGNED, IN PrinterName VARCHAR(255),
+    IN PageMarginTop DECIMAL(19,4), IN PageMarginBottom DECIMAL(19,4), IN PageMarginLeft DECIMAL(19,4), IN PageMarginRight DECIMAL(19,4),
+    INOUT version CHAR(36), INOUT InstanceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    UPDATE LabelSettings ls SET ls.CompanyLogo = CompanyLogo, ls.CompanyLogoPath = CompanyLogoPath, ls.IsAcrossThenDown = IsAcrossThenDown,
+        ls.IsPrintLogo = IsPrintLogo, ls.IsResizeAddress = IsResizeAddress, ls.IsCapitaliseAddress = IsCapitaliseAddress,
+        ls.IsPrintInvoiceNumber = IsPrintInvoiceNumber, ls.IsPrintItemNumber = IsPrintItemNumber, ls.IsPrintItemDescription = IsPrintItemDescription,
+        ls.IsPrintItemSKU = IsPrintItemSKU, ls.IsPrintDeliveryService = IsPrintDeliveryService, ls.IsPrintAdditionalCopy = IsPrintAdditionalCopy,
+        ls.AdditionalPrinterName = AdditionalPrinterName, ls.SendersAddress = SendersAddress, ls.IsPrintSendersAddress = IsPrintSendersAddress,
+        ls.EnumFontName = EnumFontName, ls.EnumFontSize = EnumFontSize, ls.EnumFontColour = EnumFontColour, ls.EnumLabelProduct = EnumLabelProduct,
+        ls.EnumLabelStyle = EnumLabelStyle, ls.EnumLabelType = EnumLabelType, ls.EnumChangeStatusWhenPrinted = EnumChangeStatusWhenPrinted,
+        ls.IsShowBorder = IsShowBorder, ls.PrinterName = PrinterName, ls.PageMarginTop = PageMarginTop, ls.PageMarginBottom = PageMarginBottom,
+        ls.PageMarginLeft = PageMarginLeft, ls.PageMarginRight = PageMarginRight, ls.version = UUID(), ls.LastUpdatedBy = UserID, ls.LastUpdatedDate = NOW()
+    WHERE ls.LabelSettingsID = InstanceID AND ls.ContextID = ContextID AND ls.version = version;
+    IF ROW_COUNT() = 0 THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The label settings were changed by another user.';
+    ELSE
+        SET version = (SELECT ls.version FROM LabelSettings ls WHERE ls.LabelSettingsID = InstanceID);
+    END IF;
+END
+GO
+
+DROP PROCEDURE IF EXISTS RetrieveLabelType;
+CREATE PROCEDURE RetrieveLabelType(IN UserID CHAR(36), IN ContextID CHAR(36), IN EnumLabelType CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    SELECT t.LabelTypeID, t.EnumLabelType, t.TopMargin, t.SideMargin, t.VerticalPitch, t.HorizontalPitch, t.LabelHeight, t.LabelWidth,
+        t.NumberAcross, t.NumberDown, t.EnumPrintPageSize, t.version
+    FROM LabelType t WHERE t.ContextID = ContextID AND t.EnumLabelType = EnumLabelType;
+END
+GO
+
+DROP PROCEDURE IF EXISTS UpdateLabelType;
+CREATE PROCEDURE UpdateLabelType(IN UserID CHAR(36), IN ContextID CHAR(36), IN TopMargin DECIMAL(19,4), IN SideMargin DECIMAL(19,4),
+    IN VerticalPitch DECIMAL(19,4), IN HorizontalPitch DECIMAL(19,4), IN LabelHeight DECIMAL(19,4), IN LabelWidth DECIMAL(19,4),
+    IN NumberAcross INT, IN NumberDown INT, IN EnumPrintPageSize CHAR(36), INOUT InstanceID CHAR(36), INOUT version CHAR(36),
+    INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SET ErrorNo = 0;
+    UPDATE LabelType t SET t.TopMargin = TopMargin, t.SideMargin = SideMargin, t.VerticalPitch = VerticalPitch, t.HorizontalPitch = HorizontalPitch,
+        t.LabelHeight = LabelHeight, t.LabelWidth = LabelWidth, t.NumberAcross = NumberAcross, t.NumberDown = NumberDown,
+        t.EnumPrintPageSize = EnumPrintPageSize, t.version = UUID(), t.LastUpdatedBy = UserID, t.LastUpdatedDate = NOW()
+    WHERE t.LabelTypeID = InstanceID AND t.ContextID = ContextID AND t.version = version;
+    IF ROW_COUNT() = 0 THEN
+        SET ErrorNo = 50002;
+        SET ErrorDesc = 'The label type was changed by another user.';
+    ELSE
+        SET version = (SELECT t.version FROM LabelType t WHERE t.LabelTypeID = InstanceID);
+    END IF;
+END
+GO
 
 
 

@@ -9,6 +9,7 @@ using PELNERO.Client.Managers.Data.Mapping;
 using PELNERO.Client.Managers.EnunratedTypes;
 using PELNERO.Client.BusinessLogic.BaseDictionaries;
 using PELNERO.Client.Printing;
+using LabelSettingsTableAdapters = PELNERO.Client.BusinessLogic.LabelSettingsTableAdapters;
 
 
 namespace PELNERO.Client.Controllers

@@ -485,6 +485,7 @@ namespace PELNERO.Client.Printing.PrintEngine
             _countPages++;
 
             if (_printableArea == RectangleF.Empty) _printableArea = e.PageSettings.PrintableArea;
+            if (_printableArea.Width <= 0 || _printableArea.Height <= 0) _printableArea = e.PageBounds;
             _location = new Point((int)_printableArea.X + PrintItemPickingList.Offset, (int)_printableArea.Y + PrintItemPickingList.Offset);
 
             System.Drawing.Graphics g = e.Graphics;

@@ -53,6 +53,8 @@ namespace PELNERO.Client.Printing.PrintEngine
         {
             if (_printableArea == RectangleF.Empty) 
                 _printableArea = e.PageSettings.PrintableArea;
+            if (_printableArea.Width <= 0 || _printableArea.Height <= 0)
+                _printableArea = e.PageBounds;
             e.Graphics.PageUnit = GraphicsUnit.Display;
             e.Graphics.PageScale = 1.0f;
             if (_printAction == PrintAction.PrintToPrinter)
