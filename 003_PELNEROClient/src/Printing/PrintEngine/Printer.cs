@@ -53,10 +53,17 @@ namespace PELNERO.Client.Printing.PrintEngine
         {
             if (_printableArea == RectangleF.Empty) 
                 _printableArea = e.PageSettings.PrintableArea;
-            if (_printableArea.Width <= 0 || _printableArea.Height <= 0)
+            bool noPrintableArea = e.PageSettings.PrintableArea.Width <= 0 || e.PageSettings.PrintableArea.Height <= 0;
+            if (noPrintableArea)
                 _printableArea = e.PageBounds;
             e.Graphics.PageUnit = GraphicsUnit.Display;
             e.Graphics.PageScale = 1.0f;
+            if (noPrintableArea)
+            {
+                // Mono's print surface places text in points whatever the page unit: draw in points, scaled to 1/100 in.
+                e.Graphics.PageUnit = GraphicsUnit.Point;
+                e.Graphics.ScaleTransform(0.72f, 0.72f);
+            }
             if (_printAction == PrintAction.PrintToPrinter)
                 e.Graphics.TranslateTransform(-_printableArea.X, -_printableArea.Y);
             e.Graphics.SetClip(_printableArea);
