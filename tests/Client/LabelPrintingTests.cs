@@ -34,6 +34,14 @@ namespace PELNERO.Tests.Client
 
         public LabelPrintingTests()
         {
+            // The console runner under Mono gives the application base without its closing separator (the exe has it).
+            string appBase = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
+            if (!appBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy",
+                    System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain, null);
+                setup.ApplicationBase = appBase + Path.DirectorySeparatorChar;
+            }
             ApplicationIdentity.UserID = Guid.NewGuid();
             ApplicationIdentity.ContextID = Guid.NewGuid();
             Enum("Font Name", "Arial", Guid.NewGuid(), "fn");
@@ -255,6 +263,7 @@ namespace PELNERO.Tests.Client
             Assert.Contains("4 Dymo Street", record);
             Assert.Contains("Sender" + _tag + " Ltd", record);
             Assert.Contains("Royal Mail First Class", record);
+            Directory.Delete(folder, true);
         }
 
         [Fact]

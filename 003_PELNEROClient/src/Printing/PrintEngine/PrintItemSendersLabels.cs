@@ -77,12 +77,14 @@ namespace PELNERO.Client.Printing.PrintEngine
 
         private void DrawSendersLabels(PrintPageEventArgs e, Brush brush)
         {
+            bool acrossThenDown = ((LabelOptions)PrinterManager.Instance.BaseOptions).IsAcrossThenDown == 1;
             for (int y = 0; y < _numberDown; y++)
             {
                 for (int x = 0; x < _numberAcross; x++)
                 {
-                    RectangleF bounds =
-                        new RectangleF(_sideMargine + _horizontalPitch * y, _topMargine + _verticalPitch * x, _labelWidth, _labelHeight);
+                    RectangleF bounds = acrossThenDown
+                        ? new RectangleF(_sideMargine + _horizontalPitch * y, _topMargine + _verticalPitch * x, _labelWidth, _labelHeight)
+                        : new RectangleF(_sideMargine + _horizontalPitch * x, _topMargine + _verticalPitch * y, _labelWidth, _labelHeight);
                     DrawLabel(e, brush, bounds);
 
                 }
