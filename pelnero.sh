@@ -11,7 +11,7 @@ CENTRAL_SERVER=http://127.0.0.1:8731/CentralServer/ CENTRAL_SERVER_DIR=$ROOT/stu
 
 install() {
   local need=""
-  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf fonts-liberation curl; do
+  for p in mono-complete xvfb mariadb-server cups printer-driver-cups-pdf fonts-liberation poppler-utils curl; do
     dpkg -s "$p" >/dev/null 2>&1 || need="$need $p"
   done
   if [ -n "$need" ]; then
