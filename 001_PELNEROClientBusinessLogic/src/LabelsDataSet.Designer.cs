@@ -271,26 +271,6 @@ namespace PELNERO.Client.BusinessLogic {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class LabelsDataTable : global::System.Data.TypedTableBase<LabelsRow> {
             
-            private global::System.Data.DataColumn columnRowNumber;
-            
-            private global::System.Data.DataColumn columnCustomerName;
-            
-            private global::System.Data.DataColumn columnCustomerAddress;
-            
-            private global::System.Data.DataColumn columnItemNumber;
-            
-            private global::System.Data.DataColumn columnItemDescription;
-            
-            private global::System.Data.DataColumn columnInvoiceNumber;
-            
-            private global::System.Data.DataColumn columnItemSKU;
-            
-            private global::System.Data.DataColumn columnDeliveryService;
-            
-            private global::System.Data.DataColumn columnPPIImage;
-            
-            private global::System.Data.DataColumn columnEnumPPIStampSizeValue;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public LabelsDataTable() {
@@ -322,86 +302,6 @@ namespace PELNERO.Client.BusinessLogic {
             protected LabelsDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
                     base(info, context) {
                 this.InitVars();
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn RowNumberColumn {
-                get {
-                    return this.columnRowNumber;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CustomerNameColumn {
-                get {
-                    return this.columnCustomerName;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn CustomerAddressColumn {
-                get {
-                    return this.columnCustomerAddress;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn ItemNumberColumn {
-                get {
-                    return this.columnItemNumber;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn ItemDescriptionColumn {
-                get {
-                    return this.columnItemDescription;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn InvoiceNumberColumn {
-                get {
-                    return this.columnInvoiceNumber;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn ItemSKUColumn {
-                get {
-                    return this.columnItemSKU;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn DeliveryServiceColumn {
-                get {
-                    return this.columnDeliveryService;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn PPIImageColumn {
-                get {
-                    return this.columnPPIImage;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public global::System.Data.DataColumn EnumPPIStampSizeValueColumn {
-                get {
-                    return this.columnEnumPPIStampSizeValue;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -441,19 +341,10 @@ namespace PELNERO.Client.BusinessLogic {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public LabelsRow AddLabelsRow(long RowNumber, string CustomerName, string CustomerAddress, string ItemNumber, string ItemDescription, string InvoiceNumber, string ItemSKU, string DeliveryService, byte[] PPIImage, string EnumPPIStampSizeValue) {
+            public LabelsRow AddLabelsRow() {
                 LabelsRow rowLabelsRow = ((LabelsRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        RowNumber,
-                        CustomerName,
-                        CustomerAddress,
-                        ItemNumber,
-                        ItemDescription,
-                        InvoiceNumber,
-                        ItemSKU,
-                        DeliveryService,
-                        PPIImage,
-                        EnumPPIStampSizeValue};
+                        };
                 rowLabelsRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowLabelsRow);
                 return rowLabelsRow;
@@ -476,41 +367,11 @@ namespace PELNERO.Client.BusinessLogic {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             internal void InitVars() {
-                this.columnRowNumber = base.Columns["RowNumber"];
-                this.columnCustomerName = base.Columns["CustomerName"];
-                this.columnCustomerAddress = base.Columns["CustomerAddress"];
-                this.columnItemNumber = base.Columns["ItemNumber"];
-                this.columnItemDescription = base.Columns["ItemDescription"];
-                this.columnInvoiceNumber = base.Columns["InvoiceNumber"];
-                this.columnItemSKU = base.Columns["ItemSKU"];
-                this.columnDeliveryService = base.Columns["DeliveryService"];
-                this.columnPPIImage = base.Columns["PPIImage"];
-                this.columnEnumPPIStampSizeValue = base.Columns["EnumPPIStampSizeValue"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             private void InitClass() {
-                this.columnRowNumber = new global::System.Data.DataColumn("RowNumber", typeof(long), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnRowNumber);
-                this.columnCustomerName = new global::System.Data.DataColumn("CustomerName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCustomerName);
-                this.columnCustomerAddress = new global::System.Data.DataColumn("CustomerAddress", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCustomerAddress);
-                this.columnItemNumber = new global::System.Data.DataColumn("ItemNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItemNumber);
-                this.columnItemDescription = new global::System.Data.DataColumn("ItemDescription", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItemDescription);
-                this.columnInvoiceNumber = new global::System.Data.DataColumn("InvoiceNumber", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnInvoiceNumber);
-                this.columnItemSKU = new global::System.Data.DataColumn("ItemSKU", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnItemSKU);
-                this.columnDeliveryService = new global::System.Data.DataColumn("DeliveryService", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnDeliveryService);
-                this.columnPPIImage = new global::System.Data.DataColumn("PPIImage", typeof(byte[]), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPPIImage);
-                this.columnEnumPPIStampSizeValue = new global::System.Data.DataColumn("EnumPPIStampSizeValue", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnEnumPPIStampSizeValue);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -617,286 +478,6 @@ namespace PELNERO.Client.BusinessLogic {
             internal LabelsRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tableLabels = ((LabelsDataTable)(this.Table));
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public long RowNumber {
-                get {
-                    try {
-                        return ((long)(this[this.tableLabels.RowNumberColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'RowNumber\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.RowNumberColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string CustomerName {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.CustomerNameColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CustomerName\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.CustomerNameColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string CustomerAddress {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.CustomerAddressColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'CustomerAddress\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.CustomerAddressColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string ItemNumber {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.ItemNumberColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ItemNumber\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.ItemNumberColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string ItemDescription {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.ItemDescriptionColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ItemDescription\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.ItemDescriptionColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string InvoiceNumber {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.InvoiceNumberColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'InvoiceNumber\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.InvoiceNumberColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string ItemSKU {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.ItemSKUColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'ItemSKU\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.ItemSKUColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string DeliveryService {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.DeliveryServiceColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'DeliveryService\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.DeliveryServiceColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public byte[] PPIImage {
-                get {
-                    try {
-                        return ((byte[])(this[this.tableLabels.PPIImageColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PPIImage\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.PPIImageColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public string EnumPPIStampSizeValue {
-                get {
-                    try {
-                        return ((string)(this[this.tableLabels.EnumPPIStampSizeValueColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EnumPPIStampSizeValue\' in table \'Labels\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLabels.EnumPPIStampSizeValueColumn] = value;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsRowNumberNull() {
-                return this.IsNull(this.tableLabels.RowNumberColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetRowNumberNull() {
-                this[this.tableLabels.RowNumberColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsCustomerNameNull() {
-                return this.IsNull(this.tableLabels.CustomerNameColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetCustomerNameNull() {
-                this[this.tableLabels.CustomerNameColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsCustomerAddressNull() {
-                return this.IsNull(this.tableLabels.CustomerAddressColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetCustomerAddressNull() {
-                this[this.tableLabels.CustomerAddressColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsItemNumberNull() {
-                return this.IsNull(this.tableLabels.ItemNumberColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetItemNumberNull() {
-                this[this.tableLabels.ItemNumberColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsItemDescriptionNull() {
-                return this.IsNull(this.tableLabels.ItemDescriptionColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetItemDescriptionNull() {
-                this[this.tableLabels.ItemDescriptionColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsInvoiceNumberNull() {
-                return this.IsNull(this.tableLabels.InvoiceNumberColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetInvoiceNumberNull() {
-                this[this.tableLabels.InvoiceNumberColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsItemSKUNull() {
-                return this.IsNull(this.tableLabels.ItemSKUColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetItemSKUNull() {
-                this[this.tableLabels.ItemSKUColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsDeliveryServiceNull() {
-                return this.IsNull(this.tableLabels.DeliveryServiceColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetDeliveryServiceNull() {
-                this[this.tableLabels.DeliveryServiceColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsPPIImageNull() {
-                return this.IsNull(this.tableLabels.PPIImageColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetPPIImageNull() {
-                this[this.tableLabels.PPIImageColumn] = global::System.Convert.DBNull;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public bool IsEnumPPIStampSizeValueNull() {
-                return this.IsNull(this.tableLabels.EnumPPIStampSizeValueColumn);
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-            public void SetEnumPPIStampSizeValueNull() {
-                this[this.tableLabels.EnumPPIStampSizeValueColumn] = global::System.Convert.DBNull;
             }
             
         }
@@ -1013,16 +594,6 @@ namespace PELNERO.Client.BusinessLogic.LabelsDataSetTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "Labels";
-            tableMapping.ColumnMappings.Add("RowNumber", "RowNumber");
-            tableMapping.ColumnMappings.Add("CustomerName", "CustomerName");
-            tableMapping.ColumnMappings.Add("CustomerAddress", "CustomerAddress");
-            tableMapping.ColumnMappings.Add("ItemNumber", "ItemNumber");
-            tableMapping.ColumnMappings.Add("ItemDescription", "ItemDescription");
-            tableMapping.ColumnMappings.Add("InvoiceNumber", "InvoiceNumber");
-            tableMapping.ColumnMappings.Add("ItemSKU", "ItemSKU");
-            tableMapping.ColumnMappings.Add("DeliveryService", "DeliveryService");
-            tableMapping.ColumnMappings.Add("PPIImage", "PPIImage");
-            tableMapping.ColumnMappings.Add("EnumPPIStampSizeValue", "EnumPPIStampSizeValue");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.SelectCommand = new global::MySqlConnector.MySqlCommand();
             this._adapter.SelectCommand.Connection = this.Connection;
