@@ -911,6 +911,23 @@ namespace PELNERO.Client.BusinessLogic.GridColumnDefinitionTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
+        public virtual int Fill(GridColumnDefinition.GridColumnDefinitionDataTable dataTable, System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, System.Nullable<System.Guid> EnumEntityColumnType, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
+            this.Adapter.SelectCommand.Parameters[1].Value = UserID.HasValue ? (object)UserID.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[2].Value = ContextID.HasValue ? (object)ContextID.Value : global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[3].Value = EnumEntityColumnType.HasValue ? (object)EnumEntityColumnType.Value : global::System.DBNull.Value;
+            dataTable.Clear();
+            int returnValue = this.Adapter.Fill(dataTable);
+            object errorNo = this.Adapter.SelectCommand.Parameters[4].Value;
+            ErrorNo = (errorNo == null || errorNo is global::System.DBNull) ? new System.Nullable<int>() : new System.Nullable<int>((int)errorNo);
+            object errorDesc = this.Adapter.SelectCommand.Parameters[5].Value;
+            ErrorDesc = (errorDesc == null || errorDesc is global::System.DBNull) ? null : (string)errorDesc;
+            return returnValue;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual GridColumnDefinition.GridColumnDefinitionDataTable GetData(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, System.Nullable<System.Guid> EnumEntityColumnType, out System.Nullable<int> ErrorNo, out string ErrorDesc) {
             if ((UserID.HasValue == true)) {

@@ -6,6 +6,7 @@ using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Common;
 using PELNERO.Common.Exceptions;
+using ApplicationSettingsTableAdapters = PELNERO.Client.BusinessLogic.ApplicationSettingsTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {

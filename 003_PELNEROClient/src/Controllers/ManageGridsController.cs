@@ -3,6 +3,7 @@ using PELNERO.Client.BusinessLogic;
 using System.Data;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Common.Exceptions;
+using GridColumnDefinitionTableAdapters = PELNERO.Client.BusinessLogic.GridColumnDefinitionTableAdapters;
 
 namespace PELNERO.Client.Controllers
 {
