@@ -961,6 +961,8 @@ CREATE TABLE IF NOT EXISTS DeliveryNoteSettings (
     PageMarginLeft DECIMAL(19,4) NOT NULL DEFAULT 0,
     PageMarginRight DECIMAL(19,4) NOT NULL DEFAULT 0,
     version CHAR(36) NOT NULL,
+    CreatedBy CHAR(36) NULL,
+    CreatedDate DATETIME NULL,
     LastUpdatedBy CHAR(36) NULL,
     LastUpdatedDate DATETIME NULL,
     PRIMARY KEY (DeliveryNoteSettingsID),

@@ -252,7 +252,7 @@ namespace PELNERO.Tests.Client
             _answer = form => { ((frmOrderDetails)form).btnSave.PerformClick(); return false; };
             EventDispatcher<OrderMessage>.SendDispatchedMessage(new OrderMessage(new CreateRequest(customerId)));
             Guid orderId = (Guid)(TestDatabase.Scalar(string.Format("SELECT OrderID FROM `Order` WHERE ContextID = '{0}'", ApplicationIdentity.ContextID)));
-            Assert.Equal("20.00", ControllerFactory.Controller<VatCodeController>.Instance.LoadInstance(vatCode).Substring(0, 5));
+            Assert.Equal("20", ControllerFactory.Controller<VatCodeController>.Instance.LoadInstance(vatCode));
 
             ItemDetailsController created = new ItemDetailsController();
             created.DataSetInstance = new PELNERO.Client.BusinessLogic.ItemDetails();
