@@ -857,6 +857,16 @@ GO
 -- Housekeeping: backup, reports
 -- ==========================================================================================
 
+-- The backup reminder of the local database: one row (ID 1).
+CREATE TABLE IF NOT EXISTS BackupSetting (
+    BackupSettingID TINYINT UNSIGNED NOT NULL,
+    LastBackupDate DATETIME NULL,
+    IsPromptForBackupReminder TINYINT(1) NOT NULL DEFAULT 1,
+    ReminderDays INT NOT NULL DEFAULT 7,
+    PRIMARY KEY (BackupSettingID)
+)
+GO
+
 
 
 

@@ -2007,6 +2007,64 @@ GO
 -- Housekeeping: backup, reports
 -- ==========================================================================================
 
+-- The backup reminder of the local database.
+DROP PROCEDURE IF EXISTS RetrieveBackupSetting
+GO
+CREATE PROCEDURE RetrieveBackupSetting(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT b.LastBackupDate, b.IsPromptForBackupReminder, b.ReminderDays
+    FROM BackupSetting b
+    WHERE b.BackupSettingID = 1;
+    SET ErrorNo = 0;
+END
+GO
+
+-- Records the date of the last backup (NULL keeps it) and the reminder settings (NULL keeps them).
+DROP PROCEDURE IF EXISTS UpdateBackupSetting
+GO
+CREATE PROCEDURE UpdateBackupSetting(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN LastBackupDate DATETIME,
+    IN IsPromptForBackupReminder TINYINT(1),
+    IN ReminderDays INT,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    INSERT IGNORE INTO BackupSetting (BackupSettingID, LastBackupDate) VALUES (1, NOW());
+    UPDATE BackupSetting b
+    SET b.LastBackupDate = COALESCE(LastBackupDate, b.LastBackupDate),
+        b.IsPromptForBackupReminder = COALESCE(IsPromptForBackupReminder, b.IsPromptForBackupReminder),
+        b.ReminderDays = COALESCE(ReminderDays, b.ReminderDays)
+    WHERE b.BackupSettingID = 1;
+    SET ErrorNo = 0;
+END
+GO
+
+-- The store's invoice totals per day between two dates.
+DROP PROCEDURE IF EXISTS RetrieveSalesByPeriod
+GO
+CREATE PROCEDURE RetrieveSalesByPeriod(
+    IN UserID CHAR(36),
+    IN ContextID CHAR(36),
+    IN StartDate DATETIME,
+    IN EndDate DATETIME,
+    INOUT ErrorNo INT,
+    INOUT ErrorDesc VARCHAR(4000))
+BEGIN
+    SELECT DATE(i.InvoiceDate) AS SalesDate, SUM(i.GrossTotalAmount) AS TotalAmount, COUNT(*) AS InvoiceCount
+    FROM Invoice i
+    WHERE i.ContextID = ContextID AND i.InvoiceDate BETWEEN StartDate AND EndDate
+    GROUP BY DATE(i.InvoiceDate)
+    ORDER BY SalesDate;
+    SET ErrorNo = 0;
+END
+GO
+
 
 
 

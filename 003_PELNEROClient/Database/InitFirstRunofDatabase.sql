@@ -95,6 +95,11 @@ GO
 -- Housekeeping: backup, reports
 -- ==========================================================================================
 
+-- The backup reminder starts from the day the database is made.
+INSERT IGNORE INTO BackupSetting (BackupSettingID, LastBackupDate, IsPromptForBackupReminder, ReminderDays)
+VALUES (1, NOW(), 1, 7)
+GO
+
 
 
 

@@ -252,8 +252,8 @@ namespace PELNERO.Client.MainFormElements.Modules
       this.chart.ItemChart.XAxis.Title.Offset = 5;
       this.chart.ItemChart.YAxis.FloatScale.IsAutoScale = true;
       this.chart.ItemChart.YAxis.FloatScale.MajorScale = 1000;
-      this.chart.ItemChart.YAxis.FloatScale.Maximum = 4000D;
-      this.chart.ItemChart.YAxis.FloatScale.Minimum = 0D;
+      this.chart.ItemChart.YAxis.FloatScale.Maximum = 4000;
+      this.chart.ItemChart.YAxis.FloatScale.Minimum = 0;
       this.chart.ItemChart.YAxis.GridStyle = PELNERO.Client.Printing.Chart.GridStyles.Major;
       this.chart.ItemChart.YAxis.Labels.Color = System.Drawing.Color.Black;
       this.chart.ItemChart.YAxis.Labels.Font = new System.Drawing.Font("Arial", 7F);

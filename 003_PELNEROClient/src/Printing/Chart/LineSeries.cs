@@ -1,0 +1,9 @@
+using System;
+
+namespace PELNERO.Client.Printing.Chart
+{
+    [Serializable]
+    public class LineSeries : BaseSeries
+    {
+    }
+}
