@@ -36,7 +36,7 @@ namespace PELNERO.Client.BusinessLogic
         public void Backup(string fileName)
         {
             MySqlConnectionStringBuilder builder = Builder;
-            RunClient("mysqldump", string.Format("--host={0} --port={1} --user={2} --single-transaction --add-drop-table --ignore-table={3}.BackupSetting --result-file=\"{4}\" {3}",
+            RunClient("mysqldump", string.Format("--host={0} --port={1} --user={2} --single-transaction --hex-blob --add-drop-table --ignore-table={3}.BackupSetting --result-file=\"{4}\" {3}",
                 builder.Server, builder.Port, builder.UserID, builder.Database, fileName), null, builder.Password);
         }
 

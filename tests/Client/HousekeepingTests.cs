@@ -122,7 +122,15 @@ namespace PELNERO.Tests.Client
             Assert.Contains("DBRestore", _shown);
             Assert.Equal(120m, Convert.ToDecimal(TestDatabase.Scalar("SELECT GrossTotalAmount FROM Invoice WHERE InvoiceNumber = 'H-29-1'")));
             Assert.Equal(0L, Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice WHERE InvoiceNumber = 'H-29-2'")));
+            // Binary columns come back byte for byte (the encrypted sync date still decrypts).
+            Assert.Equal(LastSync, (DateTime)EncryptionHelper.Decrypt((byte[])TestDatabase.Scalar("SELECT LastLSSynchronisationDate FROM Context WHERE ContextID = '" + StoreID + "'")));
             File.Delete(file);
+        }
+
+        [Fact]
+        public void Restore_FromAMissingFile_IsRefused()
+        {
+            Assert.Throws<PELNERO.Common.Exceptions.BusinessException>(() => new DBMaintainence().Restore(Path.Combine(Path.GetTempPath(), "no-such-" + Guid.NewGuid() + ".bck")));
         }
 
         [Fact]
