@@ -14,6 +14,7 @@ using PELNERO.Client.DBMaintainence;
 using PELNERO.Client.MainFormElements.Modules;
 using PELNERO.Client.Printing.Chart;
 using PELNERO.Common;
+using PELNERO.Common.Exceptions;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Database;
 using Xunit;
@@ -189,7 +190,19 @@ namespace PELNERO.Tests.Client
                 ((CheckBox)form.Controls.Find("chbCloseApplication", true)[0]).Checked = false;
                 ((Button)form.Controls.Find("btnSend", true)[0]).PerformClick();
             };
-            ControllerFactory.Controller<ErrorReportController>.Instance.HandleException(new InvalidOperationException(marker));
+            ErrorReportController reports = ControllerFactory.Controller<ErrorReportController>.Instance;
+            try
+            {
+                reports.HandleException(new InvalidOperationException(marker));
+            }
+            finally
+            {
+                // The factory's controller lives on: let later tests' errors go to their own handlers.
+                typeof(ExceptionHandler).GetEvent("ExceptionOccurs").RemoveEventHandler(ExceptionHandler.Instance,
+                    Delegate.CreateDelegate(typeof(ExceptionHandler).GetEvent("ExceptionOccurs").EventHandlerType, reports, "ExceptionHandler_ExceptionOccurs"));
+                Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler), reports, "Application_ThreadException");
+                AppDomain.CurrentDomain.UnhandledException -= (UnhandledExceptionEventHandler)Delegate.CreateDelegate(typeof(UnhandledExceptionEventHandler), reports, "CurrentDomain_UnhandledException");
+            }
 
             Assert.Contains("ErrorReportForm", _shown);
             bool stored = false;
