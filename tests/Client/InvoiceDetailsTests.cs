@@ -12,7 +12,7 @@ namespace PELNERO.Tests.Client
     public class InvoiceDetailsTests : IDisposable
     {
         private readonly List<Exception> _notified = new List<Exception>();
-        public InvoiceTmpTests() { ApplicationIdentity.UserID = Guid.NewGuid(); ApplicationIdentity.ContextID = Guid.NewGuid(); ExceptionHandler.Instance.ExceptionOccurs += _notified.Add; }
+        public InvoiceDetailsTests() { ApplicationIdentity.UserID = Guid.NewGuid(); ApplicationIdentity.ContextID = Guid.NewGuid(); ExceptionHandler.Instance.ExceptionOccurs += _notified.Add; }
         public void Dispose() { ExceptionHandler.Instance.ExceptionOccurs -= _notified.Add; }
 
         // Job 12: an invoice of two orders through the invoice window's controller.
