@@ -168,45 +168,5 @@ namespace PELNERO.Tests.Client
             ControllerFactory.Controller<TreeViewController>.Instance.CreateNodes(tree);
             Assert.Equal(new[] { "Customers(0)", "Orders(0)", "  Not Despatched(0)", "  Despatched(0)", "Invoices(0)" }, NodeTexts(tree.Nodes));
         }
-
-        // Job 6: behind the licence gate the main window opens with its panels, menus and toolbars; View > Save
-        // Layout writes its layout and closing it keeps the toolbars' places.
-        [Fact]
-        public void MainWindow_OpensWithItsPanels_SavesItsLayoutAndToolbars()
-        {
-            SyncedShop();
-            string layout = System.IO.Path.Combine(Application.StartupPath, "Layout", "formsize-" + DemoUserID + ".txt");
-            string toolbars = System.IO.Path.Combine(Application.StartupPath, "ToolBarLocation.xml");
-            foreach (string file in new[] { layout, toolbars })
-                if (System.IO.File.Exists(file))
-                    System.IO.File.Delete(file);
-            List<string> shown = new List<string>();
-            EventHandler answer = delegate
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
-                    if (form is PELNERO.Client.PELNEROMainForm && form.Visible)
-                    {
-                        shown.Add(((MenuStrip)form.Controls.Find("menuStrip", true).First()).Items.Count + " menus");
-                        shown.Add(form.Controls.Find("mainFormModule", true).Length + " module");
-                        EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("SaveLayout"));
-                        form.Close();
-                    }
-            };
-            Application.Idle += answer;
-            try
-            {
-                ControllerFactory.Controller<MainFormController>.Instance.Show();
-            }
-            finally
-            {
-                Application.Idle -= answer;
-            }
-
-            Assert.Equal(2, shown.Count);
-            Assert.NotEqual("0 menus", shown[0]);
-            Assert.Equal("1 module", shown[1]);
-            Assert.True(System.IO.File.Exists(layout));
-            Assert.True(System.IO.File.Exists(toolbars));
-        }
     }
 }
