@@ -51,13 +51,16 @@ build() {
 run_tests() {
   local runner=tests/bin/Debug/net48/xunit.console.exe
   local out
-  out=$(mono "$runner" tests/bin/Debug/net48/PELNERO.Tests.dll -noshadow -parallel none 2>&1) || true
+  # The main window's tests run in a process of their own: the window lives until that process ends.
+  out=$(mono "$runner" tests/bin/Debug/net48/PELNERO.Tests.dll -noshadow -parallel none -nonamespace PELNERO.Tests.MainWindow 2>&1;
+        mono "$runner" tests/bin/Debug/net48/PELNERO.Tests.dll -noshadow -parallel none -namespace PELNERO.Tests.MainWindow 2>&1) || true
   echo "$out"
   echo "$out" | awk '/=== TEST EXECUTION SUMMARY ===/ {s=1} s && /Total: / {
       for (i = 1; i <= NF; i++) { if ($i == "Total:") t += $(i+1); if ($i == "Errors:") e += $(i+1); if ($i == "Failed:") f += $(i+1); if ($i == "Skipped:") k += $(i+1) }
-      found = 1 }
+      found++ }
     END { if (!found) { print "0 passed, 1 failed"; exit 1 }
-          gsub(",", "", t); printf "%d passed, %d failed, %d skipped\n", t - f - e - k, f + e, k; exit (f + e > 0) }'
+          if (found < 2) { f++; t++ }
+          printf "%d passed, %d failed, %d skipped\n", t - f - e - k, f + e, k; exit (f + e > 0) }'
 }
 
 case "$1" in

@@ -1529,6 +1529,9 @@ CREATE PROCEDURE CreateGridColumnDefinitionByContextID(
     INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     DECLARE existingID CHAR(36) DEFAULT NULL;
+    -- The column's type is the store's value of that name in the Grid Column Definition enumeration.
+    SET GridColumnDefinitionTypeID = COALESCE((SELECT ev.EnumerationValueID FROM EnumerationValue ev WHERE ev.ContextID = ContextID
+        AND ev.EnumerationTypeID = GridColumnDefinitionTypeID AND ev.Value = GridColumnDefinitionValue LIMIT 1), GridColumnDefinitionTypeID);
     SET existingID = (SELECT gcd.GridColumnDefinitionID FROM GridColumnDefinition gcd
                        WHERE gcd.ContextID = ContextID AND gcd.EnumEntityColumnType = EnumEntityColumnType
                          AND gcd.ColumnName = GridColumnDefinitionValue LIMIT 1);
@@ -2127,8 +2130,8 @@ CREATE PROCEDURE RetrieveCustomersByContextID(IN UserID CHAR(36), IN ContextID C
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'c.CustomerID AS `c.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, c.Notes AS `c.[Notes]`, c.EnumRecordOwner AS `c.[EnumRecordOwner]`, c.IsArchived AS `c.[IsArchived]`',
-        'FROM Customer c', 'c.ContextID', 'c.IsArchived', Filter, OrderColumn, 'c.CustomerNumber',
+        'c.CustomerID AS `c.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, c.DELEmailAddress AS `dac.[EmailAddress]`, fnda.Value AS `fnda.[Value]`, c.Notes AS `c.[Notes]`, c.EnumRecordOwner AS `c.[EnumRecordOwner]`, c.IsArchived AS `c.[IsArchived]`',
+        'FROM Customer c LEFT JOIN EnumerationValue fnda ON fnda.EnumerationValueID = c.DELEnumCountry', 'c.ContextID', 'c.IsArchived', Filter, OrderColumn, 'c.CustomerNumber',
         PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
 END
 GO
@@ -2140,7 +2143,7 @@ CREATE PROCEDURE RetrieveCustomerOrdersByContextID(IN UserID CHAR(36), IN Contex
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'o.OrderID AS `o.[OrderID]`, o.OrderNumber AS `o.[OrderNumber]`, o.OrderDate AS `o.[OrderDate]`, o.CustomerID AS `o.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, o.NetAmount AS `o.[NetAmount]`, lst.Value AS `lst.[Value]`, ost.Value AS `ost.[Value]`, o.Notes AS `o.[Notes]`, o.EnumRecordOwner AS `o.[EnumRecordOwner]`, o.IsArchived AS `o.[IsArchived]`',
+        'o.OrderID AS `o.[OrderID]`, o.OrderNumber AS `o.[OrderNumber]`, o.OrderDate AS `o.[OrderDate]`, o.CustomerID AS `o.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, o.NetAmount AS `o.[NetAmount]`, lst.Value AS `lst.[Value]`, ost.Value AS `ost.[Value]`, lst.Value AS `ls.[Value]`, ost.Value AS `os.[Value]`, o.Notes AS `o.[Notes]`, o.EnumRecordOwner AS `o.[EnumRecordOwner]`, o.IsArchived AS `o.[IsArchived]`',
         'FROM `Order` o JOIN Customer c ON c.CustomerID = o.CustomerID LEFT JOIN EnumerationValue lst ON lst.EnumerationValueID = o.EnumLocalOrderStatus LEFT JOIN EnumerationValue ost ON ost.EnumerationValueID = o.EnumOnlineOrderStatus',
         'o.ContextID', 'o.IsArchived', Filter, OrderColumn, 'o.OrderNumber',
         PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
@@ -2154,7 +2157,7 @@ CREATE PROCEDURE RetrieveCustomerInvoicesByContextID(IN UserID CHAR(36), IN Cont
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'i.InvoiceID AS `i.[InvoiceID]`, i.InvoiceNumber AS `i.[InvoiceNumber]`, i.InvoiceDate AS `i.[InvoiceDate]`, fncd.CustomerID AS `fncd.[CustomerID]`, fncd.CustomerNumber AS `fncd.[CustomerNumber]`, fncd.FirstName AS `fncd.[FirstName]`, fncd.LastName AS `fncd.[LastName]`, fncd.eBayBuyerID AS `fncd.[eBayBuyerID]`, i.GrossTotalAmount AS `i.[GrossTotalAmount]`, ist.Value AS `ist.[Value]`, i.Notes AS `i.[Notes]`, i.EnumRecordOwner AS `i.[EnumRecordOwner]`, i.IsArchived AS `i.[IsArchived]`',
+        'i.InvoiceID AS `i.[InvoiceID]`, i.InvoiceNumber AS `i.[InvoiceNumber]`, i.InvoiceDate AS `i.[InvoiceDate]`, fncd.CustomerID AS `fncd.[CustomerID]`, fncd.CustomerNumber AS `fncd.[CustomerNumber]`, fncd.FirstName AS `fncd.[FirstName]`, fncd.LastName AS `fncd.[LastName]`, fncd.eBayBuyerID AS `fncd.[eBayBuyerID]`, i.NetTotalAmount AS `i.[NetTotalAmount]`, i.VATTotalAmount AS `i.[VatTotalAmount]`, i.GrossTotalAmount AS `i.[GrossTotalAmount]`, ist.Value AS `ist.[Value]`, i.Notes AS `i.[Notes]`, i.EnumRecordOwner AS `i.[EnumRecordOwner]`, i.IsArchived AS `i.[IsArchived]`',
         'FROM Invoice i JOIN Customer fncd ON fncd.CustomerID = i.CustomerID LEFT JOIN EnumerationValue ist ON ist.EnumerationValueID = i.EnumInvoiceStatus',
         'i.ContextID', 'i.IsArchived', Filter, OrderColumn, 'i.InvoiceNumber',
         PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);
@@ -2168,8 +2171,8 @@ CREATE PROCEDURE RetrieveItemsBySelectedOrders(IN UserID CHAR(36), IN ContextID 
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
-        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, bfp.Value AS `bfp.[Value]`, sfp.Value AS `sfp.[Value]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID LEFT JOIN EnumerationValue bfp ON bfp.EnumerationValueID = ied.EnumBuyerFeedbackRating LEFT JOIN EnumerationValue sfp ON sfp.EnumerationValueID = ied.EnumSellerFeedbackRating', 'o.ContextID', '0',
         CONCAT(' AND FIND_IN_SET(o.OrderID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
         OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
 END
@@ -2182,8 +2185,8 @@ CREATE PROCEDURE RetrieveItemsBySelectedInvoices(IN UserID CHAR(36), IN ContextI
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
-        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, bfp.Value AS `bfp.[Value]`, sfp.Value AS `sfp.[Value]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID LEFT JOIN EnumerationValue bfp ON bfp.EnumerationValueID = ied.EnumBuyerFeedbackRating LEFT JOIN EnumerationValue sfp ON sfp.EnumerationValueID = ied.EnumSellerFeedbackRating', 'o.ContextID', '0',
         CONCAT(' AND FIND_IN_SET(o.InvoiceID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
         OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
 END
@@ -2196,8 +2199,8 @@ CREATE PROCEDURE RetrieveItemsBySelectedCustomers(IN UserID CHAR(36), IN Context
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
-        'FROM Item o JOIN `Order` ord ON ord.OrderID = o.OrderID LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID', 'o.ContextID', '0',
+        'o.ItemID AS `o.[ItemID]`, o.ItemNumber AS `o.[ItemNumber]`, o.Description AS `o.[Description]`, o.Quantity AS `o.[Quantity]`, o.NetAmount AS `o.[NetAmount]`, ied.SKU AS `ied.[SKU]`, ied.BuyerFeedback AS `ied.[BuyerFeedback]`, ied.SellerFeedback AS `ied.[SellerFeedback]`, bfp.Value AS `bfp.[Value]`, sfp.Value AS `sfp.[Value]`, o.OrderID AS `o.[OrderID]`, o.InvoiceID AS `o.[InvoiceID]`',
+        'FROM Item o JOIN `Order` ord ON ord.OrderID = o.OrderID LEFT JOIN ItemeBayDetail ied ON ied.ItemID = o.ItemID LEFT JOIN EnumerationValue bfp ON bfp.EnumerationValueID = ied.EnumBuyerFeedbackRating LEFT JOIN EnumerationValue sfp ON sfp.EnumerationValueID = ied.EnumSellerFeedbackRating', 'o.ContextID', '0',
         CONCAT(' AND FIND_IN_SET(ord.CustomerID, ''', REPLACE(ExtractValue(COALESCE(ListXml, ''), '//E/@ID'), ' ', ','), ''')', COALESCE(Filter, '')),
         OrderColumn, 'o.ItemNumber', PageLength, CurrentPage, IsArchive, `RowCount`, ErrorNo, ErrorDesc);
 END

@@ -28,7 +28,7 @@ namespace PELNERO.Tests.Client
         private static readonly Guid DemoShop = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c201");
         private static readonly Guid DemoOutlet = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c202");
 
-        private static void SyncedShop()
+        internal static void SyncedShop()
         {
             new TestDatabase();
             NameValueCollection fields = new NameValueCollection();
@@ -60,7 +60,7 @@ namespace PELNERO.Tests.Client
         }
 
         /// <summary>Two customers (one archived), three orders (one despatched, one archived), one invoice.</summary>
-        private static void SeedShopRecords()
+        internal static void SeedShopRecords()
         {
             string customer = Seed(DemoShop, "Customer", "C1", false);
             Seed(DemoShop, "Customer", "C2", true);

@@ -9,7 +9,8 @@ namespace PELNERO.Client.Helpers
     public static class XmlHelper
     {
         /// <summary>
-        /// The ids of the selected rows as the list the procedures read: &lt;Batch&gt;&lt;E ID="..."/&gt;...&lt;/Batch&gt;.
+        /// The ids of the selected rows as the list the procedures read: &lt;Batch&gt;&lt;E ID="..."/&gt;...&lt;/Batch&gt;;
+        /// the id is read from the row's data, since the grid need not show it as a column.
         /// </summary>
         public static string ListXml(DataGridViewSelectedRowCollection rows, string columnName)
         {
@@ -18,7 +19,8 @@ namespace PELNERO.Client.Helpers
             foreach (DataGridViewRow row in rows)
             {
                 XmlElement entity = doc.CreateElement("E");
-                entity.SetAttribute("ID", Convert.ToString(row.Cells[columnName].Value));
+                System.Data.DataRowView data = row.DataBoundItem as System.Data.DataRowView;
+                entity.SetAttribute("ID", Convert.ToString(data != null ? data[columnName] : row.Cells[columnName].Value));
                 root.AppendChild(entity);
             }
             doc.AppendChild(root);

@@ -207,7 +207,8 @@ namespace PELNERO.Client.MainFormElements
                 return;
 
             String[] parts = note.Split('\n');
-            using (Font boldFont = new Font(notesTextbox.Font, FontStyle.Bold))
+            // Not disposed: Mono's RichTextBox keeps measuring its text with the font it was given.
+            Font boldFont = new Font(notesTextbox.Font, FontStyle.Bold);
             {
                 int start = 0;
                 for (int i = 0; i < parts.Length; i++)

@@ -1,0 +1,203 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using PELNERO.Client;
+using PELNERO.Client.Controllers;
+using PELNERO.Tests.BusinessLogic;
+using PELNERO.Tests.Client;
+using PELNERO.Tests.Database;
+using Xunit;
+
+namespace PELNERO.Tests.MainWindow
+{
+    /// <summary>
+    /// The program's main window, opened once as the program opens it (every message-driven controller made,
+    /// a store synced from the central-server stand-in into the test database with its customers, orders and
+    /// invoices, then MainFormController.Show on its own STA thread, which runs the window's message loop).
+    /// Tests act on it as a user does, through its menus, toolbars and grids on that thread. The window lives
+    /// until the end of the run, since its controls and controllers keep their message subscriptions; the
+    /// main-window tests therefore run in a process of their own (pelnero.sh).
+    /// </summary>
+    public class MainWindowFixture : IDisposable
+    {
+        public readonly CentralServerFixture Server = new CentralServerFixture();
+        public PELNEROMainForm Window;
+        public string Error;
+        private readonly Thread _thread;
+
+        public MainWindowFixture()
+        {
+            ControllerFactory.InitializeAll();
+            MainWindowTests.SyncedShop();
+            MainWindowTests.SeedShopRecords();
+            TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
+                "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
+            TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
+            ManualResetEvent shown = new ManualResetEvent(false);
+            _thread = new Thread(() =>
+            {
+                EventHandler idle = null;
+                idle = delegate
+                {
+                    Error = Error ?? ErrorReport();
+                    Window = Application.OpenForms.OfType<PELNEROMainForm>().FirstOrDefault(f => f.Visible);
+                    if (Window == null && Error == null) return;
+                    Application.Idle -= idle;
+                    shown.Set();
+                };
+                Application.Idle += idle;
+                ControllerFactory.Controller<MainFormController>.Instance.Show();
+            });
+            _thread.SetApartmentState(ApartmentState.STA);
+            _thread.IsBackground = true;
+            _thread.Start();
+            Assert.True(shown.WaitOne(TimeSpan.FromMinutes(2)), "the main window did not open");
+            Assert.True(Error == null, Error);
+        }
+
+        /// <summary>The details of the program's error report window, when one is open (called on the window's thread).</summary>
+        private static string ErrorReport()
+        {
+            Form report = Application.OpenForms.OfType<ErrorReportForm>().FirstOrDefault();
+            return report == null ? null : string.Join("\n", report.Controls.Find("tbDetails", true).Select(c => c.Text));
+        }
+
+        /// <summary>Runs the step on the window's thread and returns its result.</summary>
+        public T Do<T>(Func<T> step)
+        {
+            return Window.InvokeRequired ? (T)Window.Invoke(step) : step();
+        }
+
+        public void Do(Action step)
+        {
+            if (Window.InvokeRequired) Window.Invoke(step); else step();
+        }
+
+        /// <summary>A control of the window by name, or by a path of names ("customersBody/dgwItems").</summary>
+        public TControl Find<TControl>(string path) where TControl : class
+        {
+            return Do(() =>
+            {
+                Control control = Window;
+                foreach (string name in path.Split('/'))
+                    control = control?.Controls.Find(name, true).FirstOrDefault(c => !path.EndsWith(name) || c is TControl);
+                return control as TControl;
+            });
+        }
+
+        /// <summary>Clicks a menu item or toolbar button of the window, without waiting for what it opens.</summary>
+        public void Click(string name)
+        {
+            Window.BeginInvoke((Action)delegate
+            {
+                ToolStripItem item = Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
+                    .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null);
+                if (item == null) throw new ArgumentException(name);
+                item.PerformClick();
+            });
+            Idle();
+        }
+
+        public static IEnumerable<TControl> Controls<TControl>(Control parent) where TControl : Control
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is TControl) yield return (TControl)control;
+                foreach (TControl child in Controls<TControl>(control)) yield return child;
+            }
+        }
+
+        private static ToolStripItem FindItem(ToolStripItem item, string name)
+        {
+            if (item.Name == name) return item;
+            ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+            return dropDown == null ? null : dropDown.DropDownItems.Cast<ToolStripItem>().Select(i => FindItem(i, name)).FirstOrDefault(i => i != null);
+        }
+
+        /// <summary>Selects the navigation tree's node whose text starts so, as a click on it does.</summary>
+        public void SelectNode(string text)
+        {
+            Do(() =>
+            {
+                TreeView tree = Find<TreeView>("navigationTree");
+                tree.SelectedNode = null;
+                tree.SelectedNode = Nodes(tree.Nodes).First(n => n.Text.StartsWith(text));
+            });
+            Idle();
+        }
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                yield return node;
+                foreach (TreeNode child in Nodes(node.Nodes)) yield return child;
+            }
+        }
+
+        /// <summary>The values of a data column in the rows the grid shows, in their order.</summary>
+        public string[] Column(string grid, string column)
+        {
+            return Do(() => Find<DataGridView>(grid).Rows.Cast<DataGridViewRow>()
+                .Select(r => Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)[column])).ToArray());
+        }
+
+        /// <summary>Selects the grid's rows whose column holds one of the values, as clicks with Ctrl do.</summary>
+        public void SelectRows(string grid, string column, params string[] values)
+        {
+            Do(() =>
+            {
+                DataGridView view = Find<DataGridView>(grid);
+                view.ClearSelection();
+                foreach (DataGridViewRow row in view.Rows)
+                    row.Selected = values.Contains(Convert.ToString(((System.Data.DataRowView)row.DataBoundItem)[column]));
+            });
+            Idle();
+        }
+
+        /// <summary>A click on the header of the grid's column.</summary>
+        public void HeaderClick(string grid, string column)
+        {
+            Do(() =>
+            {
+                DataGridView view = Find<DataGridView>(grid);
+                typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new DataGridViewCellMouseEventArgs(view.Columns[column].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            });
+            Idle();
+        }
+
+        /// <summary>Waits until the window's thread has handled what was sent to it.</summary>
+        public void Idle()
+        {
+            Do(() => Application.DoEvents());
+        }
+
+        /// <summary>Waits for an open form of the type, e.g. a dialog a click opened.</summary>
+        public TForm WaitFor<TForm>(Func<TForm, bool> which = null) where TForm : Form
+        {
+            for (int i = 0; i < 120; i++)
+            {
+                TForm form = Do(() => Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f))));
+                if (form != null) return form;
+                Thread.Sleep(250);
+            }
+            throw new TimeoutException(typeof(TForm).Name + " did not open");
+        }
+
+        public void Dispose()
+        {
+            if (Window.IsHandleCreated)
+                Window.BeginInvoke((Action)Window.Close);
+            _thread.Join(TimeSpan.FromMinutes(1));
+            Server.Dispose();
+        }
+    }
+
+    [CollectionDefinition("MainWindow")]
+    public class MainWindowCollection : ICollectionFixture<MainWindowFixture>
+    {
+    }
+}
