@@ -3284,7 +3284,7 @@ GO
 -- Options pages
 -- ==========================================================================================
 
--- Enumeration values of a type by its description (LIKE pattern); with EnumType only the values related to
+-- Enumeration values of a type by its description (LIKE pattern); with EnumType (other than 'General', the plain list) only the values related to
 -- that parent value (e.g. the label types of one label product).
 DROP PROCEDURE IF EXISTS RetrieveEnumerationValuesByName
 GO
@@ -3300,7 +3300,7 @@ BEGIN
       FROM EnumerationValue ev
       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND ev.IsVisible = 1 AND et.Description LIKE EnumName
-       AND (EnumType IS NULL OR EnumType = ''
+       AND (EnumType IS NULL OR EnumType = '' OR EnumType = 'General'
             OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
                          JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
                         WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID
@@ -3326,7 +3326,7 @@ BEGIN
       FROM EnumerationValue ev
       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND ev.IsDefault = 1 AND et.Description LIKE EnumName
-       AND (EnumType IS NULL OR EnumType = ''
+       AND (EnumType IS NULL OR EnumType = '' OR EnumType = 'General'
             OR EXISTS (SELECT 1 FROM RelatedEnumerationValue rv
                          JOIN RelatedEnumerationType rt ON rt.RelatedEnumerationTypeID = rv.RelatedEnumerationTypeID
                         WHERE rv.ContextID = ev.ContextID AND rt.ChildEnumerationTypeID = ev.EnumerationTypeID

@@ -38,5 +38,76 @@ namespace PELNERO.Tests.MainWindow
             Assert.Contains("Leave at the door", _main.Find<RichTextBox>("notesTextbox").Text);
             Assert.Equal(new[] { "Item 1" }, _main.Column("customersBody/dgwItems", "o.[Description]"));
         }
+    
+        // Job 9: the orders grid shows the store's orders; the local and online status menus set the selected
+        // order's status; archive takes it out of the grid and Show Archived brings it back; Create Invoice makes
+        // an invoice of the selected orders.
+        [Fact]
+        public void OrdersGrid_SetsStatuses_ArchivesAndCreatesAnInvoice()
+        {
+            _main.ShowArchived(false);
+            _main.SelectNode("Orders");
+            Assert.Equal(new[] { "O1", "O2D" }, _main.Column("dgGridOrders", "o.[OrderNumber]").Where(n => n.StartsWith("O")).ToArray());
+
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
+            _main.Click("tsmiLocalStatus/Picked");
+            _main.Click("tsmiOnlineStatus/Shipped");
+            Assert.Equal("Picked", _main.Column("dgGridOrders", "ls.[Value]")[0]);
+            Assert.Equal("Shipped", _main.Column("dgGridOrders", "os.[Value]")[0]);
+
+            object invoices = TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
+            _main.Click("tsmiCreateInvoice");
+            Assert.Equal(System.Convert.ToInt64(invoices) + 1, System.Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice")));
+
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O2D");
+            _main.Click("tsmiArchiveOrder");
+            Assert.DoesNotContain("O2D", _main.Column("dgGridOrders", "o.[OrderNumber]"));
+            _main.ShowArchived(true);
+            _main.SelectNode("Orders");
+            Assert.Contains("O2D", _main.Column("dgGridOrders", "o.[OrderNumber]"));
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O2D");
+            _main.Click("tsmiUnArchiveOrder");
+            Assert.Equal("0", TestDatabase.Scalar("SELECT IsArchived FROM `Order` WHERE OrderNumber = 'O2D'").ToString());
+        }
+
+        // Job 10: the invoices grid shows the store's invoices and the status menu sets the selected one's status.
+        [Fact]
+        public void InvoicesGrid_SetsTheInvoiceStatus()
+        {
+            _main.ShowArchived(false);
+            _main.SelectNode("Invoices");
+            Assert.Contains("I1", _main.Column("dgGridInvoices", "i.[InvoiceNumber]"));
+            _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", "I1");
+            _main.Click("tsmiChangeStatus/Paid");
+            Assert.Equal("Paid", TestDatabase.Scalar("SELECT ev.Value FROM Invoice i JOIN EnumerationValue ev ON ev.EnumerationValueID = i.EnumInvoiceStatus WHERE i.InvoiceNumber = 'I1'"));
+            int row = System.Array.IndexOf(_main.Column("dgGridInvoices", "i.[InvoiceNumber]"), "I1");
+            Assert.Equal("Paid", _main.Column("dgGridInvoices", "ist.[Value]")[row]);
+        }
+
+        // Job 11: the search toolbar filters the selected grid by name, number, item or SKU; Display All shows all.
+        [Fact]
+        public void Search_FiltersEachGrid_AndDisplayAllShowsAll()
+        {
+            _main.ShowArchived(false);
+            _main.SelectNode("Customers");
+            _main.Search("Customer Number", "C1");
+            Assert.Equal(new[] { "C1" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            _main.Search("Last Name", "Nobody");
+            Assert.Empty(_main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            _main.Search("Last Name", null);
+            Assert.Equal(new[] { "C1" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+
+            _main.SelectNode("Orders");
+            _main.Search("Item Number", "1001");
+            Assert.Equal(new[] { "O1" }, _main.Column("dgGridOrders", "o.[OrderNumber]"));
+            _main.Search("SKU Code", "none");
+            Assert.Empty(_main.Column("dgGridOrders", "o.[OrderNumber]"));
+
+            _main.SelectNode("Invoices");
+            _main.Search("Invoice Number", "I1");
+            Assert.Equal(new[] { "I1" }, _main.Column("dgGridInvoices", "i.[InvoiceNumber]"));
+            _main.Search("Invoice Number", null);
+        }
     }
 }

@@ -34,6 +34,9 @@ namespace PELNERO.Tests.MainWindow
             MainWindowTests.SeedShopRecords();
             TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
                 "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
+            // The status menus change a status the selected orders already have (the order window or the import sets the first).
+            TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'New'), " +
+                "o.EnumOnlineOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'Paid' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-00000000000d') WHERE o.OrderNumber = 'O1'");
             TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
             ManualResetEvent shown = new ManualResetEvent(false);
             _thread = new Thread(() =>
@@ -90,12 +93,19 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Clicks a menu item or toolbar button of the window, without waiting for what it opens.</summary>
         public void Click(string name)
         {
+            ToolStripItem item = Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
+                .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null));
+            Assert.True(item != null, name);
             Window.BeginInvoke((Action)delegate
             {
-                ToolStripItem item = Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
-                    .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null);
-                if (item == null) throw new ArgumentException(name);
+                // The menus it lies in are opened first, as a user does, so that they set their items' state.
+                List<ToolStripDropDownItem> menus = new List<ToolStripDropDownItem>();
+                for (ToolStripItem owner = item.OwnerItem; owner != null; owner = owner.OwnerItem)
+                    menus.Insert(0, (ToolStripDropDownItem)owner);
+                menus.ForEach(m => m.ShowDropDown());
                 item.PerformClick();
+                menus.Reverse();
+                menus.ForEach(m => m.HideDropDown());
             });
             Idle();
         }
@@ -111,9 +121,30 @@ namespace PELNERO.Tests.MainWindow
 
         private static ToolStripItem FindItem(ToolStripItem item, string name)
         {
-            if (item.Name == name) return item;
+            if (item.Name == name || name.Contains('/') && item.OwnerItem != null && item.OwnerItem.Name + "/" + item.Text == name) return item;
             ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
             return dropDown == null ? null : dropDown.DropDownItems.Cast<ToolStripItem>().Select(i => FindItem(i, name)).FirstOrDefault(i => i != null);
+        }
+
+        /// <summary>Turns View > Show Archived on or off.</summary>
+        public void ShowArchived(bool show)
+        {
+            if (Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>()).Select(i => FindItem(i, "archivedToolStripMenuItem")).First(i => i != null) is ToolStripMenuItem item && item.Checked != show))
+                Click("archivedToolStripMenuItem");
+        }
+
+        /// <summary>Searches the selected grid with the search toolbar: the filter chosen by its name, the value typed, Search clicked.</summary>
+        public void Search(string filter, string value)
+        {
+            Do(() =>
+            {
+                ToolStrip bar = Find<ToolStrip>("searchToolbar");
+                ToolStripComboBox filters = bar.Items.OfType<ToolStripComboBox>().First();
+                filters.SelectedItem = filters.Items.Cast<object>().First(i => i.ToString() == filter);
+                bar.Items.OfType<ToolStripControlHost>().First(h => !(h is ToolStripComboBox)).Control.Text = value;
+                bar.Items[value == null ? 5 : 4].PerformClick();
+            });
+            Idle();
         }
 
         /// <summary>Selects the navigation tree's node whose text starts so, as a click on it does.</summary>
@@ -173,6 +204,8 @@ namespace PELNERO.Tests.MainWindow
         public void Idle()
         {
             Do(() => Application.DoEvents());
+            string error = Do(ErrorReport);
+            Assert.True(error == null, error);
         }
 
         /// <summary>Waits for an open form of the type, e.g. a dialog a click opened.</summary>
