@@ -380,6 +380,12 @@ namespace PELNERO.Client.BusinessLogic {
             private global::System.Data.DataColumn columnDELCompanyName;
             
             private global::System.Data.DataColumn columnDELCounty;
+            private global::System.Data.DataColumn columnDELAddressLine1;
+            private global::System.Data.DataColumn columnDELAddressLine2;
+            private global::System.Data.DataColumn columnDELAddressLine3;
+            private global::System.Data.DataColumn columnINVAddressLine1;
+            private global::System.Data.DataColumn columnINVAddressLine2;
+            private global::System.Data.DataColumn columnINVAddressLine3;
             
             private global::System.Data.DataColumn columnDELPostCode;
             
@@ -863,6 +869,12 @@ namespace PELNERO.Client.BusinessLogic {
                 this.columnDELLastName = base.Columns["DELLastName"];
                 this.columnDELCompanyName = base.Columns["DELCompanyName"];
                 this.columnDELCounty = base.Columns["DELCounty"];
+                this.columnDELAddressLine1 = base.Columns["DELAddressLine1"];
+                this.columnDELAddressLine2 = base.Columns["DELAddressLine2"];
+                this.columnDELAddressLine3 = base.Columns["DELAddressLine3"];
+                this.columnINVAddressLine1 = base.Columns["INVAddressLine1"];
+                this.columnINVAddressLine2 = base.Columns["INVAddressLine2"];
+                this.columnINVAddressLine3 = base.Columns["INVAddressLine3"];
                 this.columnDELPostCode = base.Columns["DELPostCode"];
                 this.columnDELEnumCountry = base.Columns["DELEnumCountry"];
                 this.columnINVFirstName = base.Columns["INVFirstName"];
@@ -925,6 +937,18 @@ namespace PELNERO.Client.BusinessLogic {
                 base.Columns.Add(this.columnDELCompanyName);
                 this.columnDELCounty = new global::System.Data.DataColumn("DELCounty", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDELCounty);
+                this.columnDELAddressLine1 = new global::System.Data.DataColumn("DELAddressLine1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELAddressLine1);
+                this.columnDELAddressLine2 = new global::System.Data.DataColumn("DELAddressLine2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELAddressLine2);
+                this.columnDELAddressLine3 = new global::System.Data.DataColumn("DELAddressLine3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDELAddressLine3);
+                this.columnINVAddressLine1 = new global::System.Data.DataColumn("INVAddressLine1", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVAddressLine1);
+                this.columnINVAddressLine2 = new global::System.Data.DataColumn("INVAddressLine2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVAddressLine2);
+                this.columnINVAddressLine3 = new global::System.Data.DataColumn("INVAddressLine3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnINVAddressLine3);
                 this.columnDELPostCode = new global::System.Data.DataColumn("DELPostCode", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnDELPostCode);
                 this.columnDELEnumCountry = new global::System.Data.DataColumn("DELEnumCountry", typeof(global::System.Guid), null, global::System.Data.MappingType.Element);
@@ -2905,6 +2929,12 @@ namespace PELNERO.Client.BusinessLogic.InvoiceDetailsTableAdapters {
             tableMapping.ColumnMappings.Add("DELLastName", "DELLastName");
             tableMapping.ColumnMappings.Add("DELCompanyName", "DELCompanyName");
             tableMapping.ColumnMappings.Add("DELCounty", "DELCounty");
+            tableMapping.ColumnMappings.Add("DELAddressLine1", "DELAddressLine1");
+            tableMapping.ColumnMappings.Add("DELAddressLine2", "DELAddressLine2");
+            tableMapping.ColumnMappings.Add("DELAddressLine3", "DELAddressLine3");
+            tableMapping.ColumnMappings.Add("INVAddressLine1", "INVAddressLine1");
+            tableMapping.ColumnMappings.Add("INVAddressLine2", "INVAddressLine2");
+            tableMapping.ColumnMappings.Add("INVAddressLine3", "INVAddressLine3");
             tableMapping.ColumnMappings.Add("DELPostCode", "DELPostCode");
             tableMapping.ColumnMappings.Add("DELEnumCountry", "DELEnumCountry");
             tableMapping.ColumnMappings.Add("INVFirstName", "INVFirstName");

@@ -2566,7 +2566,8 @@ GO
 
 DROP PROCEDURE IF EXISTS RetrieveInvoiceDetailsByID;
 GO
--- The invoice of the store with its customer; IsFormLocked 2 (locked) once the invoice is archived.
+-- The invoice of the store with its customer; IsFormLocked 2 (locked) once the invoice is archived. Amounts not set
+-- come as 0, since the window's number boxes refuse an empty text.
 CREATE PROCEDURE RetrieveInvoiceDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), IN InvoiceID CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     SET ErrorNo = 0;
@@ -2576,14 +2577,17 @@ BEGIN
         SET ErrorDesc = 'The invoice does not exist.';
     ELSE
         SELECT i.InvoiceID, i.CustomerID, i.EnumRecordOwner, CASE WHEN i.IsArchived = 1 THEN 2 ELSE 0 END AS IsFormLocked,
-            i.InvoiceNumber, i.InvoiceDate, i.EnumInvoiceStatus, i.NetTotalAmount, i.VATTotalAmount, i.GrossTotalAmount, i.Notes,
+            i.InvoiceNumber, i.InvoiceDate, i.EnumInvoiceStatus, COALESCE(i.NetTotalAmount, 0) AS NetTotalAmount,
+            COALESCE(i.VATTotalAmount, 0) AS VATTotalAmount, COALESCE(i.GrossTotalAmount, 0) AS GrossTotalAmount, i.Notes,
             (SELECT COUNT(*) FROM `Order` co WHERE co.CustomerID = i.CustomerID) AS TotalQTYOrders,
             (SELECT COALESCE(SUM(co.NetAmount), 0) FROM `Order` co WHERE co.CustomerID = i.CustomerID) AS NetTotalOrders,
             c.eBayBuyerID, CONCAT_WS(' ', c.FirstName, c.LastName) AS CustomerName, c.CustomerNumber,
-            i.DELFirstName, i.DELLastName, i.DELCompanyName, i.DELCounty, i.DELPostCode, i.DELEnumCountry,
-            i.INVFirstName, i.INVLastName, i.INVCompanyName, i.INVCounty, i.INVPostCode, i.INVEnumCountry,
-            i.DeliveryAmount, i.DiscountAmount, i.DiscountDescription, e1.Description AS EnumDeliveryMethodDescription,
-            e2.Description AS EnumDeliveryServiceDescription, i.InsuranceAmount, i.CreatedDate,
+            i.DELFirstName, i.DELLastName, i.DELCompanyName, i.DELAddressLine1, i.DELAddressLine2, i.DELAddressLine3, i.DELCounty,
+            i.DELPostCode, i.DELEnumCountry, i.INVFirstName, i.INVLastName, i.INVCompanyName, i.INVAddressLine1, i.INVAddressLine2,
+            i.INVAddressLine3, i.INVCounty, i.INVPostCode, i.INVEnumCountry,
+            COALESCE(i.DeliveryAmount, 0) AS DeliveryAmount, COALESCE(i.DiscountAmount, 0) AS DiscountAmount, i.DiscountDescription,
+            e1.Description AS EnumDeliveryMethodDescription, e2.Description AS EnumDeliveryServiceDescription,
+            COALESCE(i.InsuranceAmount, 0) AS InsuranceAmount, i.CreatedDate,
             CONCAT('Created ', DATE_FORMAT(i.CreatedDate, '%d/%m/%Y %H:%i'), ', last updated ', DATE_FORMAT(i.LastUpdatedDate, '%d/%m/%Y %H:%i')) AS RecordInformation,
             i.version
         FROM Invoice i

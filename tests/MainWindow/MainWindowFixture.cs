@@ -60,9 +60,12 @@ namespace PELNERO.Tests.MainWindow
             Assert.True(Error == null, Error);
         }
 
-        /// <summary>The details of the program's error report window, when one is open (called on the window's thread).</summary>
+        /// <summary>The details of the program's error report window or the text of a message box, when one is open (called on the window's thread).</summary>
         private static string ErrorReport()
         {
+            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            if (box != null)
+                return box.Text + ": " + box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box);
             Form report = Application.OpenForms.OfType<ErrorReportForm>().FirstOrDefault();
             return report == null ? null : string.Join("\n", report.Controls.Find("tbDetails", true).Select(c => c.Text));
         }
@@ -200,6 +203,32 @@ namespace PELNERO.Tests.MainWindow
             Idle();
         }
 
+        /// <summary>A click on a button of an open window, without waiting for what it opens.</summary>
+        public void Press(Form form, string button)
+        {
+            Button control = Do(() => form.Controls.Find(button, true).OfType<Button>().First());
+            form.BeginInvoke((Action)control.PerformClick);
+            Idle();
+        }
+
+        /// <summary>Sets the text of a control of an open window, as typing and leaving the field do.</summary>
+        public void Type(Form form, string control, string text)
+        {
+            Do(() =>
+            {
+                Control field = form.Controls.Find(control, true).First();
+                field.Text = text;
+                foreach (Binding binding in field.DataBindings)
+                    binding.WriteValue();
+            });
+        }
+
+        public void Close(Form form)
+        {
+            Do(() => { if (!form.IsDisposed) form.Close(); });
+            Idle();
+        }
+
         /// <summary>Waits until the window's thread has handled what was sent to it.</summary>
         public void Idle()
         {
@@ -215,6 +244,8 @@ namespace PELNERO.Tests.MainWindow
             {
                 TForm form = Do(() => Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f))));
                 if (form != null) return form;
+                string error = Do(ErrorReport);
+                Assert.True(error == null, error);
                 Thread.Sleep(250);
             }
             throw new TimeoutException(typeof(TForm).Name + " did not open");
@@ -222,6 +253,8 @@ namespace PELNERO.Tests.MainWindow
 
         public void Dispose()
         {
+            if (Window.IsHandleCreated)
+                Do(() => Application.OpenForms.Cast<Form>().Where(f => f != Window).Reverse().ToList().ForEach(f => f.Close()));
             if (Window.IsHandleCreated)
                 Window.BeginInvoke((Action)Window.Close);
             _thread.Join(TimeSpan.FromMinutes(1));

@@ -34,7 +34,11 @@ namespace PELNERO.Client.Controllers
 
         public void Save()
         {
-            if (_dataSetInstance._InvoiceDetails.Count == 0 || !_dataSetInstance.HasChanges())
+            if (_dataSetInstance._InvoiceDetails.Count == 0)
+                return;
+            // The window's bindings leave the row in edit until it is ended here.
+            _dataSetInstance._InvoiceDetails[0].EndEdit();
+            if (!_dataSetInstance.HasChanges())
                 return;
 
             global::PELNERO.Client.BusinessLogic.InvoiceDetails.InvoiceDetailsRow row = _dataSetInstance._InvoiceDetails[0];

@@ -920,15 +920,15 @@ namespace PELNERO.Client.InvoiceDetails
             // 
             this.ddlINVCountry.BackColor = System.Drawing.SystemColors.Window;
             this.ddlINVCountry.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.invoiceDetailsDataSet, "InvoiceDetails.INVEnumCountry", true));
-            this.ddlINVCountry.DataSource = this.invCountryEnumeration;
-            this.ddlINVCountry.DisplayMember = "EnumerationValue.Description";
+            this.ddlINVCountry.DataSource = this.invCountryEnumeration.Tables["EnumerationValue"];
+            this.ddlINVCountry.DisplayMember = "Description";
             this.ddlINVCountry.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlINVCountry.FormattingEnabled = true;
             this.ddlINVCountry.Location = new System.Drawing.Point(99, 199);
             this.ddlINVCountry.Name = "ddlINVCountry";
             this.ddlINVCountry.Size = new System.Drawing.Size(215, 21);
             this.ddlINVCountry.TabIndex = 15;
-            this.ddlINVCountry.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlINVCountry.ValueMember = "EnumerationValueID";
             // 
             // invCountryEnumeration
             // 
@@ -1107,15 +1107,15 @@ namespace PELNERO.Client.InvoiceDetails
             // 
             this.ddlDEVCountry.BackColor = System.Drawing.SystemColors.Window;
             this.ddlDEVCountry.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.invoiceDetailsDataSet, "InvoiceDetails.DELEnumCountry", true));
-            this.ddlDEVCountry.DataSource = this.devCountryEnumeration;
-            this.ddlDEVCountry.DisplayMember = "EnumerationValue.Description";
+            this.ddlDEVCountry.DataSource = this.devCountryEnumeration.Tables["EnumerationValue"];
+            this.ddlDEVCountry.DisplayMember = "Description";
             this.ddlDEVCountry.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlDEVCountry.FormattingEnabled = true;
             this.ddlDEVCountry.Location = new System.Drawing.Point(100, 199);
             this.ddlDEVCountry.Name = "ddlDEVCountry";
             this.ddlDEVCountry.Size = new System.Drawing.Size(204, 21);
             this.ddlDEVCountry.TabIndex = 15;
-            this.ddlDEVCountry.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlDEVCountry.ValueMember = "EnumerationValueID";
             // 
             // devCountryEnumeration
             // 
@@ -1292,15 +1292,15 @@ namespace PELNERO.Client.InvoiceDetails
             // 
             this.ddlStatus.BackColor = System.Drawing.SystemColors.Window;
             this.ddlStatus.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.invoiceDetailsDataSet, "InvoiceDetails.EnumInvoiceStatus", true));
-            this.ddlStatus.DataSource = this.statusEnumeration;
-            this.ddlStatus.DisplayMember = "EnumerationValue.Description";
+            this.ddlStatus.DataSource = this.statusEnumeration.Tables["EnumerationValue"];
+            this.ddlStatus.DisplayMember = "Description";
             this.ddlStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlStatus.FormattingEnabled = true;
             this.ddlStatus.Location = new System.Drawing.Point(565, 17);
             this.ddlStatus.Name = "ddlStatus";
             this.ddlStatus.Size = new System.Drawing.Size(103, 21);
             this.ddlStatus.TabIndex = 13;
-            this.ddlStatus.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlStatus.ValueMember = "EnumerationValueID";
             // 
             // statusEnumeration
             // 

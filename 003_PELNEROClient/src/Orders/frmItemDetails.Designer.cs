@@ -187,15 +187,15 @@ namespace PELNERO.Client.Orders
             // 
             this.ddlVatCode.BackColor = System.Drawing.SystemColors.Window;
             this.ddlVatCode.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.itemDetailsDataSet, "ItemDetails.EnumVATCode", true));
-            this.ddlVatCode.DataSource = this.vatCodeEnumeration;
-            this.ddlVatCode.DisplayMember = "EnumerationValue.Description";
+            this.ddlVatCode.DataSource = this.vatCodeEnumeration.Tables["EnumerationValue"];
+            this.ddlVatCode.DisplayMember = "Description";
             this.ddlVatCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.ddlVatCode.FormattingEnabled = true;
             this.ddlVatCode.Location = new System.Drawing.Point(99, 170);
             this.ddlVatCode.Name = "ddlVatCode";
             this.ddlVatCode.Size = new System.Drawing.Size(87, 21);
             this.ddlVatCode.TabIndex = 6;
-            this.ddlVatCode.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.ddlVatCode.ValueMember = "EnumerationValueID";
             this.ddlVatCode.SelectedIndexChanged += new System.EventHandler(this.ddlVatCode_SelectedIndexChanged);
             // 
             // vatCodeEnumeration

@@ -420,15 +420,15 @@ namespace PELNERO.Client.Options.UserControls
 			// comboBox30
 			// 
 			this.comboBox30.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumPrintPageSize", true));
-			this.comboBox30.DataSource = this.enumPrintPageSizeDataSet;
-			this.comboBox30.DisplayMember = "EnumerationValue.Description";
+			this.comboBox30.DataSource = this.enumPrintPageSizeDataSet.Tables["EnumerationValue"];
+			this.comboBox30.DisplayMember = "Description";
 			this.comboBox30.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox30.FormattingEnabled = true;
 			this.comboBox30.Location = new System.Drawing.Point(98, 47);
 			this.comboBox30.Name = "comboBox30";
 			this.comboBox30.Size = new System.Drawing.Size(189, 21);
 			this.comboBox30.TabIndex = 2;
-			this.comboBox30.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.comboBox30.ValueMember = "EnumerationValueID";
 			// 
 			// enumPrintPageSizeDataSet
 			// 
@@ -469,15 +469,15 @@ namespace PELNERO.Client.Options.UserControls
 			// comboBox31
 			// 
 			this.comboBox31.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumCompanyLogoPosition", true));
-			this.comboBox31.DataSource = this.enumCompanyLogoPositionDataSet;
-			this.comboBox31.DisplayMember = "EnumerationValue.Description";
+			this.comboBox31.DataSource = this.enumCompanyLogoPositionDataSet.Tables["EnumerationValue"];
+			this.comboBox31.DisplayMember = "Description";
 			this.comboBox31.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox31.FormattingEnabled = true;
 			this.comboBox31.Location = new System.Drawing.Point(98, 74);
 			this.comboBox31.Name = "comboBox31";
 			this.comboBox31.Size = new System.Drawing.Size(189, 21);
 			this.comboBox31.TabIndex = 3;
-			this.comboBox31.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.comboBox31.ValueMember = "EnumerationValueID";
 			// 
 			// enumCompanyLogoPositionDataSet
 			// 
@@ -496,15 +496,15 @@ namespace PELNERO.Client.Options.UserControls
 			// comboBox33
 			// 
 			this.comboBox33.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumFontSize", true));
-			this.comboBox33.DataSource = this.enumFontSizeDataSet;
-			this.comboBox33.DisplayMember = "EnumerationValue.Description";
+			this.comboBox33.DataSource = this.enumFontSizeDataSet.Tables["EnumerationValue"];
+			this.comboBox33.DisplayMember = "Description";
 			this.comboBox33.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox33.FormattingEnabled = true;
 			this.comboBox33.Location = new System.Drawing.Point(293, 19);
 			this.comboBox33.Name = "comboBox33";
 			this.comboBox33.Size = new System.Drawing.Size(67, 21);
 			this.comboBox33.TabIndex = 1;
-			this.comboBox33.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.comboBox33.ValueMember = "EnumerationValueID";
 			// 
 			// enumFontSizeDataSet
 			// 
@@ -523,15 +523,15 @@ namespace PELNERO.Client.Options.UserControls
 			// comboBox34
 			// 
 			this.comboBox34.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bindingSource, "EnumFontName", true));
-			this.comboBox34.DataSource = this.enumFontNameDataSet;
-			this.comboBox34.DisplayMember = "EnumerationValue.Description";
+			this.comboBox34.DataSource = this.enumFontNameDataSet.Tables["EnumerationValue"];
+			this.comboBox34.DisplayMember = "Description";
 			this.comboBox34.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.comboBox34.FormattingEnabled = true;
 			this.comboBox34.Location = new System.Drawing.Point(98, 19);
 			this.comboBox34.Name = "comboBox34";
 			this.comboBox34.Size = new System.Drawing.Size(189, 21);
 			this.comboBox34.TabIndex = 0;
-			this.comboBox34.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.comboBox34.ValueMember = "EnumerationValueID";
 			// 
 			// enumFontNameDataSet
 			// 

@@ -203,15 +203,15 @@ namespace PELNERO.Client.Options.UserControls
 			// ddlFaxNo
 			// 
 			this.ddlFaxNo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.applicationUserContactDataSet, "ApplicationUserContact.HOEnumFaxCountryCode", true));
-			this.ddlFaxNo.DataSource = this.enumFaxTypeDataSet;
-			this.ddlFaxNo.DisplayMember = "EnumerationValue.Description";
+			this.ddlFaxNo.DataSource = this.enumFaxTypeDataSet.Tables["EnumerationValue"];
+			this.ddlFaxNo.DisplayMember = "Description";
 			this.ddlFaxNo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ddlFaxNo.FormattingEnabled = true;
 			this.ddlFaxNo.Location = new System.Drawing.Point(126, 320);
 			this.ddlFaxNo.Name = "ddlFaxNo";
 			this.ddlFaxNo.Size = new System.Drawing.Size(78, 21);
 			this.ddlFaxNo.TabIndex = 17;
-			this.ddlFaxNo.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.ddlFaxNo.ValueMember = "EnumerationValueID";
 			// 
 			// enumFaxTypeDataSet
 			// 
@@ -221,15 +221,15 @@ namespace PELNERO.Client.Options.UserControls
 			// ddlMobileNo
 			// 
 			this.ddlMobileNo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.applicationUserContactDataSet, "ApplicationUserContact.HOEnumMobileCountryCode", true));
-			this.ddlMobileNo.DataSource = this.enumMobileTypeDataSet;
-			this.ddlMobileNo.DisplayMember = "EnumerationValue.Description";
+			this.ddlMobileNo.DataSource = this.enumMobileTypeDataSet.Tables["EnumerationValue"];
+			this.ddlMobileNo.DisplayMember = "Description";
 			this.ddlMobileNo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ddlMobileNo.FormattingEnabled = true;
 			this.ddlMobileNo.Location = new System.Drawing.Point(126, 298);
 			this.ddlMobileNo.Name = "ddlMobileNo";
 			this.ddlMobileNo.Size = new System.Drawing.Size(78, 21);
 			this.ddlMobileNo.TabIndex = 14;
-			this.ddlMobileNo.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.ddlMobileNo.ValueMember = "EnumerationValueID";
 			// 
 			// enumMobileTypeDataSet
 			// 
@@ -249,15 +249,15 @@ namespace PELNERO.Client.Options.UserControls
 			// ddlTelephoneNo
 			// 
 			this.ddlTelephoneNo.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.applicationUserContactDataSet, "ApplicationUserContact.HOEnumTelephoneCountryCode", true));
-			this.ddlTelephoneNo.DataSource = this.enumTelcomTypeDataSet;
-			this.ddlTelephoneNo.DisplayMember = "EnumerationValue.Description";
+			this.ddlTelephoneNo.DataSource = this.enumTelcomTypeDataSet.Tables["EnumerationValue"];
+			this.ddlTelephoneNo.DisplayMember = "Description";
 			this.ddlTelephoneNo.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ddlTelephoneNo.FormattingEnabled = true;
 			this.ddlTelephoneNo.Location = new System.Drawing.Point(126, 275);
 			this.ddlTelephoneNo.Name = "ddlTelephoneNo";
 			this.ddlTelephoneNo.Size = new System.Drawing.Size(78, 21);
 			this.ddlTelephoneNo.TabIndex = 11;
-			this.ddlTelephoneNo.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.ddlTelephoneNo.ValueMember = "EnumerationValueID";
 			// 
 			// enumTelcomTypeDataSet
 			// 
@@ -303,15 +303,15 @@ namespace PELNERO.Client.Options.UserControls
 			// ddlCountry
 			// 
 			this.ddlCountry.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.applicationUserContactDataSet, "ApplicationUserContact.HOEnumCountry", true));
-			this.ddlCountry.DataSource = this.enumHOCountryDataSet;
-			this.ddlCountry.DisplayMember = "EnumerationValue.Description";
+			this.ddlCountry.DataSource = this.enumHOCountryDataSet.Tables["EnumerationValue"];
+			this.ddlCountry.DisplayMember = "Description";
 			this.ddlCountry.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ddlCountry.FormattingEnabled = true;
 			this.ddlCountry.Location = new System.Drawing.Point(126, 229);
 			this.ddlCountry.Name = "ddlCountry";
 			this.ddlCountry.Size = new System.Drawing.Size(232, 21);
 			this.ddlCountry.TabIndex = 9;
-			this.ddlCountry.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.ddlCountry.ValueMember = "EnumerationValueID";
 			this.ddlCountry.SelectedIndexChanged += new System.EventHandler(this.ddlCountry_SelectedIndexChanged);
 			// 
 			// enumHOCountryDataSet
@@ -584,15 +584,15 @@ namespace PELNERO.Client.Options.UserControls
 			// ddlVatCode
 			// 
 			this.ddlVatCode.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.applicationUserContactDataSet, "ApplicationUserContact.EnumVATCode", true));
-			this.ddlVatCode.DataSource = this.enumVATCodeDataSet;
-			this.ddlVatCode.DisplayMember = "EnumerationValue.Description";
+			this.ddlVatCode.DataSource = this.enumVATCodeDataSet.Tables["EnumerationValue"];
+			this.ddlVatCode.DisplayMember = "Description";
 			this.ddlVatCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.ddlVatCode.FormattingEnabled = true;
 			this.ddlVatCode.Location = new System.Drawing.Point(125, 20);
 			this.ddlVatCode.Name = "ddlVatCode";
 			this.ddlVatCode.Size = new System.Drawing.Size(115, 21);
 			this.ddlVatCode.TabIndex = 21;
-			this.ddlVatCode.ValueMember = "EnumerationValue.EnumerationValueID";
+			this.ddlVatCode.ValueMember = "EnumerationValueID";
 			this.ddlVatCode.SelectedIndexChanged += new System.EventHandler(this.ddlVat_SelectedIndexChanged);
 			// 
 			// enumVATCodeDataSet

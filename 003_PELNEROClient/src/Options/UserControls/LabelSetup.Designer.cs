@@ -187,15 +187,15 @@ namespace PELNERO.Client.Options.UserControls
             // dDLStyle
             // 
             this.dDLStyle.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumLabelStyle", true));
-            this.dDLStyle.DataSource = this.enumStyleDataSet;
-            this.dDLStyle.DisplayMember = "EnumerationValue.Description";
+            this.dDLStyle.DataSource = this.enumStyleDataSet.Tables["EnumerationValue"];
+            this.dDLStyle.DisplayMember = "Description";
             this.dDLStyle.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLStyle.FormattingEnabled = true;
             this.dDLStyle.Location = new System.Drawing.Point(92, 38);
             this.dDLStyle.Name = "dDLStyle";
             this.dDLStyle.Size = new System.Drawing.Size(194, 21);
             this.dDLStyle.TabIndex = 1;
-            this.dDLStyle.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.dDLStyle.ValueMember = "EnumerationValueID";
             // 
             // enumStyleDataSet
             // 
@@ -205,15 +205,15 @@ namespace PELNERO.Client.Options.UserControls
             // dDLProductNumber
             // 
             this.dDLProductNumber.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumLabelType", true));
-            this.dDLProductNumber.DataSource = this.enumTypeDataSet;
-            this.dDLProductNumber.DisplayMember = "EnumerationValue.Description";
+            this.dDLProductNumber.DataSource = this.enumTypeDataSet.Tables["EnumerationValue"];
+            this.dDLProductNumber.DisplayMember = "Description";
             this.dDLProductNumber.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLProductNumber.FormattingEnabled = true;
             this.dDLProductNumber.Location = new System.Drawing.Point(92, 61);
             this.dDLProductNumber.Name = "dDLProductNumber";
             this.dDLProductNumber.Size = new System.Drawing.Size(194, 21);
             this.dDLProductNumber.TabIndex = 2;
-            this.dDLProductNumber.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.dDLProductNumber.ValueMember = "EnumerationValueID";
             this.dDLProductNumber.SelectedIndexChanged += new System.EventHandler(this.dDLProductNumber_SelectedIndexChanged);
             // 
             // btnNew
@@ -313,15 +313,15 @@ namespace PELNERO.Client.Options.UserControls
             // comboBox16
             // 
             this.comboBox16.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumChangeStatusWhenPrinted", true));
-            this.comboBox16.DataSource = this.enumChangeStatusWhenPrinted;
-            this.comboBox16.DisplayMember = "EnumerationValue.Description";
+            this.comboBox16.DataSource = this.enumChangeStatusWhenPrinted.Tables["EnumerationValue"];
+            this.comboBox16.DisplayMember = "Description";
             this.comboBox16.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox16.FormattingEnabled = true;
             this.comboBox16.Location = new System.Drawing.Point(240, 13);
             this.comboBox16.Name = "comboBox16";
             this.comboBox16.Size = new System.Drawing.Size(129, 21);
             this.comboBox16.TabIndex = 0;
-            this.comboBox16.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.comboBox16.ValueMember = "EnumerationValueID";
             // 
             // enumChangeStatusWhenPrinted
             // 
@@ -370,8 +370,8 @@ namespace PELNERO.Client.Options.UserControls
             // 
             this.dDLFontColor.BackColor = System.Drawing.Color.White;
             this.dDLFontColor.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumFontColour", true));
-            this.dDLFontColor.DataSource = this.enumFontColorDataSet;
-            this.dDLFontColor.DisplayMember = "EnumerationValue.Description";
+            this.dDLFontColor.DataSource = this.enumFontColorDataSet.Tables["EnumerationValue"];
+            this.dDLFontColor.DisplayMember = "Description";
             this.dDLFontColor.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawVariable;
             this.dDLFontColor.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLFontColor.FormattingEnabled = true;
@@ -379,7 +379,7 @@ namespace PELNERO.Client.Options.UserControls
             this.dDLFontColor.Name = "dDLFontColor";
             this.dDLFontColor.Size = new System.Drawing.Size(58, 21);
             this.dDLFontColor.TabIndex = 2;
-            this.dDLFontColor.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.dDLFontColor.ValueMember = "EnumerationValueID";
             this.dDLFontColor.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.dDLFontColor_DrawItem);
             this.dDLFontColor.SelectedIndexChanged += new System.EventHandler(this.dDLFontColor_SelectedIndexChanged);
             // 
@@ -392,15 +392,15 @@ namespace PELNERO.Client.Options.UserControls
             // 
             this.comboBox1.BackColor = System.Drawing.Color.White;
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumFontSize", true));
-            this.comboBox1.DataSource = this.enumFontSizeDataSet;
-            this.comboBox1.DisplayMember = "EnumerationValue.Description";
+            this.comboBox1.DataSource = this.enumFontSizeDataSet.Tables["EnumerationValue"];
+            this.comboBox1.DisplayMember = "Description";
             this.comboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox1.FormattingEnabled = true;
             this.comboBox1.Location = new System.Drawing.Point(249, 19);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new System.Drawing.Size(59, 21);
             this.comboBox1.TabIndex = 1;
-            this.comboBox1.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.comboBox1.ValueMember = "EnumerationValueID";
             // 
             // richTBSenderAddress
             // 
@@ -426,15 +426,15 @@ namespace PELNERO.Client.Options.UserControls
             // dDLFontFamily
             // 
             this.dDLFontFamily.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumFontName", true));
-            this.dDLFontFamily.DataSource = this.enumFontNameDataSet;
-            this.dDLFontFamily.DisplayMember = "EnumerationValue.Description";
+            this.dDLFontFamily.DataSource = this.enumFontNameDataSet.Tables["EnumerationValue"];
+            this.dDLFontFamily.DisplayMember = "Description";
             this.dDLFontFamily.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLFontFamily.FormattingEnabled = true;
             this.dDLFontFamily.Location = new System.Drawing.Point(91, 19);
             this.dDLFontFamily.Name = "dDLFontFamily";
             this.dDLFontFamily.Size = new System.Drawing.Size(152, 21);
             this.dDLFontFamily.TabIndex = 0;
-            this.dDLFontFamily.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.dDLFontFamily.ValueMember = "EnumerationValueID";
             this.dDLFontFamily.SelectedIndexChanged += new System.EventHandler(this.dDLFontColor_SelectedIndexChanged);
             // 
             // btnLoadLogo
@@ -539,15 +539,15 @@ namespace PELNERO.Client.Options.UserControls
             // dDLProductLabel
             // 
             this.dDLProductLabel.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.labelSettingsDataSet, "LabelSettings.EnumLabelProduct", true));
-            this.dDLProductLabel.DataSource = this.enumProductDataset;
-            this.dDLProductLabel.DisplayMember = "EnumerationValue.Description";
+            this.dDLProductLabel.DataSource = this.enumProductDataset.Tables["EnumerationValue"];
+            this.dDLProductLabel.DisplayMember = "Description";
             this.dDLProductLabel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLProductLabel.FormattingEnabled = true;
             this.dDLProductLabel.Location = new System.Drawing.Point(92, 11);
             this.dDLProductLabel.Name = "dDLProductLabel";
             this.dDLProductLabel.Size = new System.Drawing.Size(194, 21);
             this.dDLProductLabel.TabIndex = 0;
-            this.dDLProductLabel.ValueMember = "EnumerationValue.EnumerationValueID";
+            this.dDLProductLabel.ValueMember = "EnumerationValueID";
             this.dDLProductLabel.SelectedIndexChanged += new System.EventHandler(this.dDLProductLabel_SelectedIndexChanged);
             // 
             // enumProductDataset
