@@ -80,7 +80,8 @@ namespace PELNERO.Client.Controllers
         }
 
         /// <summary>
-        /// Takes the saved options and tells the main window that the store name and logo may have changed.
+        /// Takes the saved options and tells the main window that the store name and logo may have changed, and the
+        /// grids how many rows a page shows.
         /// </summary>
         public void Update(ApplicationUserContact.ApplicationUserContactRow row)
         {
@@ -90,6 +91,7 @@ namespace PELNERO.Client.Controllers
                 _storeName = row.NewStoreName;
             EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("ChangeStoreName"));
             EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("UpdateCompanyLogo"));
+            EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("GridRowsDisplayed", GridRowsDisplayed));
         }
     }
 }

@@ -12,7 +12,10 @@ namespace PELNERO.Client.Helpers
         {
             foreach (Binding binding in control.DataBindings)
             {
-                binding.ReadValue();
+                // A value the control can't take (no logo: DBNull for an Image under Mono) leaves the control as it is,
+                // as a formatting binding does on .NET.
+                try { binding.ReadValue(); }
+                catch (System.InvalidCastException) { }
             }
             foreach (Control child in control.Controls)
             {
