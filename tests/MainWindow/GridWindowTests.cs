@@ -37,6 +37,13 @@ namespace PELNERO.Tests.MainWindow
             _main.SelectRows("dgGridCustomers", "c.[CustomerNumber]", "C1");
             Assert.Contains("Leave at the door", _main.Find<RichTextBox>("notesTextbox").Text);
             Assert.Equal(new[] { "Item 1" }, _main.Column("customersBody/dgwItems", "o.[Description]"));
+
+            _main.SelectRows("dgGridCustomers", "c.[CustomerNumber]", "C2");
+            _main.Click("tsmiUnArchiveCustomer");
+            Assert.Equal("0", TestDatabase.Scalar("SELECT IsArchived FROM Customer WHERE CustomerNumber = 'C2'").ToString());
+            _main.SelectRows("dgGridCustomers", "c.[CustomerNumber]", "C2");
+            _main.Click("tsmiArchiveCustomer");
+            Assert.Equal("1", TestDatabase.Scalar("SELECT IsArchived FROM Customer WHERE CustomerNumber = 'C2'").ToString());
         }
     
         // Job 9: the orders grid shows the store's orders; the local and online status menus set the selected
