@@ -18,7 +18,7 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // The options dialog opens on its General page; the number of grid rows saved on OK is shown when the dialog
-        // opens again, and the grids page by it.
+        // opens again, and the grids page by it (the pager's Next shows the next order).
         [Fact]
         public void Options_GridRowsSavedOnOK_AreShownAgain_AndPageTheGrids()
         {
@@ -37,6 +37,10 @@ namespace PELNERO.Tests.MainWindow
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
             Assert.Single(_main.Column("dgGridOrders", "o.[OrderNumber]"));
+            string first = _main.Column("dgGridOrders", "o.[OrderNumber]")[0];
+            _main.Do(() => _main.Find<ToolStrip>("ordersBody/pager/toolStrip").Items["tbNext"].PerformClick());
+            _main.Idle();
+            Assert.NotEqual(first, Assert.Single(_main.Column("dgGridOrders", "o.[OrderNumber]")));
 
             _main.Click("toolStripBtnOptions");
             options = _main.WaitFor<BaseOptionsForm>();
