@@ -2143,7 +2143,7 @@ CREATE PROCEDURE RetrieveCustomerOrdersByContextID(IN UserID CHAR(36), IN Contex
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     CALL RetrieveGridPage(ContextID,
-        'o.OrderID AS `o.[OrderID]`, o.OrderNumber AS `o.[OrderNumber]`, o.OrderDate AS `o.[OrderDate]`, o.CustomerID AS `o.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, o.NetAmount AS `o.[NetAmount]`, lst.Value AS `lst.[Value]`, ost.Value AS `ost.[Value]`, lst.Value AS `ls.[Value]`, ost.Value AS `os.[Value]`, o.Notes AS `o.[Notes]`, o.EnumRecordOwner AS `o.[EnumRecordOwner]`, o.IsArchived AS `o.[IsArchived]`',
+        'o.OrderID AS `o.[OrderID]`, o.OrderNumber AS `o.[OrderNumber]`, o.OrderDate AS `o.[OrderDate]`, o.CustomerID AS `o.[CustomerID]`, c.CustomerNumber AS `c.[CustomerNumber]`, c.FirstName AS `c.[FirstName]`, c.LastName AS `c.[LastName]`, c.eBayBuyerID AS `c.[eBayBuyerID]`, o.NetAmount AS `o.[NetAmount]`, lst.Value AS `lst.[Value]`, lst.Value AS `ls.[Value]`, ost.Value AS `os.[Value]`, o.Notes AS `o.[Notes]`, o.EnumRecordOwner AS `o.[EnumRecordOwner]`, o.IsArchived AS `o.[IsArchived]`',
         'FROM `Order` o JOIN Customer c ON c.CustomerID = o.CustomerID LEFT JOIN EnumerationValue lst ON lst.EnumerationValueID = o.EnumLocalOrderStatus LEFT JOIN EnumerationValue ost ON ost.EnumerationValueID = o.EnumOnlineOrderStatus',
         'o.ContextID', 'o.IsArchived', Filter, OrderColumn, 'o.OrderNumber',
         PageLength, CurrentPage, IsArchive, RecordCount, ErrorNo, ErrorDesc);

@@ -70,6 +70,12 @@ namespace PELNERO.Tests.MainWindow
             return report == null ? null : string.Join("\n", report.Controls.Find("tbDetails", true).Select(c => c.Text));
         }
 
+        private void AssertNoError()
+        {
+            string error = Do(ErrorReport);
+            Assert.True(error == null, error);
+        }
+
         /// <summary>Runs the step on the window's thread and returns its result.</summary>
         public T Do<T>(Func<T> step)
         {
@@ -96,8 +102,7 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Clicks a menu item or toolbar button of the window, without waiting for what it opens.</summary>
         public void Click(string name)
         {
-            ToolStripItem item = Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
-                .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null));
+            ToolStripItem item = Item(name);
             Assert.True(item != null, name);
             Window.BeginInvoke((Action)delegate
             {
@@ -111,6 +116,13 @@ namespace PELNERO.Tests.MainWindow
                 menus.ForEach(m => m.HideDropDown());
             });
             Idle();
+        }
+
+        /// <summary>A menu item or toolbar button of the window by name (or "menu/text" for a generated item).</summary>
+        private ToolStripItem Item(string name)
+        {
+            return Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
+                .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null));
         }
 
         public static IEnumerable<TControl> Controls<TControl>(Control parent) where TControl : Control
@@ -132,7 +144,7 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Turns View > Show Archived on or off.</summary>
         public void ShowArchived(bool show)
         {
-            if (Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>()).Select(i => FindItem(i, "archivedToolStripMenuItem")).First(i => i != null) is ToolStripMenuItem item && item.Checked != show))
+            if (Do(() => ((ToolStripMenuItem)Item("archivedToolStripMenuItem")).Checked != show))
                 Click("archivedToolStripMenuItem");
         }
 
@@ -233,8 +245,7 @@ namespace PELNERO.Tests.MainWindow
         public void Idle()
         {
             Do(() => Application.DoEvents());
-            string error = Do(ErrorReport);
-            Assert.True(error == null, error);
+            AssertNoError();
         }
 
         /// <summary>Waits for an open form of the type, e.g. a dialog a click opened.</summary>
@@ -244,8 +255,7 @@ namespace PELNERO.Tests.MainWindow
             {
                 TForm form = Do(() => Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f))));
                 if (form != null) return form;
-                string error = Do(ErrorReport);
-                Assert.True(error == null, error);
+                AssertNoError();
                 Thread.Sleep(250);
             }
             throw new TimeoutException(typeof(TForm).Name + " did not open");
@@ -254,9 +264,10 @@ namespace PELNERO.Tests.MainWindow
         public void Dispose()
         {
             if (Window.IsHandleCreated)
+            {
                 Do(() => Application.OpenForms.Cast<Form>().Where(f => f != Window).Reverse().ToList().ForEach(f => f.Close()));
-            if (Window.IsHandleCreated)
                 Window.BeginInvoke((Action)Window.Close);
+            }
             _thread.Join(TimeSpan.FromMinutes(1));
             Server.Dispose();
         }
