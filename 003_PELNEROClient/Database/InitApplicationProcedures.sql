@@ -7,15 +7,6 @@ GO
 -- Core: customers, orders, items, invoices
 -- ==========================================================================================
 
-DROP PROCEDURE IF EXISTS RetrieveNextOrderNumberByContextID;
--- The number a new order of the store gets: one more than the highest numeric order number.
-CREATE PROCEDURE RetrieveNextOrderNumberByContextID(IN ContextID CHAR(36), OUT OrderNumber VARCHAR(25))
-BEGIN
-    SET OrderNumber = (SELECT CAST(COALESCE(MAX(CAST(o.OrderNumber AS UNSIGNED)), 0) + 1 AS CHAR)
-        FROM `Order` o WHERE o.ContextID = ContextID AND o.OrderNumber REGEXP '^[0-9]+$');
-END
-GO
-
 DROP PROCEDURE IF EXISTS RetrieveOrderDetailsByID;
 -- With OrderID the order of the store; without it (ParentID = the customer) a new, unsaved order of that customer
 -- with the next order number and the customer's addresses. IsFormLocked: 2 (locked) once the order is on an invoice.
@@ -2386,15 +2377,16 @@ GO
 CREATE PROCEDURE RetrieveCustomerDetailsByID(IN UserID CHAR(36), IN ContextID CHAR(36), INOUT CustomerID CHAR(36),
     INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
+    DECLARE vCustomerNumber VARCHAR(25);
     SET ErrorNo = 0;
     SET ErrorDesc = NULL;
     DROP TEMPORARY TABLE IF EXISTS tCustomerDetails;
     CREATE TEMPORARY TABLE tCustomerDetails LIKE Customer;
     IF CustomerID IS NULL THEN
         SET CustomerID = UUID();
+        CALL RetrieveNextCustomerNumberByContextID(ContextID, vCustomerNumber);
         INSERT INTO tCustomerDetails (CustomerID, ContextID, CustomerNumber, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
-        SELECT CustomerID, ContextID,
-            CAST(COALESCE((SELECT MAX(CAST(c.CustomerNumber AS UNSIGNED)) FROM Customer c WHERE c.ContextID = ContextID), 0) + 1 AS CHAR),
+        SELECT CustomerID, ContextID, vCustomerNumber,
             COALESCE((SELECT ev.EnumerationValueID FROM EnumerationValue ev WHERE ev.ContextID = ContextID AND ev.Value = 'PELNERO' LIMIT 1), ''),
             UUID(), UserID, NOW(), UserID, NOW();
     ELSE
@@ -3661,7 +3653,7 @@ BEGIN
     IF vCustomerID IS NULL THEN
         SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
                       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
-                      WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                      WHERE ev.ContextID = ContextID AND et.Value = 'Application Record Owner'
                       ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
         SET vNumber = (SELECT CAST(COALESCE(MAX(CAST(c.CustomerNumber AS UNSIGNED)), 0) + 1 AS CHAR)
                        FROM Customer c WHERE c.ContextID = ContextID AND c.CustomerNumber REGEXP '^[0-9]+$');
@@ -3838,7 +3830,7 @@ BEGIN
         ELSE
             SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
                           JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
-                          WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                          WHERE ev.ContextID = ContextID AND et.Value = 'Application Record Owner'
                           ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
             SET vEmail = (SELECT ot.Email FROM eBayOrderTransaction ot
                           WHERE ot.ContextID = ContextID AND ot.OnlineOrderID = vOnlineOrderID AND ot.Email IS NOT NULL LIMIT 1);
@@ -3909,7 +3901,7 @@ BEGIN
 
     SET vOwner = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
                   JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
-                  WHERE ev.ContextID = ContextID AND et.Value = 'Record Owner'
+                  WHERE ev.ContextID = ContextID AND et.Value = 'Application Record Owner'
                   ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
     OPEN cSales;
     sales: LOOP

@@ -54,7 +54,7 @@ namespace PELNERO.Tests.BusinessLogic
         {
             string ownerType = Guid.NewGuid().ToString();
             TestDatabase.Execute(string.Format(
-                "INSERT INTO EnumerationType (EnumerationTypeID, Description, Value) VALUES ('{0}', 'Record Owner', 'Record Owner');" +
+                "INSERT INTO EnumerationType (EnumerationTypeID, Description, Value) VALUES ('{0}', 'Application Record Owner', 'Application Record Owner');" +
                 "INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value, Sequence) VALUES " +
                 "(UUID(), '{1}', '{0}', 'PELNERO', 'PELNERO', 1), (UUID(), '{1}', '{0}', 'eBay', 'eBay', 2);" +
                 "INSERT INTO eBaySetting (eBaySettingID, ContextID, eBayUserName, eBayEIASToken, eBayTokenExpiryDate, LastSynchronisationDate, " +

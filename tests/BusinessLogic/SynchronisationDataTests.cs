@@ -49,7 +49,7 @@ namespace PELNERO.Tests.BusinessLogic
                 data.EnumerationType.AddEnumerationTypeRow(StampTypeType, "PPI Stamp Type", "PPI Stamp Type");
                 data.EnumerationType.AddEnumerationTypeRow(PostageClassType, "Postage Class", "Postage Class");
                 data.EnumerationType.AddEnumerationTypeRow(StampSizeType, "PPI Stamp Size", "PPI Stamp Size");
-                data.EnumerationType.AddEnumerationTypeRow(RecordOwnerType, "Record Owner", "Record Owner");
+                data.EnumerationType.AddEnumerationTypeRow(RecordOwnerType, "Application Record Owner", "Application Record Owner");
                 data.EnumerationType.AddEnumerationTypeRow(GridColumnType, "Grid Column Definition", "Grid Column Definition");
                 data.RelatedEnumerationType.AddRelatedEnumerationTypeRow(RelatedTypeID, PageSizeType, LabelTypeType, "Label Type by Page Size", "LabelTypeByPageSize");
 

@@ -217,6 +217,7 @@ namespace PELNERO.Tests.Client
             // The given T-SQL date filter (CONVERT(..., 103)) does not run on MariaDB: the error is reported.
             EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("grdOrders", "AND CONVERT(nvarchar(10),o.[OrderDate],103) = CONVERT(nvarchar(10), CONVERT(datetime,'01/01/2026'),103)"));
             Assert.NotEmpty(_notified);
+            EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("grdOrders", string.Empty));
         }
     }
 }

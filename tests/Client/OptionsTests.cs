@@ -89,19 +89,13 @@ namespace PELNERO.Tests.Client
             return Convert.ToString(TestDatabase.Scalar(string.Format(sql, ApplicationIdentity.ContextID)));
         }
 
-        /// <summary>The number a new customer of the store gets (the customer details window is not in the program yet).</summary>
+        /// <summary>The number a new customer of the store (with its record owner) gets in the customer window.</summary>
         private static string NextCustomerNumber()
         {
-            using (MySqlConnector.MySqlConnection connection = new MySqlConnector.MySqlConnection(TestDatabase.ConnectionString))
-            {
-                connection.Open();
-                MySqlConnector.MySqlCommand command = new MySqlConnector.MySqlCommand("RetrieveNextCustomerNumberByContextID", connection);
-                command.CommandType = System.Data.CommandType.StoredProcedure;
-                command.Parameters.AddWithValue("@ContextID", ApplicationIdentity.ContextID);
-                command.Parameters.Add("@CustomerNumber", MySqlConnector.MySqlDbType.VarChar).Direction = System.Data.ParameterDirection.Output;
-                command.ExecuteNonQuery();
-                return Convert.ToString(command.Parameters["@CustomerNumber"].Value);
-            }
+            TestDatabase.Execute(string.Format("INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value) VALUES (UUID(), '{0}', UUID(), 'PELNERO', 'PELNERO')", ApplicationIdentity.ContextID));
+            PELNERO.Client.BusinessLogic.CustomerDetails customer = new PELNERO.Client.BusinessLogic.CustomerDetails();
+            customer.CreateCustomerDetails();
+            return customer.Customer[0].CustomerNumber;
         }
 
         // Job 23: order numbering, saved on OK, shown again and used by the next new order.

@@ -29,18 +29,14 @@ namespace PELNERO.Tests.MainWindow
 
         public MainWindowFixture()
         {
-            ControllerFactory.InitializeAll();
-            MainWindowTests.SyncedShop();
-            MainWindowTests.SeedShopRecords();
-            TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
-                "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
-            // The status menus change a status the selected orders already have (the order window or the import sets the first).
-            TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'New'), " +
-                "o.EnumOnlineOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'Paid' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-00000000000d') WHERE o.OrderNumber = 'O1'");
-            TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
-            ManualResetEvent shown = new ManualResetEvent(false);
+            ManualResetEvent ready = new ManualResetEvent(false), seeded = new ManualResetEvent(false), shown = new ManualResetEvent(false);
             _thread = new Thread(() =>
             {
+                // Mono posts every WindowsFormsSynchronizationContext's work (a BackgroundWorker's completion) to one
+                // control made on the thread that first uses the class: that must be the window's thread, as in the program.
+                WindowsFormsSynchronizationContext.AutoInstall = true;
+                ready.Set();
+                seeded.WaitOne();
                 EventHandler idle = null;
                 idle = delegate
                 {
@@ -56,6 +52,17 @@ namespace PELNERO.Tests.MainWindow
             _thread.SetApartmentState(ApartmentState.STA);
             _thread.IsBackground = true;
             _thread.Start();
+            ready.WaitOne();
+            ControllerFactory.InitializeAll();
+            MainWindowTests.SyncedShop();
+            MainWindowTests.SeedShopRecords();
+            TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
+                "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
+            // The status menus change a status the selected orders already have (the order window or the import sets the first).
+            TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'New'), " +
+                "o.EnumOnlineOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'Paid' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-00000000000d') WHERE o.OrderNumber = 'O1'");
+            TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
+            seeded.Set();
             Assert.True(shown.WaitOne(TimeSpan.FromMinutes(2)), "the main window did not open");
             Assert.True(Error == null, Error);
         }
@@ -104,7 +111,7 @@ namespace PELNERO.Tests.MainWindow
         {
             ToolStripItem item = Item(name);
             Assert.True(item != null, name);
-            Window.BeginInvoke((Action)delegate
+            Later(Window, delegate
             {
                 // The menus it lies in are opened first, as a user does, so that they set their items' state.
                 List<ToolStripDropDownItem> menus = new List<ToolStripDropDownItem>();
@@ -114,6 +121,19 @@ namespace PELNERO.Tests.MainWindow
                 item.PerformClick();
                 menus.Reverse();
                 menus.ForEach(m => m.HideDropDown());
+            });
+        }
+
+        /// <summary>
+        /// Runs a user's action on the window's thread without waiting for what it opens; what the action throws goes
+        /// to the program's handler of unhandled exceptions, as it does from a real click (Mono keeps it otherwise).
+        /// </summary>
+        private void Later(Control control, Action action)
+        {
+            control.BeginInvoke((Action)delegate
+            {
+                try { action(); }
+                catch (Exception exception) { Application.OnThreadException(exception); }
             });
             Idle();
         }
@@ -219,8 +239,7 @@ namespace PELNERO.Tests.MainWindow
         public void Press(Form form, string button)
         {
             Button control = Do(() => form.Controls.Find(button, true).OfType<Button>().First());
-            form.BeginInvoke((Action)control.PerformClick);
-            Idle();
+            Later(form, control.PerformClick);
         }
 
         /// <summary>Sets the text of a control of an open window, as typing and leaving the field do.</summary>
@@ -251,14 +270,21 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Waits for an open form of the type, e.g. a dialog a click opened.</summary>
         public TForm WaitFor<TForm>(Func<TForm, bool> which = null) where TForm : Form
         {
+            TForm form = null;
+            WaitUntil(() => (form = Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f)))) != null, typeof(TForm).Name + " did not open");
+            return form;
+        }
+
+        /// <summary>Waits until the condition (checked on the window's thread) holds, e.g. once a closed dialog's caller has gone on.</summary>
+        public void WaitUntil(Func<bool> condition, string timeout)
+        {
             for (int i = 0; i < 120; i++)
             {
-                TForm form = Do(() => Application.OpenForms.OfType<TForm>().FirstOrDefault(f => f.Visible && (which == null || which(f))));
-                if (form != null) return form;
+                if (Do(condition)) return;
                 AssertNoError();
                 Thread.Sleep(250);
             }
-            throw new TimeoutException(typeof(TForm).Name + " did not open");
+            throw new TimeoutException(timeout);
         }
 
         public void Dispose()

@@ -1,7 +1,10 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using PELNERO.Client.CustomerDetails;
 using PELNERO.Client.InvoiceDetails;
+using PELNERO.Client.OrderDetails;
+using PELNERO.Client.Orders;
 using PELNERO.Tests.Database;
 using Xunit;
 
@@ -21,6 +24,73 @@ namespace PELNERO.Tests.MainWindow
         private static long Count(string table, string where)
         {
             return Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM " + table + " WHERE " + where));
+        }
+
+        // A customer is added from the main menu (the last name is required), edited from the customers grid and deleted.
+        [Fact]
+        public void Customer_IsAddedEditedAndDeletedFromTheMenus()
+        {
+            _main.ShowArchived(false);
+            _main.SelectNode("Customers");
+            _main.Click("tsmiAddCustomer");
+            frmCustomerDetails customer = _main.WaitFor<frmCustomerDetails>();
+            _main.Type(customer, "tbFirstName", "Zoe");
+            _main.Press(customer, "btnSave");
+            Assert.Equal("Enter the customer's last name.", _main.Do(() => customer.Controls.Find("lRequired", true)[0].Text));
+            _main.Type(customer, "tbLastName", "Quill");
+            _main.Press(customer, "btnSave");
+            _main.WaitUntil(() => !Application.OpenForms.OfType<frmCustomerDetails>().Any(), "the customer window stays open");
+            Assert.Equal(1L, Count("Customer", "LastName = 'Quill' AND FirstName = 'Zoe'"));
+
+            _main.SelectRows("dgGridCustomers", "c.[LastName]", "Quill");
+            _main.Click("tsmiEditCustomer");
+            customer = _main.WaitFor<frmCustomerDetails>();
+            _main.Type(customer, "tbLastName", "Quillon");
+            _main.Press(customer, "btnSave");
+            Assert.Equal(1L, Count("Customer", "LastName = 'Quillon'"));
+
+            _main.SelectRows("dgGridCustomers", "c.[LastName]", "Quillon");
+            _main.Click("tsmiDeleteCustomer");
+            Assert.Equal(0L, Count("Customer", "LastName LIKE 'Quill%'"));
+        }
+
+        // An order is created for a customer from the main menu (the delivery address is required), given an item
+        // through the item window, edited from the orders grid and deleted.
+        [Fact]
+        public void Order_WithAnItem_IsCreatedEditedAndDeletedFromTheMenus()
+        {
+            _main.ShowArchived(false);
+            _main.SelectNode("Customers");
+            _main.SelectRows("dgGridCustomers", "c.[CustomerNumber]", "C1");
+            _main.Click("tsmiCreateOrder");
+            frmOrderDetails order = _main.WaitFor<frmOrderDetails>();
+            _main.Type(order, "tbDELAddressLine1", "");
+            _main.Press(order, "btnAddItem");
+            Assert.Equal("Enter the first line of the delivery address.", _main.Do(() => order.Controls.Find("lRequired", true)[0].Text));
+            _main.Type(order, "tbDELAddressLine1", "2 Mill Lane");
+            _main.Press(order, "btnAddItem");
+            frmItemDetails item = _main.WaitFor<frmItemDetails>();
+            _main.Type(item, "tbItemTitle", "Teapot");
+            _main.Press(item, "btnSave");
+            _main.Close(item);
+            _main.WaitUntil(() => order.Controls.Find("grdItems", true).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
+                .Select(r => Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)["ItemDescription"])).SequenceEqual(new[] { "Teapot" }), "the order does not list the new item");
+            _main.Press(order, "btnSave");
+            Assert.Equal(1L, Count("`Order` o JOIN Item i ON i.OrderID = o.OrderID", "o.DELAddressLine1 = '2 Mill Lane' AND i.Description = 'Teapot'"));
+
+            string number = Convert.ToString(TestDatabase.Scalar("SELECT OrderNumber FROM `Order` WHERE DELAddressLine1 = '2 Mill Lane'"));
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            _main.Click("tsmiEditOrder");
+            order = _main.WaitFor<frmOrderDetails>();
+            _main.Type(order, "tbDELPostCode", "ZZ9 9ZZ");
+            _main.Press(order, "btnSave");
+            Assert.Equal(1L, Count("`Order`", "DELAddressLine1 = '2 Mill Lane' AND DELPostCode = 'ZZ9 9ZZ'"));
+
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            _main.Click("tsmiDeleteOrder");
+            Assert.Equal(0L, Count("`Order`", "DELAddressLine1 = '2 Mill Lane'"));
+            Assert.Equal(0L, Count("Item", "Description = 'Teapot'"));
         }
 
         // An invoice is edited from the invoices grid's menu and the change is saved.

@@ -24,7 +24,11 @@ namespace PELNERO.Client.Controllers
         public void ProcessCreateRequest(object instance)
         {
             using (frmCustomerDetails form = new frmCustomerDetails())
+            {
                 form.ShowCreateForm();
+                if (form.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    UpdateCustomerView();
+            }
         }
 
         public void ProcessViewRequest(Guid instanceId)
@@ -36,12 +40,23 @@ namespace PELNERO.Client.Controllers
         public void ProcessEditRequest(Guid instanceId)
         {
             using (frmCustomerDetails form = new frmCustomerDetails())
+            {
                 form.ShowEditForm(instanceId);
+                if (form.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    UpdateCustomerView();
+            }
         }
 
         public void ProcessDeleteRequest(Guid instanceId)
         {
             new PELNERO.Client.BusinessLogic.CustomerDetails().DeleteCustomer(instanceId);
+            UpdateCustomerView();
+        }
+
+        /// <summary>The customers grid shows the change.</summary>
+        private static void UpdateCustomerView()
+        {
+            EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("UpdateCustomerView", null));
         }
     }
 }

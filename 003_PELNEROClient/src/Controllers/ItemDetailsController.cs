@@ -28,6 +28,7 @@ namespace PELNERO.Client.Controllers
                 table.OrderIDColumn.DefaultValue = Guid.Empty;
                 table.QuantityColumn.DefaultValue = 1m;
                 table.NetAmountColumn.DefaultValue = 0m;
+                table.VATAmountColumn.DefaultValue = 0m;
                 table.IsGetItFastColumn.DefaultValue = (byte)0;
                 table.IsFormLockedColumn.DefaultValue = 0;
                 table.versionColumn.DefaultValue = Guid.Empty;

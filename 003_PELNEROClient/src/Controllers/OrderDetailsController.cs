@@ -42,12 +42,23 @@ namespace PELNERO.Client.Controllers
         public void ProcessEditRequest(Guid instanceId)
         {
             using (frmOrderDetails form = new frmOrderDetails())
+            {
                 form.ShowEditForm(instanceId);
+                if (form.DialogResult == System.Windows.Forms.DialogResult.OK)
+                    UpdateOrderView();
+            }
         }
 
         public void ProcessDeleteRequest(Guid instanceId)
         {
             new PELNERO.Client.BusinessLogic.OrderDetails().DeleteOrder(instanceId);
+            UpdateOrderView();
+        }
+
+        /// <summary>The orders grid shows the change.</summary>
+        private static void UpdateOrderView()
+        {
+            EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("UpdateOrderView", null));
         }
     }
 }
