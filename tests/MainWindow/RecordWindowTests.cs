@@ -55,7 +55,7 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // An order is created for a customer from the main menu (the delivery address is required), given an item
-        // through the item window, edited from the orders grid and deleted.
+        // through the item window, edited from the orders grid (its item edited and deleted there) and deleted.
         [Fact]
         public void Order_WithAnItem_IsCreatedEditedAndDeletedFromTheMenus()
         {
@@ -84,18 +84,25 @@ namespace PELNERO.Tests.MainWindow
             _main.Click("tsmiEditOrder");
             order = _main.WaitFor<frmOrderDetails>();
             _main.Type(order, "tbDELPostCode", "ZZ9 9ZZ");
+            _main.Press(order, "btnEditItem");
+            item = _main.WaitFor<frmItemDetails>();
+            _main.Type(item, "tbItemTitle", "Teapot, blue");
+            _main.Press(item, "btnSave");
+            _main.Close(item);
+            Assert.Equal(1L, Count("Item", "Description = 'Teapot, blue'"));
+            _main.Press(order, "btnDeleteItem");
+            Assert.Equal(0L, Count("Item", "Description LIKE 'Teapot%'"));
             _main.Press(order, "btnSave");
             Assert.Equal(1L, Count("`Order`", "DELAddressLine1 = '2 Mill Lane' AND DELPostCode = 'ZZ9 9ZZ'"));
 
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
             _main.Click("tsmiDeleteOrder");
             Assert.Equal(0L, Count("`Order`", "DELAddressLine1 = '2 Mill Lane'"));
-            Assert.Equal(0L, Count("Item", "Description = 'Teapot'"));
         }
 
-        // An invoice is edited from the invoices grid's menu and the change is saved.
+        // An invoice is edited from the invoices grid's menu, the change is saved, and it is deleted.
         [Fact]
-        public void Invoice_IsEditedFromTheInvoicesGrid()
+        public void Invoice_IsEditedAndDeletedFromTheInvoicesGrid()
         {
             _main.ShowArchived(false);
             _main.SelectNode("Invoices");
@@ -106,6 +113,10 @@ namespace PELNERO.Tests.MainWindow
             _main.Press(invoice, "btnSave");
             _main.Close(invoice);
             Assert.Equal(1L, Count("Invoice", "InvoiceNumber = 'I1' AND Notes = 'Paid by card'"));
+
+            _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", "I1");
+            _main.Click("tsmiDeleteInvoice");
+            Assert.Equal(0L, Count("Invoice", "InvoiceNumber = 'I1'"));
         }
     }
 }
