@@ -1,5 +1,7 @@
+using System;
 using System.Linq;
 using System.Windows.Forms;
+using PELNERO.Client.ManageGrids;
 using PELNERO.Tests.Database;
 using Xunit;
 
@@ -115,6 +117,36 @@ namespace PELNERO.Tests.MainWindow
             _main.Search("Invoice Number", "I1");
             Assert.Equal(new[] { "I1" }, _main.Column("dgGridInvoices", "i.[InvoiceNumber]"));
             _main.Search("Invoice Number", null);
+        }
+
+        // Job 24: View > Manage Grids hides a column of the customers grid and moves another up; both are stored for
+        // the store and the grid shows them after OK.
+        [Fact]
+        public void ManageGrids_HidesAndMovesCustomerColumns()
+        {
+            _main.SelectNode("Customers");
+            _main.Click("manageGridsCustomerToolStripMenuItem");
+            ManageGrids manage = _main.WaitFor<ManageGrids>();
+            _main.Do(() =>
+            {
+                DataGridView columns = manage.Controls.Find("grdColumnList", true).OfType<DataGridView>().First();
+                DataGridViewRow buyerId = columns.Rows.Cast<DataGridViewRow>().First(r => (string)((System.Data.DataRowView)r.DataBoundItem)["ColumnName"] == "c.[eBayBuyerID]");
+                ((System.Data.DataRowView)buyerId.DataBoundItem)["IsVisible"] = (byte)0;
+                columns.CurrentCell = columns.Rows.Cast<DataGridViewRow>().First(r => (string)((System.Data.DataRowView)r.DataBoundItem)["ColumnName"] == "c.[LastName]").Cells["description"];
+            });
+            int before = Convert.ToInt32(Definition("Sequence", "c.[LastName]"));
+            _main.Press(manage, "btnMoveUp");
+            _main.Press(manage, "btnOk");
+
+            Assert.Equal("0", Definition("IsVisible", "c.[eBayBuyerID]"));
+            Assert.Equal((before - 1).ToString(), Definition("Sequence", "c.[LastName]"));
+            Assert.False(_main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[eBayBuyerID]"].Visible));
+            Assert.True(_main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[LastName]"].DisplayIndex < _main.Find<DataGridView>("dgGridCustomers").Columns["c.[FirstName]"].DisplayIndex));
+        }
+
+        private static string Definition(string field, string column)
+        {
+            return Convert.ToString(TestDatabase.Scalar("SELECT " + field + " FROM GridColumnDefinition WHERE ContextID = '" + PELNERO.Client.BusinessLogic.ApplicationIdentity.ContextID + "' AND ColumnName = '" + column + "'"));
         }
     }
 }

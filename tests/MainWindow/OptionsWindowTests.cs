@@ -48,5 +48,20 @@ namespace PELNERO.Tests.MainWindow
             _main.Press(options, "btnOK");
             Assert.Equal(2, _main.Column("dgGridOrders", "o.[OrderNumber]").Length);
         }
+
+        // Each setup button of the toolbars opens the options dialog on its page, which loads its settings.
+        [Theory]
+        [InlineData("toolStripBtnInvoiceSetup", "tabPageInvoice")]
+        [InlineData("toolStripBtnLabelSetup", "tabPageLabel")]
+        [InlineData("toolStripBtnDeliveryNoteSetup", "tabPageDeliveryNote")]
+        [InlineData("toolStripBtnRoyalMail", "tabPageRoyalMail")]
+        [InlineData("toolStripBtnEBaySetup", "tabPageeBaySettings")]
+        public void SetupButton_OpensItsOptionsPage(string button, string page)
+        {
+            _main.Click(button);
+            BaseOptionsForm options = _main.WaitFor<BaseOptionsForm>();
+            Assert.True(_main.Do(() => options.Controls.Find(page, true)[0].Visible), page);
+            _main.Press(options, "btnCancel");
+        }
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Makes every data binding in a control tree read its value from its data source again (after the page's
- * data set was filled while the bindings were already in place).
+ * data set was filled while the bindings were already in place), and gives the bindings back the formatting
+ * that Mono drops.
  */
 using System.Windows.Forms;
 
@@ -12,14 +13,28 @@ namespace PELNERO.Client.Helpers
         {
             foreach (Binding binding in control.DataBindings)
             {
-                // A value the control can't take (no logo: DBNull for an Image under Mono) leaves the control as it is,
-                // as a formatting binding does on .NET.
-                try { binding.ReadValue(); }
-                catch (System.InvalidCastException) { }
+                binding.ReadValue();
             }
             foreach (Control child in control.Controls)
             {
                 RefreshBindings(child);
+            }
+        }
+
+        /// <summary>
+        /// Mono's Binding constructors drop their formattingEnabled argument; the options pages' bindings, made with it,
+        /// get it back, so that a value a control can't take (no logo: DBNull for an Image) leaves the control as it is,
+        /// as on .NET, instead of throwing.
+        /// </summary>
+        public static void EnableFormatting(Control control)
+        {
+            foreach (Binding binding in control.DataBindings)
+            {
+                binding.FormattingEnabled = true;
+            }
+            foreach (Control child in control.Controls)
+            {
+                EnableFormatting(child);
             }
         }
     }

@@ -65,6 +65,7 @@ namespace PELNERO.Client.Options.UserControls
             // Studio designer.
             if (!this.DesignMode)
             {
+                PELNERO.Client.Helpers.BindingHelper.EnableFormatting(this);
                 LoadData();
             }
             
