@@ -113,7 +113,8 @@ namespace BITS
         private string _remoteUrl, _localName, _error;
         private object _notify;
         private volatile BG_JOB_STATE _state = BG_JOB_STATE.BG_JOB_STATE_SUSPENDED;
-        private long _total, _transferred;
+        // The size is unknown (-1, reported as BITS's BG_SIZE_UNKNOWN: all bits set) until the server gives it.
+        private long _total = -1, _transferred;
 
         public BackgroundCopyJob(Guid id)
         {
@@ -153,7 +154,7 @@ namespace BITS
                 using (Stream source = response.GetResponseStream())
                 using (FileStream target = File.Create(_localName))
                 {
-                    Interlocked.Exchange(ref _total, Math.Max(response.ContentLength, 0));
+                    Interlocked.Exchange(ref _total, response.ContentLength);
                     _state = BG_JOB_STATE.BG_JOB_STATE_TRANSFERRING;
                     byte[] buffer = new byte[65536];
                     int read;
@@ -165,7 +166,7 @@ namespace BITS
                             callback.JobModification(this, 0);
                     }
                 }
-                if (Interlocked.Read(ref _total) == 0)
+                if (Interlocked.Read(ref _total) < 0)
                     Interlocked.Exchange(ref _total, Interlocked.Read(ref _transferred));
             }
             catch (Exception e)
