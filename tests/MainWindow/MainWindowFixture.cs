@@ -139,7 +139,7 @@ namespace PELNERO.Tests.MainWindow
         }
 
         /// <summary>A menu item or toolbar button of the window by name (or "menu/text" for a generated item).</summary>
-        private ToolStripItem Item(string name)
+        public ToolStripItem Item(string name)
         {
             return Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
                 .Select(i => FindItem(i, name)).FirstOrDefault(i => i != null));

@@ -31,21 +31,17 @@ namespace PELNERO.Tests.MainWindow
             Assert.True(File.Exists(Path.Combine(folder, "layout-" + ApplicationIdentity.UserID + ".xml")));
             Assert.True(File.Exists(Path.Combine(folder, "formsize-" + ApplicationIdentity.UserID + ".txt")));
         }
-    
+
         // Job 33: an address typed in the web toolbar and opened with Go is kept in its history (on Mono the web
         // panel draws nothing).
         [Fact]
         public void WebToolbar_KeepsTheAddressHistory()
         {
             string url = "http://127.0.0.1:8731/CentralServer/";
-            _main.Do(() =>
-            {
-                ToolStripComboBox box = MainWindowFixture.Controls<ToolStrip>(_main.Window).SelectMany(t => t.Items.OfType<ToolStripComboBox>()).First(c => c.Name == "webtsbURL");
-                box.Text = url;
-            });
+            ToolStripComboBox box = (ToolStripComboBox)_main.Item("webtsbURL");
+            _main.Do(() => box.Text = url);
             _main.Click("webtsbGo");
-            Assert.Contains(url, _main.Do(() => MainWindowFixture.Controls<ToolStrip>(_main.Window).SelectMany(t => t.Items.OfType<ToolStripComboBox>())
-                .First(c => c.Name == "webtsbURL").AutoCompleteCustomSource.Cast<string>().ToList()));
+            Assert.Contains(url, _main.Do(() => box.AutoCompleteCustomSource.Cast<string>().ToList()));
         }
     }
 }

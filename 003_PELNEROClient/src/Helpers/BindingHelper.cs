@@ -11,14 +11,7 @@ namespace PELNERO.Client.Helpers
     {
         public static void RefreshBindings(Control control)
         {
-            foreach (Binding binding in control.DataBindings)
-            {
-                binding.ReadValue();
-            }
-            foreach (Control child in control.Controls)
-            {
-                RefreshBindings(child);
-            }
+            ForEachBinding(control, binding => binding.ReadValue());
         }
 
         /// <summary>
@@ -28,13 +21,18 @@ namespace PELNERO.Client.Helpers
         /// </summary>
         public static void EnableFormatting(Control control)
         {
+            ForEachBinding(control, binding => binding.FormattingEnabled = true);
+        }
+
+        private static void ForEachBinding(Control control, System.Action<Binding> action)
+        {
             foreach (Binding binding in control.DataBindings)
             {
-                binding.FormattingEnabled = true;
+                action(binding);
             }
             foreach (Control child in control.Controls)
             {
-                EnableFormatting(child);
+                ForEachBinding(child, action);
             }
         }
     }
