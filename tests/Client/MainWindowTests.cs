@@ -25,8 +25,8 @@ namespace PELNERO.Tests.Client
     public class MainWindowTests
     {
         private static readonly Guid DemoUserID = new Guid("7a1c3e52-5d0b-4f7e-9a61-2b8e4f0c9d11");
-        private static readonly Guid DemoShop = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c201");
-        private static readonly Guid DemoOutlet = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c202");
+        internal static readonly Guid DemoShop = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c201");
+        internal static readonly Guid DemoOutlet = new Guid("3f2b6c1e-8d4a-4c55-b0e2-91a7d6e4c202");
 
         internal static void SyncedShop()
         {

@@ -4,7 +4,10 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using PELNERO.Client;
+using PELNERO.Client.BusinessLogic.CentralServer;
+using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 using PELNERO.Client.Controllers;
+using PELNERO.Client.Controllers.Messages;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Client;
 using PELNERO.Tests.Database;
@@ -26,10 +29,12 @@ namespace PELNERO.Tests.MainWindow
         public PELNEROMainForm Window;
         public string Error;
         private readonly Thread _thread;
+        private readonly AutoResetEvent _shown = new AutoResetEvent(false);
+        private volatile bool _reopen;
 
         public MainWindowFixture()
         {
-            ManualResetEvent ready = new ManualResetEvent(false), seeded = new ManualResetEvent(false), shown = new ManualResetEvent(false);
+            ManualResetEvent ready = new ManualResetEvent(false), seeded = new ManualResetEvent(false);
             _thread = new Thread(() =>
             {
                 // Mono posts every WindowsFormsSynchronizationContext's work (a BackgroundWorker's completion) to one
@@ -37,17 +42,22 @@ namespace PELNERO.Tests.MainWindow
                 WindowsFormsSynchronizationContext.AutoInstall = true;
                 ready.Set();
                 seeded.WaitOne();
-                EventHandler idle = null;
-                idle = delegate
+                do
                 {
-                    Error = Error ?? ErrorReport();
-                    Window = Application.OpenForms.OfType<PELNEROMainForm>().FirstOrDefault(f => f.Visible);
-                    if (Window == null && Error == null) return;
-                    Application.Idle -= idle;
-                    shown.Set();
-                };
-                Application.Idle += idle;
-                ControllerFactory.Controller<MainFormController>.Instance.Show();
+                    _reopen = false;
+                    EventHandler idle = null;
+                    idle = delegate
+                    {
+                        Error = Error ?? ErrorReport();
+                        Window = Application.OpenForms.OfType<PELNEROMainForm>().FirstOrDefault(f => f.Visible);
+                        if (Window == null && Error == null) return;
+                        Application.Idle -= idle;
+                        _shown.Set();
+                    };
+                    Application.Idle += idle;
+                    ControllerFactory.Controller<MainFormController>.Instance.Show();
+                    if (_reopen) ForgetTheClosedWindow();
+                } while (_reopen);
             });
             _thread.SetApartmentState(ApartmentState.STA);
             _thread.IsBackground = true;
@@ -55,6 +65,11 @@ namespace PELNERO.Tests.MainWindow
             ready.WaitOne();
             ControllerFactory.InitializeAll();
             MainWindowTests.SyncedShop();
+            // The user's second store was used before (synced while it was the current store), so the store panel lists both.
+            ApplicationIdentity.ContextID = MainWindowTests.DemoOutlet;
+            new AccountServiceController().UpdateIsAvailableUpdateByContextID(MainWindowTests.DemoOutlet, true);
+            ControllerFactory.Controller<SyncronizationController>.Instance.PerformSyncronizations(MainWindowTests.DemoOutlet);
+            ApplicationIdentity.ContextID = MainWindowTests.DemoShop;
             MainWindowTests.SeedShopRecords();
             TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
                 "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
@@ -63,8 +78,43 @@ namespace PELNERO.Tests.MainWindow
                 "o.EnumOnlineOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'Paid' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-00000000000d') WHERE o.OrderNumber = 'O1'");
             TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
             seeded.Set();
-            Assert.True(shown.WaitOne(TimeSpan.FromMinutes(2)), "the main window did not open");
+            AssertShown();
+        }
+
+        private void AssertShown()
+        {
+            Assert.True(_shown.WaitOne(TimeSpan.FromMinutes(2)), "the main window did not open");
             Assert.True(Error == null, Error);
+        }
+
+        /// <summary>
+        /// Closes the window with File > Exit and opens it again as the program's next start does, so that what the
+        /// window saves on closing and loads on opening can be seen.
+        /// </summary>
+        public void Reopen()
+        {
+            _reopen = true;
+            ToolStripItem exit = Item("exitToolStripMenuItem");
+            Window.BeginInvoke((Action)exit.PerformClick);
+            AssertShown();
+        }
+
+        /// <summary>
+        /// The closed window's controls stay subscribed to the program's messages (static events) and would answer
+        /// them; the program's next start has none of them, so they are taken off.
+        /// </summary>
+        private static void ForgetTheClosedWindow()
+        {
+            Type[] types;
+            try { types = typeof(DispatchedMessage).Assembly.GetTypes(); }
+            catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types; } // Mono can't lay out the BITS credentials struct
+            foreach (Type message in types.Where(t => t != null && typeof(DispatchedMessage).IsAssignableFrom(t)))
+            {
+                System.Reflection.FieldInfo field = typeof(EventDispatcher<>).MakeGenericType(message).GetField("RecieveDispatchedMessage");
+                Delegate handlers = (Delegate)field.GetValue(null);
+                if (handlers != null)
+                    field.SetValue(null, Delegate.Combine(handlers.GetInvocationList().Where(h => !(h.Target is Control && ((Control)h.Target).IsDisposed)).ToArray()));
+            }
         }
 
         /// <summary>The details of the program's error report window or the text of a message box, when one is open (called on the window's thread).</summary>
