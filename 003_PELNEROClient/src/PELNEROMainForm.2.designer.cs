@@ -187,19 +187,19 @@ namespace PELNERO.Client
             var imageScalingSize = isLarge ? new System.Drawing.Size(24, 24) : new System.Drawing.Size(16, 16);
 
             this.toolStripPrinting.ImageScalingSize = imageScalingSize;
-            this.toolStripPrinting.Size = new System.Drawing.Size(imageScalingSize.Height + 6, this.toolStripPrinting.Size.Width);
+            this.toolStripPrinting.Size = new System.Drawing.Size(this.toolStripPrinting.Size.Width, imageScalingSize.Height + 6);
 
             this.toolStripEbay.ImageScalingSize = imageScalingSize;
-            this.toolStripEbay.Size = new System.Drawing.Size(imageScalingSize.Height + 6, this.toolStripEbay.Size.Width);
+            this.toolStripEbay.Size = new System.Drawing.Size(this.toolStripEbay.Size.Width, imageScalingSize.Height + 6);
 
             this.toolStripStandard.ImageScalingSize = imageScalingSize;
-            this.toolStripStandard.Size = new System.Drawing.Size(imageScalingSize.Height + 6, this.toolStripStandard.Size.Width);
+            this.toolStripStandard.Size = new System.Drawing.Size(this.toolStripStandard.Size.Width, imageScalingSize.Height + 6);
 
             this.toolStripWebBrowser.ImageScalingSize = imageScalingSize;
-            this.toolStripWebBrowser.Size = new System.Drawing.Size(imageScalingSize.Height + 6, this.toolStripWebBrowser.Size.Width);
+            this.toolStripWebBrowser.Size = new System.Drawing.Size(this.toolStripWebBrowser.Size.Width, imageScalingSize.Height + 6);
 
             this.searchToolbar.ImageScalingSize = imageScalingSize;
-            this.searchToolbar.Size = new System.Drawing.Size(imageScalingSize.Height + 6, this.searchToolbar.Width);
+            this.searchToolbar.Size = new System.Drawing.Size(this.searchToolbar.Width, imageScalingSize.Height + 6);
 
             this.ResumeLayout();
         }

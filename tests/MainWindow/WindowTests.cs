@@ -24,7 +24,8 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // Job 6: the window opens with its panels, menus and toolbars; View > Save Layout writes the layout; the toolbars'
-        // icon size (small, not the default large) and the web addresses are saved on closing and restored on the next opening.
+        // icon size (small, not the default large; each toolbar as high as its icons) and the web addresses are saved on
+        // closing and restored on the next opening.
         [Fact]
         public void Window_OpensWithItsPanels_SavesAndRestoresItsLayout()
         {
@@ -47,6 +48,7 @@ namespace PELNERO.Tests.MainWindow
             {
                 Assert.False(large());
                 Assert.Equal(16, _main.Find<ToolStrip>("toolStripEbay").ImageScalingSize.Height);
+                Assert.Equal(22, _main.Find<ToolStrip>("toolStripEbay").Height);
                 Assert.Contains(url, _main.Do(() => ((ToolStripComboBox)_main.Item("webtsbURL")).AutoCompleteCustomSource.Cast<string>().ToList()));
             }
             finally
