@@ -81,20 +81,23 @@ namespace PELNERO.Tests.MainWindow
                 string.Join(",", _main.Column("dgGridOrders", "o.[OrderNumber]").OrderBy(n => n, StringComparer.Ordinal)));
         }
 
-        // Job 13: choosing the other store in the store panel syncs it from the stand-in and reloads the window for
-        // it (title, tree); choosing the first store brings its records back.
+        // Job 13: choosing the other store in the store panel syncs it from the stand-in (its name comes back) and
+        // reloads the window for it (title, tree); choosing the first store brings its records back.
         [Fact]
         public void StorePanel_SwitchesTheStore_AndTheWindowShowsIt()
         {
             ComboBox stores = _main.Find<ComboBox>("ddlContext");
             Assert.Equal(2, _main.Do(() => stores.Items.Count));
             new AccountServiceController().UpdateIsAvailableUpdateByContextID(MainWindowTests.DemoOutlet, true);
+            string outlet = "SELECT Description FROM Context WHERE ContextID = '" + MainWindowTests.DemoOutlet + "'";
+            TestDatabase.Execute("UPDATE Context SET Description = 'Outdated' WHERE ContextID = '" + MainWindowTests.DemoOutlet + "'");
             try
             {
                 _main.Do(() => stores.SelectedValue = MainWindowTests.DemoOutlet);
                 _main.Idle();
                 Assert.Equal(MainWindowTests.DemoOutlet, ApplicationIdentity.ContextID);
                 Assert.Equal("SolbeLix - Demo Outlet", _main.Do(() => _main.Window.Text));
+                Assert.Equal("Demo Outlet", TestDatabase.Scalar(outlet));
                 Assert.Equal("Customers(0)", _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[0].Text));
             }
             finally

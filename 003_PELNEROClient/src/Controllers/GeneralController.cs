@@ -16,6 +16,18 @@ namespace PELNERO.Client.Controllers
         private Guid _contextId;
         private string _storeName;
 
+        /// <summary>A store's sync may bring it other options and another name: they are read again.</summary>
+        public override void Initialize()
+        {
+            EventDispatcher<SyncStoreDataCompleteMessage>.RecieveDispatchedMessage += ReceiveSyncStoreDataCompleteMessage;
+        }
+
+        private void ReceiveSyncStoreDataCompleteMessage(SyncStoreDataCompleteMessage message)
+        {
+            _row = null;
+            _storeName = null;
+        }
+
         private ApplicationUserContact.ApplicationUserContactRow Row
         {
             get
