@@ -25,16 +25,16 @@ namespace PELNERO.Tests.MainWindow
         public void CustomersGrid_ShowsSortsArchivesAndListsItems()
         {
             _main.SelectNode("Customers");
-            Assert.Equal(new[] { "C1" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            Assert.Equal(new[] { "C1" }, Seeded(_main.Column("dgGridCustomers", "c.[CustomerNumber]")));
             Assert.Equal("Customer Number", _main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[CustomerNumber]"].HeaderText));
 
             _main.Click("archivedToolStripMenuItem");
             _main.SelectNode("Customers");
-            Assert.Equal(new[] { "C1", "C2" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            Assert.Equal(new[] { "C1", "C2" }, Seeded(_main.Column("dgGridCustomers", "c.[CustomerNumber]")));
             _main.HeaderClick("dgGridCustomers", "c.[LastName]");
             _main.HeaderClick("dgGridCustomers", "c.[CustomerNumber]");
             _main.HeaderClick("dgGridCustomers", "c.[CustomerNumber]");
-            Assert.Equal(new[] { "C2", "C1" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            Assert.Equal(new[] { "C2", "C1" }, Seeded(_main.Column("dgGridCustomers", "c.[CustomerNumber]")));
 
             _main.SelectRows("dgGridCustomers", "c.[CustomerNumber]", "C1");
             Assert.Contains("Leave at the door", _main.Find<RichTextBox>("notesTextbox").Text);
@@ -56,13 +56,14 @@ namespace PELNERO.Tests.MainWindow
         {
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
-            Assert.Equal(new[] { "O1", "O2D" }, _main.Column("dgGridOrders", "o.[OrderNumber]").Where(n => n.StartsWith("O")).ToArray());
+            Assert.Equal(new[] { "O1", "O2D" }, Seeded(_main.Column("dgGridOrders", "o.[OrderNumber]")));
 
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
             _main.Click("tsmiLocalStatus/Picked");
             _main.Click("tsmiOnlineStatus/Shipped");
-            Assert.Equal("Picked", _main.Column("dgGridOrders", "ls.[Value]")[0]);
-            Assert.Equal("Shipped", _main.Column("dgGridOrders", "os.[Value]")[0]);
+            int o1 = Array.IndexOf(_main.Column("dgGridOrders", "o.[OrderNumber]"), "O1");
+            Assert.Equal("Picked", _main.Column("dgGridOrders", "ls.[Value]")[o1]);
+            Assert.Equal("Shipped", _main.Column("dgGridOrders", "os.[Value]")[o1]);
 
             object invoices = TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
@@ -105,7 +106,7 @@ namespace PELNERO.Tests.MainWindow
             _main.Search("Last Name", "Nobody");
             Assert.Empty(_main.Column("dgGridCustomers", "c.[CustomerNumber]"));
             _main.Search("Last Name", null);
-            Assert.Equal(new[] { "C1" }, _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
+            Assert.Equal(new[] { "C1" }, Seeded(_main.Column("dgGridCustomers", "c.[CustomerNumber]")));
 
             _main.SelectNode("Orders");
             _main.Search("Item Number", "1001");
@@ -142,6 +143,12 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal((before - 1).ToString(), Definition("Sequence", "c.[LastName]"));
             Assert.False(_main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[eBayBuyerID]"].Visible));
             Assert.True(_main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[LastName]"].DisplayIndex < _main.Find<DataGridView>("dgGridCustomers").Columns["c.[FirstName]"].DisplayIndex));
+        }
+
+        /// <summary>The records the fixture seeded (C…, O…), among those other tests add (e.g. imported from eBay).</summary>
+        private static string[] Seeded(string[] numbers)
+        {
+            return numbers.Where(n => n.StartsWith("C") || n.StartsWith("O")).ToArray();
         }
 
         private static string Definition(string field, string column)

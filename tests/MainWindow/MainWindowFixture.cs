@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,6 +32,7 @@ namespace PELNERO.Tests.MainWindow
         private readonly Thread _thread;
         private readonly AutoResetEvent _shown = new AutoResetEvent(false);
         private volatile bool _reopen;
+        private volatile string _question;
 
         public MainWindowFixture()
         {
@@ -42,6 +44,7 @@ namespace PELNERO.Tests.MainWindow
                 WindowsFormsSynchronizationContext.AutoInstall = true;
                 ready.Set();
                 seeded.WaitOne();
+                Dictionary<System.Reflection.FieldInfo, object> receivers = Receivers();
                 do
                 {
                     _reopen = false;
@@ -56,7 +59,9 @@ namespace PELNERO.Tests.MainWindow
                     };
                     Application.Idle += idle;
                     ControllerFactory.Controller<MainFormController>.Instance.Show();
-                    if (_reopen) ForgetTheClosedWindow();
+                    if (_reopen)
+                        foreach (KeyValuePair<System.Reflection.FieldInfo, object> field in receivers)
+                            field.Key.SetValue(null, field.Value);
                 } while (_reopen);
             });
             _thread.SetApartmentState(ApartmentState.STA);
@@ -64,6 +69,11 @@ namespace PELNERO.Tests.MainWindow
             _thread.Start();
             ready.WaitOne();
             ControllerFactory.InitializeAll();
+            // A fresh machine: no eBay packages downloaded, none delivered by the stand-in for the store yet.
+            string store = Path.Combine(Server.DataFolder, "ebay", MainWindowTests.DemoShop.ToString());
+            foreach (string folder in new[] { Path.Combine(Application.StartupPath, "eBayDownloads"), Path.Combine(store, "packages"), Path.Combine(store, "processed") })
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            File.Delete(Path.Combine(store, "delivered.txt"));
             MainWindowTests.SyncedShop();
             // The user's second store was used before (synced while it was the current store), so the store panel lists both.
             ApplicationIdentity.ContextID = MainWindowTests.DemoOutlet;
@@ -100,31 +110,57 @@ namespace PELNERO.Tests.MainWindow
         }
 
         /// <summary>
-        /// The closed window's controls stay subscribed to the program's messages (static events) and would answer
-        /// them; the program's next start has none of them, so they are taken off.
+        /// The receivers of each message of the program (the static events of EventDispatcher); the window and its pieces
+        /// add theirs when they are made and keep them after the window has closed, while the program's next start has
+        /// only the controllers' ones again.
         /// </summary>
-        private static void ForgetTheClosedWindow()
+        private static Dictionary<System.Reflection.FieldInfo, object> Receivers()
         {
             Type[] types;
             try { types = typeof(DispatchedMessage).Assembly.GetTypes(); }
             catch (System.Reflection.ReflectionTypeLoadException e) { types = e.Types; } // Mono can't lay out the BITS credentials struct
-            foreach (Type message in types.Where(t => t != null && typeof(DispatchedMessage).IsAssignableFrom(t)))
-            {
-                System.Reflection.FieldInfo field = typeof(EventDispatcher<>).MakeGenericType(message).GetField("RecieveDispatchedMessage");
-                Delegate handlers = (Delegate)field.GetValue(null);
-                if (handlers != null)
-                    field.SetValue(null, Delegate.Combine(handlers.GetInvocationList().Where(h => !(h.Target is Control && ((Control)h.Target).IsDisposed)).ToArray()));
-            }
+            return types.Where(t => t != null && typeof(DispatchedMessage).IsAssignableFrom(t))
+                .Select(t => typeof(EventDispatcher<>).MakeGenericType(t).GetField("RecieveDispatchedMessage"))
+                .ToDictionary(f => f, f => f.GetValue(null));
         }
 
-        /// <summary>The details of the program's error report window or the text of a message box, when one is open (called on the window's thread).</summary>
-        private static string ErrorReport()
+        /// <summary>
+        /// The details of the program's error report window or the text of a message box, when one is open, except the
+        /// question a test waits for (called on the window's thread).
+        /// </summary>
+        private string ErrorReport()
         {
-            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+            Form box = OpenMessageBox(text => _question == null || !text.Contains(_question));
             if (box != null)
-                return box.Text + ": " + box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box);
+                return box.Text + ": " + MessageText(box);
             Form report = Application.OpenForms.OfType<ErrorReportForm>().FirstOrDefault();
             return report == null ? null : string.Join("\n", report.Controls.Find("tbDetails", true).Select(c => c.Text));
+        }
+
+        private static Form OpenMessageBox(Func<string, bool> text)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && text(MessageText(f)));
+        }
+
+        private static string MessageText(Form box)
+        {
+            return Convert.ToString(box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box));
+        }
+
+        /// <summary>Tells that the next step asks a question whose text holds this; Answer then waits for it and answers it.</summary>
+        public void Expect(string question)
+        {
+            _question = question;
+        }
+
+        /// <summary>Answers the expected question as a click on one of its message box's buttons does.</summary>
+        public void Answer(DialogResult answer)
+        {
+            Form box = null;
+            WaitUntil(() => (box = OpenMessageBox(text => text.Contains(_question))) != null, "no question: " + _question);
+            Do(() => box.DialogResult = answer);
+            _question = null;
+            Idle();
         }
 
         private void AssertNoError()
@@ -260,15 +296,19 @@ namespace PELNERO.Tests.MainWindow
                 .Select(r => Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)[column])).ToArray());
         }
 
-        /// <summary>Selects the grid's rows whose column holds one of the values, as clicks with Ctrl do.</summary>
+        /// <summary>Selects the grid's rows whose column holds one of the values, as a click on the first and clicks with Ctrl on the others do.</summary>
         public void SelectRows(string grid, string column, params string[] values)
         {
             Do(() =>
             {
                 DataGridView view = Find<DataGridView>(grid);
+                List<DataGridViewRow> rows = view.Rows.Cast<DataGridViewRow>().Where(r => values.Contains(Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)[column]))).ToList();
+                if (rows.Count > 0)
+                    view.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 view.ClearSelection();
-                foreach (DataGridViewRow row in view.Rows)
-                    row.Selected = values.Contains(Convert.ToString(((System.Data.DataRowView)row.DataBoundItem)[column]));
+                rows.ForEach(r => r.Selected = true);
+                typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(view, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
             });
             Idle();
         }

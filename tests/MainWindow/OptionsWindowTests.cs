@@ -46,7 +46,8 @@ namespace PELNERO.Tests.MainWindow
             options = _main.WaitFor<BaseOptionsForm>();
             _main.Type(options, "tbNumberofRows", "20");
             _main.Press(options, "btnOK");
-            Assert.Equal(2, _main.Column("dgGridOrders", "o.[OrderNumber]").Length);
+            Assert.Equal(TestDatabase.Scalar("SELECT COUNT(*) FROM `Order` WHERE IsArchived = 0 AND ContextID = '" + PELNERO.Client.BusinessLogic.ApplicationIdentity.ContextID + "'").ToString(),
+                _main.Column("dgGridOrders", "o.[OrderNumber]").Length.ToString());
         }
 
         // Each setup button of the toolbars opens the options dialog on its page, which loads its settings.

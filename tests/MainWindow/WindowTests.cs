@@ -106,7 +106,8 @@ namespace PELNERO.Tests.MainWindow
                 _main.Idle();
             }
             Assert.Equal("SolbeLix - Demo Shop", _main.Do(() => _main.Window.Text));
-            Assert.Equal("Customers(1)", _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[0].Text));
+            Assert.Equal("Customers(" + TestDatabase.Scalar("SELECT COUNT(*) FROM Customer WHERE IsArchived = 0 AND ContextID = '" + MainWindowTests.DemoShop + "'") + ")",
+                _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[0].Text));
         }
 
         // Job 33: an address typed in the web toolbar and opened with Go is kept in its history (on Mono the web
