@@ -67,8 +67,8 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // Jobs 25, 26: Download Now has the stand-in prepare the package, polls for it and downloads it, then offers
-        // Install Updates; installing imports the orders into the grid and tree, and the results window lists the
-        // batch with the error of the order without a buyer.
+        // Install Updates; installing imports the orders and their buyers into the grids and tree, and the results
+        // window lists the batch with the error of the order without a buyer.
         [Fact]
         public void DownloadNow_ThenInstall_ImportsTheOrders_AndListsTheBatch()
         {
@@ -88,6 +88,9 @@ namespace PELNERO.Tests.MainWindow
             _main.SelectNode("Orders");
             Assert.Contains(OrderOf("7200000000001", "OrderNumber"), _main.Column("dgGridOrders", "o.[OrderNumber]"));
             Assert.Equal("", OrderOf("7200000000002", "OrderNumber"));
+            _main.SelectNode("Customers");
+            Assert.Contains(Convert.ToString(TestDatabase.Scalar("SELECT CustomerNumber FROM Customer WHERE CustomerID = '" + OrderOf("7200000000001", "CustomerID") + "'")),
+                _main.Column("dgGridCustomers", "c.[CustomerNumber]"));
             Assert.Equal("Orders(" + TestDatabase.Scalar("SELECT COUNT(*) FROM `Order` WHERE IsArchived = 0 AND ContextID = '" + MainWindowTests.DemoShop + "'") + ")",
                 _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[1].Text));
         }
