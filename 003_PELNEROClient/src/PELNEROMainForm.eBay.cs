@@ -145,6 +145,8 @@ namespace PELNERO.Client
             StopAutoDownloading();
             PerformAfterEbayUpdatesInstalledActions();
             _ebayController = new EBayServiceController();
+            EventDispatcher<DownloadMessage>.RecieveDispatchedMessage -= RecievedDownloadMessage;
+            EventDispatcher<FormMessage>.RecieveDispatchedMessage -= RecieveFormMessage;
         }
 
         private void ResetStatusBar()

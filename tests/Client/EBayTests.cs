@@ -1,15 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.DownloadManager;
 using PELNERO.Client.Controllers.Messages;
-using PELNERO.Client.eBay;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Database;
 using Xunit;
@@ -18,9 +15,9 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    ///     The eBay menu's download as the main window drives it: EBayServiceController asks the central-server
-    ///     stand-in for the package and polls it; DownloadsController (over the BITS stand-in) fetches it and reports
-    ///     progress, done or error through the download messages (job 25); the automatic-download toggle (job 27).
+    ///     The error path of the eBay download as the main window drives it (the window's tests take the others):
+    ///     EBayServiceController asks the central-server stand-in for the package and polls it; DownloadsController
+    ///     (over the BITS stand-in) reports a package that is gone as an error download message.
     /// </summary>
     [Collection("Database")]
     public class EBayTests : IClassFixture<CentralServerFixture>, IDisposable
@@ -57,45 +54,6 @@ namespace PELNERO.Tests.Client
                 _finished.Set();
         }
 
-        /// <summary>Download Now: the package is prepared, polled for, fetched by the download manager.</summary>
-        private string StartDownload(EBayServiceController controller, DownloadsController downloads)
-        {
-            string url = null, fileName = null;
-            controller.OnUpdatesReady += (u, f) => { url = u; fileName = f; };
-            controller.Download();
-            for (int i = 0; i < 60 && url == null; i++)
-            {
-                Thread.Sleep(500);
-                controller.CheckForUpdates();
-            }
-            Thread.Sleep(500);
-            Assert.NotNull(url);
-            controller.InitForInstallingUpdates(fileName);
-            downloads.StartDownloading(url, controller.UpdatesFilePathFull);
-            return url;
-        }
-
-        [Fact]
-        public void DownloadNow_FetchesThePackage_ThenItCanBeInstalled()
-        {
-            EBayImportTests.PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-7000000000001", "7000000000001", true);
-            EBayServiceController controller = new EBayServiceController();
-            DownloadsController downloads = new DownloadsController();
-            downloads.Initialize();
-
-            StartDownload(controller, downloads);
-
-            Assert.True(_finished.WaitOne(30000));
-            TransferedDownloadMessage done = Assert.Single(_messages.FindAll(m => m is TransferedDownloadMessage)) as TransferedDownloadMessage;
-            Assert.Equal(controller.UpdatesFilePathFull, done.LocalFileName);
-            Assert.True(new FileInfo(done.LocalFileName).Length > 0);
-            Assert.True(controller.GetNextLocalUpdate());
-
-            EBayImportTests.Install(controller);
-            Assert.Equal(1L, Convert.ToInt64(TestDatabase.Scalar(string.Format(
-                "SELECT COUNT(*) FROM `Order` WHERE ContextID = '{0}'", ApplicationIdentity.ContextID))));
-        }
-
         [Fact]
         public void DownloadNow_APackageThatIsGone_ReportsTheError()
         {
@@ -118,61 +76,6 @@ namespace PELNERO.Tests.Client
 
             Assert.True(_finished.WaitOne(30000));
             Assert.Contains(_messages, m => m is ErrorDownloadMessage && ((ErrorDownloadMessage)m).ErrorDescription.Contains("404"));
-        }
-
-        [Fact]
-        public void ResultsWindow_ListsTheBatch_WithTheErrorOfABadOrder()
-        {
-            EBayImportTests.PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-9000000000001", "9000000000001", true);
-            EBayImportTests.PlaceOrder(_storeFolder, _server.DataFolder, "b.xml", "230000000001-9000000000002", "9000000000002", false);
-            EBayServiceController controller = new EBayServiceController();
-            EBayImportTests.DownloadPackage(controller);
-            Guid batch = EBayImportTests.Install(controller);
-            List<string> lines = new List<string>();
-            EventHandler answer = (sender, e) =>
-            {
-                foreach (ImportResultsForm form in Application.OpenForms.OfType<ImportResultsForm>().Where(f => f.Visible).ToList())
-                {
-                    DataGridView grid = Descendants(form).OfType<DataGridView>().Single();
-                    foreach (DataGridViewRow row in grid.Rows)
-                        lines.Add(string.Join("|", row.Cells.Cast<DataGridViewCell>().Select(c => Convert.ToString(c.FormattedValue))));
-                    form.Close();
-                }
-            };
-            Application.Idle += answer;
-            try
-            {
-                new ImportsResultsController().ShowResult(batch);
-            }
-            finally
-            {
-                Application.Idle -= answer;
-            }
-
-            Assert.Contains(lines, l => l.Contains("Orders") && l.Contains("50001") && l.Contains("The eBay order has no buyer.") && l.Contains("eBay order 230000000001-9000000000002"));
-            Assert.Contains(lines, l => l.Contains("1 eBay order(s) imported"));
-        }
-
-        private static IEnumerable<Control> Descendants(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in Descendants(child))
-                    yield return grandChild;
-            }
-        }
-
-        [Fact]
-        public void AutomaticDownloadToggle_IsSavedForTheStore()
-        {
-            Assert.False(eBaySettingsDataSet.IsAutomaticDownload());
-
-            eBaySettingsDataSet.UpdateIsAutomaticDownload(1);
-            Assert.True(eBaySettingsDataSet.IsAutomaticDownload());
-
-            eBaySettingsDataSet.UpdateIsAutomaticDownload(0);
-            Assert.False(eBaySettingsDataSet.IsAutomaticDownload());
         }
     }
 }

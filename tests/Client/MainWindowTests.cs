@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.BusinessLogic.CentralServer;
 using PELNERO.Client.Controllers;
-using PELNERO.Client.Controllers.Messages;
-using PELNERO.Client.MainFormElements.Modules;
 using PELNERO.Common;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Database;
@@ -105,28 +103,6 @@ namespace PELNERO.Tests.Client
             }
         }
 
-        // Job 7: the summary page shows the store's counts; category links carry the grid and its filter.
-        [Fact]
-        public void SummaryPage_ShowsTheStoresCounts()
-        {
-            SyncedShop();
-            SeedShopRecords();
-            Summary summary = new Summary();
-            summary.Size = new System.Drawing.Size(900, 600);
-            summary.CreateControl();
-
-            EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("ChangeSummary"));
-            DateTime until = DateTime.Now.AddSeconds(20);
-            while (!summary.Controls.OfType<Label>().Any(l => l.Tag != null) && DateTime.Now < until)
-                Application.DoEvents();
-
-            List<Label> links = summary.Controls.OfType<Label>().Where(l => l.Tag != null).ToList();
-            Assert.Equal(new[] { "Customers (1)", "Orders (2)", "Not Despatched (1)", "Despatched (1)", "Invoices (1)", "Customise Grid Columns" }, links.Select(l => l.Text));
-            Assert.Equal(new[] { "grdOrders", "AND o.DespatchDate IS NOT NULL" }, (string[])links[3].Tag);
-            Assert.Equal("CustomiseOrderGrid", links[5].Tag);
-            summary.Dispose();
-        }
-
         // The synced store's record owners: the PELNERO owner is found among them; an unknown owner has no logo.
         [Fact]
         public void RecordOwners_FindThePELNEROOwner()
@@ -137,36 +113,6 @@ namespace PELNERO.Tests.Client
             RecordOwnerController controller = new RecordOwnerController();
             Assert.Equal(new Guid(pelnero.ToString()), controller.PELNERORecordOwnerID);
             Assert.Null(controller.GetImageByID(Guid.NewGuid()));
-        }
-
-        // Job 13: the store panel's request syncs the other store and answers that it is done, so the window
-        // reloads for it; the tree then counts that store's records.
-        [Fact]
-        public void StoreSwitch_SyncsTheStore_AndTheTreeShowsIt()
-        {
-            SyncedShop();
-            SeedShopRecords();
-            Assert.NotNull(ControllerFactory.Controller<StoreSyncController>.Instance);
-            new AccountServiceController().UpdateIsAvailableUpdateByContextID(DemoOutlet, true);
-            List<Guid> completed = new List<Guid>();
-            RecieveDispatchedMessageEventHandler<SyncStoreDataCompleteMessage> receiver = m => completed.Add(m.ContextId);
-            EventDispatcher<SyncStoreDataCompleteMessage>.RecieveDispatchedMessage += receiver;
-            try
-            {
-                EventDispatcher<SyncStoreDataMessage>.SendDispatchedMessage(new SyncStoreDataMessage(DemoOutlet));
-            }
-            finally
-            {
-                EventDispatcher<SyncStoreDataCompleteMessage>.RecieveDispatchedMessage -= receiver;
-            }
-
-            Assert.Equal(new[] { DemoOutlet }, completed);
-            Assert.Equal("Demo Outlet", TestDatabase.Scalar("SELECT Description FROM Context WHERE ContextID = '" + DemoOutlet + "'"));
-
-            ApplicationIdentity.ContextID = DemoOutlet;
-            TreeView tree = new TreeView();
-            ControllerFactory.Controller<TreeViewController>.Instance.CreateNodes(tree);
-            Assert.Equal(new[] { "Customers(0)", "Orders(0)", "  Not Despatched(0)", "  Despatched(0)", "Invoices(0)" }, NodeTexts(tree.Nodes));
         }
     }
 }

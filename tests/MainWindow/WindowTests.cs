@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.BusinessLogic.CentralServer;
+using PELNERO.Client.Controllers;
+using PELNERO.Client.Controllers.Messages;
 using PELNERO.Client.MainFormElements.Modules;
 using PELNERO.Tests.Client;
 using PELNERO.Tests.Database;
@@ -106,6 +108,8 @@ namespace PELNERO.Tests.MainWindow
                 _main.Idle();
             }
             Assert.Equal("SolbeLix - Demo Shop", _main.Do(() => _main.Window.Text));
+            // Each switch set up the eBay toolbar again; the window still takes each download message once.
+            Assert.Single(EventDispatcher<DownloadMessage>.RecieveDispatchedMessage.GetInvocationList(), h => h.Target == _main.Window);
             Assert.Equal("Customers(" + TestDatabase.Scalar("SELECT COUNT(*) FROM Customer WHERE IsArchived = 0 AND ContextID = '" + MainWindowTests.DemoShop + "'") + ")",
                 _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[0].Text));
         }
