@@ -6,13 +6,13 @@ using System.Threading;
 using System.Windows.Forms;
 using PELNERO.Client;
 using PELNERO.Client.BusinessLogic.CentralServer;
-using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Client;
 using PELNERO.Tests.Database;
 using Xunit;
+using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 
 namespace PELNERO.Tests.MainWindow
 {
