@@ -3655,8 +3655,7 @@ BEGIN
                       JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
                       WHERE ev.ContextID = ContextID AND et.Value = 'Application Record Owner'
                       ORDER BY (ev.Value = 'eBay') DESC, ev.Sequence LIMIT 1);
-        SET vNumber = (SELECT CAST(COALESCE(MAX(CAST(c.CustomerNumber AS UNSIGNED)), 0) + 1 AS CHAR)
-                       FROM Customer c WHERE c.ContextID = ContextID AND c.CustomerNumber REGEXP '^[0-9]+$');
+        CALL RetrieveNextCustomerNumberByContextID(ContextID, vNumber);
         INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
             DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty,
             DELPostCode, DELEnumCountry, DELTelephoneNumber, DELEmailAddress,

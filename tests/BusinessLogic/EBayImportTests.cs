@@ -129,13 +129,16 @@ namespace PELNERO.Tests.BusinessLogic
         public void Install_ImportsTheOrdersOfThePackage_AndListsTheBatch()
         {
             PlaceOrder(_storeFolder, _server.DataFolder, "a.xml", "230000000001-2000000000001", "2000000000001", true);
+            TestDatabase.Execute(string.Format("INSERT INTO AutoSequenceNumber (AutoSequenceNumberID, ContextID, EntityName, Prefix, NumericalPaddingLength, Number, version) " +
+                "VALUES (UUID(), '{0}', 'Customer', 'EB', 3, 1, UUID())", ApplicationIdentity.ContextID));
             EBayServiceController controller = new EBayServiceController();
 
             DownloadPackage(controller);
             Guid batch = Install(controller);
 
             Assert.Empty(_notified);
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Customer WHERE ContextID = '{0}' AND eBayBuyerID = 'buyer_jo' AND DELPostCode = 'CT2 7AA'"));
+            // The buyer becomes a customer numbered by the store's customer numbering.
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Customer WHERE ContextID = '{0}' AND eBayBuyerID = 'buyer_jo' AND DELPostCode = 'CT2 7AA' AND CustomerNumber = 'EB001'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM `Order` WHERE ContextID = '{0}'"));
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Item i JOIN ItemeBayDetail d ON d.ItemID = i.ItemID WHERE i.ContextID = '{0}' " +
                                   "AND i.Description = 'Blue teapot' AND d.TransactionID = '2000000000001' AND d.IsSingleTransaction = 0"));
