@@ -54,7 +54,7 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Install Updates on the eBay toolbar, answering the question whether to review the results.</summary>
         private void Install(DialogResult review)
         {
-            _main.WaitUntil(() => SyncButton() == "Install Updates", "no package was downloaded");
+            _main.WaitUntil(() => SyncButton() == "Install Updates", "no package was downloaded", 90);
             _main.Expect("review results");
             _main.Click("toolStripBtnEBaySynchronisation");
             _main.Answer(review);

@@ -33,6 +33,7 @@ namespace PELNERO.Tests.MainWindow
         private readonly AutoResetEvent _shown = new AutoResetEvent(false);
         private volatile bool _reopen;
         private volatile string _question;
+        private DateTime _lastDownloadMessage;
 
         public MainWindowFixture()
         {
@@ -69,6 +70,7 @@ namespace PELNERO.Tests.MainWindow
             _thread.Start();
             ready.WaitOne();
             ControllerFactory.InitializeAll();
+            EventDispatcher<DownloadMessage>.RecieveDispatchedMessage += message => _lastDownloadMessage = DateTime.Now;
             // A fresh machine: no eBay packages downloaded, none delivered by the stand-in for the store yet.
             string store = Path.Combine(Server.DataFolder, "ebay", MainWindowTests.DemoShop.ToString());
             foreach (string folder in new[] { Path.Combine(Application.StartupPath, "eBayDownloads"), Path.Combine(store, "packages"), Path.Combine(store, "processed") })
@@ -103,10 +105,21 @@ namespace PELNERO.Tests.MainWindow
         /// </summary>
         public void Reopen()
         {
+            WaitForTheDownloadMonitor();
             _reopen = true;
             ToolStripItem exit = Item("exitToolStripMenuItem");
             Window.BeginInvoke((Action)exit.PerformClick);
             AssertShown();
+        }
+
+        /// <summary>
+        /// The download manager reports a job's state every 2 s until it has ended, and the window takes the reports
+        /// from that thread with Invoke, which throws once the window is gone: a user closes it after that.
+        /// </summary>
+        private void WaitForTheDownloadMonitor()
+        {
+            while (DateTime.Now - _lastDownloadMessage < TimeSpan.FromSeconds(3))
+                Thread.Sleep(250);
         }
 
         /// <summary>
@@ -366,9 +379,9 @@ namespace PELNERO.Tests.MainWindow
         }
 
         /// <summary>Waits until the condition (checked on the window's thread) holds, e.g. once a closed dialog's caller has gone on.</summary>
-        public void WaitUntil(Func<bool> condition, string timeout)
+        public void WaitUntil(Func<bool> condition, string timeout, int seconds = 30)
         {
-            for (int i = 0; i < 120; i++)
+            for (int i = 0; i < seconds * 4; i++)
             {
                 if (Do(condition)) return;
                 AssertNoError();
@@ -379,6 +392,7 @@ namespace PELNERO.Tests.MainWindow
 
         public void Dispose()
         {
+            WaitForTheDownloadMonitor();
             if (Window.IsHandleCreated)
             {
                 Do(() => Application.OpenForms.Cast<Form>().Where(f => f != Window).Reverse().ToList().ForEach(f => f.Close()));
