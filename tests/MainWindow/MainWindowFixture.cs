@@ -312,12 +312,13 @@ namespace PELNERO.Tests.MainWindow
         /// <summary>Selects the grid's rows whose column holds one of the values, as a click on the first and clicks with Ctrl on the others do.</summary>
         public void SelectRows(string grid, string column, params string[] values)
         {
+            // The grid may still be reloading after the window that changed them.
+            WaitUntil(() => Column(grid, column).Any(values.Contains), grid + " shows none of " + string.Join(", ", values));
             Do(() =>
             {
                 DataGridView view = Find<DataGridView>(grid);
                 List<DataGridViewRow> rows = view.Rows.Cast<DataGridViewRow>().Where(r => values.Contains(Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)[column]))).ToList();
-                if (rows.Count > 0)
-                    view.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                view.CurrentCell = rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 view.ClearSelection();
                 rows.ForEach(r => r.Selected = true);
                 typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
