@@ -179,6 +179,8 @@ namespace PELNERO.Tests.MainWindow
         private void AssertNoError()
         {
             string error = Do(ErrorReport);
+            if (error != null) // closed, so that the next tests find the window as a user would after reading it
+                Do(() => Application.OpenForms.Cast<Form>().Where(f => f is ErrorReportForm || f.GetType().Name == "MessageBoxForm").ToList().ForEach(f => f.Close()));
             Assert.True(error == null, error);
         }
 
