@@ -193,6 +193,35 @@ namespace PELNERO.Tests.Client
             Assert.Equal(DemoOutlet, ApplicationIdentity.ContextID);
         }
 
+        // Jobs 2 and 13: at a later start, before the server is checked, the login window's Setup signs in with the
+        // other store on the account wizard page; the start then syncs that store, so both stores are listed.
+        [Fact]
+        public void LogIn_Setup_SignsInWithTheOtherStore_WhichIsSyncedAndListed()
+        {
+            FirstRunWithSync();
+            new AccountServiceController().UpdateIsAvailableUpdateByContextID(DemoOutlet, true);
+            ApplicationIdentity.UserID = Guid.Empty;
+            ApplicationIdentity.ContextID = Guid.Empty;
+            ConnectionHelper.Instance.Check(CentralServerFixture.ClosedPortRoot());
+
+            _answer = form =>
+            {
+                if (form is LoginForm)
+                    ((Button)form.Controls.Find("PELNEROBtnSetup", true)[0]).PerformClick();
+                else
+                {
+                    SignInAtTheWizardPage(DemoOutlet.ToString());
+                    form.Close();
+                }
+            };
+            ControllerFactory.Controller<LoginController>.Instance.AuthenticateUser();
+            Assert.True(ControllerFactory.Controller<LoginController>.Instance.AuthoriseUserLocally());
+            Assert.Equal(DemoOutlet, ApplicationIdentity.ContextID);
+
+            ControllerFactory.Controller<StartupController>.Instance.PerformStartupSyncronizations();
+            Assert.Equal(new[] { "Demo Outlet", "Demo Shop" }, ControllerFactory.Controller<LoginController>.Instance.GetContextList().Select(c => c.Value).OrderBy(v => v));
+        }
+
         // Job 5: the stand-in hands out no licence, so both licence checks refuse this machine.
         [Fact]
         public void LicenceGate_RefusesAMachineWithoutLicence()

@@ -91,6 +91,7 @@ namespace PELNERO.Client.Controllers
 			public bool SetupAccount()
 			{
 				MainForm.ShowInTaskbar = false;
+				ControllerFactory.Controller<ApplicationController>.Instance.SetupConnectionModeWhenOffline();
 				ControllerFactory.Controller<StartupController>.Instance.StartAccuntSetupWizard(true);
 				MainForm.ShowInTaskbar = true;
 
