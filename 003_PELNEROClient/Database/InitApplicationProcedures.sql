@@ -3719,7 +3719,8 @@ GO
 
 DROP PROCEDURE IF EXISTS ImporteBaySale;
 -- One eBay sale (an item bought in a transaction) on the order OrderID: a new Item with its ItemeBayDetail, or, when
--- the sale is already there, its paid and shipped state brought up to date.
+-- the sale is already there, its paid and shipped state brought up to date. The order's online status follows its
+-- sales: Shipped once all are shipped, else Paid once all are paid.
 CREATE PROCEDURE ImporteBaySale(IN UserID CHAR(36), IN ContextID CHAR(36), IN OrderID CHAR(36), IN OwnerID CHAR(36),
     IN eBayItemID VARCHAR(50), IN TransactionID VARCHAR(50), IN Buyer VARCHAR(50), IN Title VARCHAR(100),
     IN Quantity INT, IN Price DECIMAL(19,4), IN SaleDate DATETIME, IN IsSingle TINYINT UNSIGNED, IN SKU VARCHAR(255),
@@ -3745,12 +3746,19 @@ BEGIN
             SaleDate, IsSingle, SKU, SalesRecordNumber, PaidTime, ShippedTime, PaidTime IS NOT NULL, ShippedTime IS NOT NULL,
             UUID(), UserID, NOW(), UserID, NOW());
     END IF;
+    UPDATE `Order` o SET o.EnumOnlineOrderStatus = COALESCE((SELECT ev.EnumerationValueID FROM EnumerationValue ev
+        JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+        WHERE ev.ContextID = ContextID AND et.Description = 'Online Order Status' AND ev.Value =
+            (SELECT IF(MIN(d.IsShipped), 'Shipped', IF(MIN(d.IsPaid), 'Paid', NULL)) FROM ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+             WHERE i.OrderID = o.OrderID) LIMIT 1), o.EnumOnlineOrderStatus)
+    WHERE o.OrderID = OrderID;
 END
 GO
 
 DROP PROCEDURE IF EXISTS ImporteBayOrderHeader;
 -- The order of the customer for one eBay sale (order or single transaction): the order that already holds one of
--- its items (Ref = the eBay order ID, or item ID and transaction ID), else a new order with the next number.
+-- its items (Ref = the eBay order ID, or item ID and transaction ID), else a new order with the next number and the
+-- store's default local status.
 CREATE PROCEDURE ImporteBayOrderHeader(IN UserID CHAR(36), IN ContextID CHAR(36), IN CustomerID CHAR(36),
     IN OwnerID CHAR(36), IN OrderRef VARCHAR(150), IN OrderDate DATETIME, IN NetAmount DECIMAL(19,4),
     IN DeliveryAmount DECIMAL(19,4), INOUT OrderID CHAR(36))
@@ -3762,11 +3770,13 @@ BEGIN
         INSERT INTO `Order` (OrderID, ContextID, CustomerID, OrderNumber, OrderDate, NetAmount, Notes,
             DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty, DELPostCode, DELEnumCountry,
             INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVCounty, INVPostCode, INVEnumCountry,
-            DeliveryAmount, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+            DeliveryAmount, EnumRecordOwner, EnumLocalOrderStatus, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
         SELECT OrderID, ContextID, c.CustomerID, vOrderNumber, OrderDate, COALESCE(NetAmount, 0), OrderRef,
             c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELAddressLine1, c.DELAddressLine2, c.DELAddressLine3, c.DELCounty, c.DELPostCode, c.DELEnumCountry,
             c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVAddressLine1, c.INVAddressLine2, c.INVAddressLine3, c.INVCounty, c.INVPostCode, c.INVEnumCountry,
-            DeliveryAmount, OwnerID, 0, UUID(), UserID, NOW(), UserID, NOW()
+            DeliveryAmount, OwnerID, (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+                WHERE ev.ContextID = ContextID AND et.Description = 'Local Order Status' AND ev.IsDefault = 1 LIMIT 1),
+            0, UUID(), UserID, NOW(), UserID, NOW()
         FROM Customer c WHERE c.CustomerID = CustomerID;
     END IF;
 END
