@@ -2255,7 +2255,8 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS UpdateOnlineStatus;
--- Sets the online status (a Value of the enumeration 'Online Order Status') of the orders in ListXml.
+-- Sets the online status (a Value of the enumeration 'Online Order Status') of the orders in ListXml; Paid or Shipped
+-- marks their eBay sales to be completed so at eBay by the next CompleteSale.
 CREATE PROCEDURE UpdateOnlineStatus(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN EnumOnlineStatus VARCHAR(100),
     INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
@@ -2270,6 +2271,9 @@ BEGIN
         UPDATE `Order` o SET o.EnumOnlineOrderStatus = statusID, o.LastUpdatedBy = UserID, o.LastUpdatedDate = NOW()
         WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
         SET ReturnValue = ROW_COUNT();
+        UPDATE ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+        SET d.ProcessPaid = IF(EnumOnlineStatus = 'Paid', 1, d.ProcessPaid), d.ProcessShipped = IF(EnumOnlineStatus = 'Shipped', 1, d.ProcessShipped)
+        WHERE d.ContextID = ContextID AND FIND_IN_SET(i.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
     END IF;
 END
 GO
