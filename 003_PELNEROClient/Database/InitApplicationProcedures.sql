@@ -4106,19 +4106,34 @@ GO
 DROP PROCEDURE IF EXISTS UpdateFeedback;
 -- Leaves feedback for the buyer on the eBay sales of the orders in ListXml (E elements with the order's ID): the
 -- text and its rating (the enumeration value named FeedbackTypeValue, e.g. Positive), marked to be sent to eBay by
--- the next CompleteSale. ReturnValue: the number of sales marked. IsAddToList is not kept here.
+-- the next CompleteSale. ReturnValue: the number of sales marked. FeedbackValue 'Random' gives each sale one of the
+-- store's stored feedbacks of that type (the enumeration 'FeedbackValue' related to it); IsAddToList = 1 stores the
+-- text as one of them.
 CREATE PROCEDURE UpdateFeedback(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT,
     IN FeedbackTypeValue VARCHAR(100), IN FeedbackValue VARCHAR(255), IN IsAddToList TINYINT UNSIGNED,
     INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
+    DECLARE vTypeID CHAR(36) DEFAULT (SELECT et.EnumerationTypeID FROM EnumerationType et WHERE et.Description = 'FeedbackValue' LIMIT 1);
+    DECLARE vRelatedTypeID CHAR(36) DEFAULT (SELECT rt.RelatedEnumerationTypeID FROM RelatedEnumerationType rt WHERE rt.ChildEnumerationTypeID = vTypeID LIMIT 1);
+    DECLARE vID CHAR(36);
     UPDATE ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
-    SET d.BuyerFeedback = FeedbackValue,
+    SET d.BuyerFeedback = IF(FeedbackValue = 'Random', (SELECT rv.ChildValue FROM RelatedEnumerationValue rv
+            WHERE rv.ContextID = d.ContextID AND rv.RelatedEnumerationTypeID = vRelatedTypeID AND rv.ParentValue = FeedbackTypeValue
+            ORDER BY RAND() LIMIT 1), FeedbackValue),
         d.EnumBuyerFeedbackRating = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
                                      WHERE ev.ContextID = ContextID AND ev.Value = FeedbackTypeValue LIMIT 1),
         d.ProcessBuyerFeedback = 1, d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
     WHERE d.ContextID = ContextID AND FIND_IN_SET(i.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
     SET ReturnValue = ROW_COUNT();
     SET ErrorNo = 0;
+    IF IsAddToList = 1 THEN
+        CALL CreateEnumerationValueByContextID(UserID, ContextID, vTypeID, LEFT(FeedbackValue, 100), LEFT(FeedbackValue, 100),
+            LEFT(FeedbackValue, 100), (SELECT COUNT(*) + 1 FROM EnumerationValue ev WHERE ev.ContextID = ContextID AND ev.EnumerationTypeID = vTypeID),
+            0, 1, 1, vID, ErrorNo, ErrorDesc);
+        SET vID = NULL;
+        CALL CreateRelatedEnumerationValueByContextID(UserID, ContextID, vRelatedTypeID, NULL, FeedbackTypeValue, vTypeID,
+            LEFT(FeedbackValue, 100), vID, ErrorNo, ErrorDesc);
+    END IF;
 END
 GO
 

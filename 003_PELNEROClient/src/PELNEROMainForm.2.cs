@@ -92,6 +92,7 @@ namespace PELNERO.Client
             PELNERO.Client.Helpers.GUI.GenerateSubItems("Local Order Status", "General", tsmiLocalStatus, EnumLocalStatus_Click);
             PELNERO.Client.Helpers.GUI.GenerateSubItems("Online Order Status", tsmiOnlineStatus, EnumOnlineStatus_Click);
             PELNERO.Client.Helpers.GUI.GenerateSubItems("Invoice Status", tsmiChangeStatus, EnumInvoiceStatus_Click);
+            ReceiveFormMessage(new FormMessage("UpdateSubMenuItem"));
             LoadToolBarLocatin();
             LoadCustomSourceUrl();
 
@@ -229,6 +230,15 @@ namespace PELNERO.Client
         {
             string key = ((ToolStripMenuItem)sender).Tag.ToString();
             EventDispatcher<StringMessage>.SendDispatchedMessage(new StringMessage("InvoiceStatus", key));
+        }
+
+        // a feedback type's item: Tag is the type (leave manual feedback) or { type, stored feedback or "Random" }
+        private void Feedback_Click(object sender, EventArgs e)
+        {
+            object tag = ((ToolStripMenuItem)sender).Tag;
+            string[] values = tag as string[];
+            ControllerFactory.Controller<FeedbackController>.Instance.ShowForm(XmlHelper.ListXml(mainFormModule.SelectedOrderRows, "o.[OrderID]"),
+                values == null ? tag.ToString() : values[0], values == null ? null : values[1]);
         }
 
         #endregion
@@ -390,6 +400,10 @@ namespace PELNERO.Client
                     break;
                 case "ResetLayout":
                     RestoreLayout(true);
+                    break;
+                case "UpdateSubMenuItem":
+                    tsmiLeaveFeedback.DropDownItems.Clear();
+                    GUI.GenerateFeedbackSubItems("Feedback Type", tsmiLeaveFeedback, Feedback_Click);
                     break;
                 case "selected other":
                 case "selected customer":

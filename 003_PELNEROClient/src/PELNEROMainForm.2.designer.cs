@@ -94,6 +94,7 @@ namespace PELNERO.Client
             }
 
             this.tsmiCreateInvoice.Enabled = rowsSelected != null && rowsSelected.Count > 0;
+            this.tsmiLeaveFeedback.Enabled = rowsSelected != null && rowsSelected.Count > 0;
 
             string fieldName = "o.[IsArchived]";
 

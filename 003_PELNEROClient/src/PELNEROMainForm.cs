@@ -106,6 +106,7 @@ namespace PELNERO.Client
             this.toolStripSeparator15 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiLocalStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiOnlineStatus = new System.Windows.Forms.ToolStripMenuItem();
+            this.tsmiLeaveFeedback = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator12 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmiOrderPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.tsmiOrderPrintLabel = new System.Windows.Forms.ToolStripMenuItem();
@@ -1012,6 +1013,7 @@ namespace PELNERO.Client
             this.toolStripSeparator15,
             this.tsmiLocalStatus,
             this.tsmiOnlineStatus,
+            this.tsmiLeaveFeedback,
             this.toolStripSeparator12,
             this.tsmiOrderPrint,
             this.tsmiOrderPreview,
@@ -1080,6 +1082,13 @@ namespace PELNERO.Client
             this.tsmiOnlineStatus.Name = "tsmiOnlineStatus";
             this.tsmiOnlineStatus.Size = new System.Drawing.Size(195, 22);
             this.tsmiOnlineStatus.Text = "Online Status";
+            // 
+            // tsmiLeaveFeedback
+            // 
+            this.tsmiLeaveFeedback.Image = global::PELNERO.Client.Properties.Resources.ebay_feedback24;
+            this.tsmiLeaveFeedback.Name = "tsmiLeaveFeedback";
+            this.tsmiLeaveFeedback.Size = new System.Drawing.Size(195, 22);
+            this.tsmiLeaveFeedback.Text = "Leave Feedback";
             // 
             // toolStripSeparator12
             // 
@@ -2134,6 +2143,7 @@ namespace PELNERO.Client
         private ToolStripSeparator toolStripSeparator15;
         private ToolStripMenuItem tsmiLocalStatus;
         private ToolStripMenuItem tsmiOnlineStatus;
+        private ToolStripMenuItem tsmiLeaveFeedback;
         private ToolStripSeparator toolStripSeparator12;
         private ToolStripMenuItem tsmiOrderPrint;
         private ToolStripMenuItem tsmiOrderPrintLabel;
