@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Xml;
 using PELNERO.Client.BusinessLogic;
-using PELNERO.Client.Controllers;
 using PELNERO.Client.eBay;
 using PELNERO.Client.MainFormElements;
 using PELNERO.Tests.BusinessLogic;
@@ -39,10 +39,15 @@ namespace PELNERO.Tests.MainWindow
                 File.Delete(Path.Combine(_store, "orders", name));
         }
 
+        /// <summary>An eBay order of the sample order's kind, paid at eBay.</summary>
         private void Place(string transactionID, bool withBuyer)
         {
             string name = "window-" + transactionID + ".xml";
             EBayImportTests.PlaceOrder(_store, _main.Server.DataFolder, name, "230000000003-" + transactionID, transactionID, withBuyer);
+            XmlDocument order = new XmlDocument();
+            order.Load(Path.Combine(_store, "orders", name));
+            order.GetElementsByTagName("Transaction")[0].AppendChild(order.CreateElement("PaidTime", order.DocumentElement.NamespaceURI)).InnerText = "2025-01-10T14:00:00+00:00";
+            order.Save(Path.Combine(_store, "orders", name));
             _placed.Add(name);
         }
 
@@ -67,8 +72,9 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // Jobs 25, 26: Download Now has the stand-in prepare the package, polls for it and downloads it, then offers
-        // Install Updates; installing imports the orders and their buyers into the grids and tree, and the results
-        // window lists the batch with the error of the order without a buyer.
+        // Install Updates; installing imports the orders (with the store's default local status and the online status
+        // their eBay data tells) and their buyers into the grids and tree, and the results window lists the batch with
+        // the error of the order without a buyer.
         [Fact]
         public void DownloadNow_ThenInstall_ImportsTheOrders_AndListsTheBatch()
         {
@@ -86,7 +92,9 @@ namespace PELNERO.Tests.MainWindow
 
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
-            Assert.Contains(OrderOf("7200000000001", "OrderNumber"), _main.Column("dgGridOrders", "o.[OrderNumber]"));
+            int row = Array.IndexOf(_main.Column("dgGridOrders", "o.[OrderNumber]"), OrderOf("7200000000001", "OrderNumber"));
+            Assert.Equal("New", _main.Column("dgGridOrders", "ls.[Value]")[row]);
+            Assert.Equal("Paid", _main.Column("dgGridOrders", "os.[Value]")[row]);
             Assert.Equal("", OrderOf("7200000000002", "OrderNumber"));
             _main.SelectNode("Customers");
             Assert.Contains(Convert.ToString(TestDatabase.Scalar("SELECT CustomerNumber FROM Customer WHERE CustomerID = '" + OrderOf("7200000000001", "CustomerID") + "'")),
@@ -115,27 +123,35 @@ namespace PELNERO.Tests.MainWindow
             Assert.NotEqual("", OrderOf("7300000000001", "OrderNumber"));
         }
 
-        // Job 28: feedback left on an imported order (FeedbackController's window) is sent to the buyer at the
-        // stand-in when the window closes, and the sale no longer waits for it.
+        // Job 28: Online Status > Shipped on an imported order and the feedback left on it through Orders > Leave
+        // Feedback (kept in the store's list of feedbacks) are sent to eBay at the stand-in when the window closes.
         [Fact]
-        public void OnExit_TheFeedbackLeftOnAnOrder_IsSentToTheBuyer()
+        public void OnExit_TheOrderMarkedShipped_AndTheFeedbackLeftOnIt_AreSentToEBay()
         {
             Place("7400000000001", true);
             _main.Click("toolStripBtnEBaySynchronisation");
             Install(DialogResult.No);
             _main.WaitUntil(() => SyncButton() == "Download Now", "the install did not finish");
 
-            string list = "<Batch><E ID=\"" + OrderOf("7400000000001", "OrderID") + "\"/></Batch>";
-            _main.Window.BeginInvoke((Action)(() => ControllerFactory.Controller<FeedbackController>.Instance.ShowForm(list, "Positive", null)));
+            string number = OrderOf("7400000000001", "OrderNumber");
+            _main.ShowArchived(false);
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            _main.Click("tsmiOnlineStatus/Shipped");
+            Assert.Equal("Shipped", _main.Column("dgGridOrders", "os.[Value]")[Array.IndexOf(_main.Column("dgGridOrders", "o.[OrderNumber]"), number)]);
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            _main.Click("Positive/Leave manual feedback...");
             LeaveFeedback feedback = _main.WaitFor<LeaveFeedback>();
             _main.Type(feedback, "txtFeedback", "Prompt payment, thanks");
+            _main.Do(() => ((CheckBox)feedback.Controls.Find("chkAddToList", true)[0]).Checked = true);
             _main.Press(feedback, "btnOK");
-            string sale = "SELECT COUNT(*) FROM ItemeBayDetail WHERE TransactionID = '7400000000001' AND ";
-            Assert.Equal(1L, Convert.ToInt64(TestDatabase.Scalar(sale + "ProcessBuyerFeedback = 1")));
+            _main.WaitUntil(() => _main.Item("Positive/Prompt payment, thanks") != null, "the feedback is not in the list");
 
             _main.Reopen();
-            Assert.Equal(1L, Convert.ToInt64(TestDatabase.Scalar(sale + "ProcessBuyerFeedback = 0 AND BuyerFeedback = 'Prompt payment, thanks'")));
-            Assert.Contains("<feedbackLeftCommentText>Prompt payment, thanks</feedbackLeftCommentText>", File.ReadAllText(Path.Combine(_store, "orders", "window-7400000000001.xml")));
+            string atServer = File.ReadAllText(Path.Combine(_store, "orders", "window-7400000000001.xml"));
+            Assert.Contains("<ShippedTime>", atServer);
+            Assert.Contains("<feedbackLeftCommentType>Positive</feedbackLeftCommentType>", atServer);
+            Assert.Contains("<feedbackLeftCommentText>Prompt payment, thanks</feedbackLeftCommentText>", atServer);
         }
     }
 }

@@ -239,7 +239,7 @@ namespace PELNERO.Tests.MainWindow
             Idle();
         }
 
-        /// <summary>A menu item or toolbar button of the window by name (or "menu/text" for a generated item).</summary>
+        /// <summary>A menu item or toolbar button of the window by name (or "menu/text" for a generated item, an unnamed menu by its text).</summary>
         public ToolStripItem Item(string name)
         {
             return Do(() => Controls<ToolStrip>(Window).SelectMany(s => s.Items.Cast<ToolStripItem>())
@@ -257,7 +257,7 @@ namespace PELNERO.Tests.MainWindow
 
         private static ToolStripItem FindItem(ToolStripItem item, string name)
         {
-            if (item.Name == name || name.Contains('/') && item.OwnerItem != null && item.OwnerItem.Name + "/" + item.Text == name) return item;
+            if (item.Name == name || name.Contains('/') && item.OwnerItem != null && (string.IsNullOrEmpty(item.OwnerItem.Name) ? item.OwnerItem.Text : item.OwnerItem.Name) + "/" + item.Text == name) return item;
             ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
             return dropDown == null ? null : dropDown.DropDownItems.Cast<ToolStripItem>().Select(i => FindItem(i, name)).FirstOrDefault(i => i != null);
         }
