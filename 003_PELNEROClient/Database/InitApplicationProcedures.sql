@@ -2255,7 +2255,8 @@ END
 GO
 
 DROP PROCEDURE IF EXISTS UpdateOnlineStatus;
--- Sets the online status (a Value of the enumeration 'Online Order Status') of the orders in ListXml.
+-- Sets the online status (a Value of the enumeration 'Online Order Status') of the orders in ListXml; Paid or Shipped
+-- marks their eBay sales to be completed so at eBay by the next CompleteSale.
 CREATE PROCEDURE UpdateOnlineStatus(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT, IN EnumOnlineStatus VARCHAR(100),
     INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
@@ -2270,6 +2271,9 @@ BEGIN
         UPDATE `Order` o SET o.EnumOnlineOrderStatus = statusID, o.LastUpdatedBy = UserID, o.LastUpdatedDate = NOW()
         WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
         SET ReturnValue = ROW_COUNT();
+        UPDATE ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+        SET d.ProcessPaid = IF(EnumOnlineStatus = 'Paid', 1, d.ProcessPaid), d.ProcessShipped = IF(EnumOnlineStatus = 'Shipped', 1, d.ProcessShipped)
+        WHERE d.ContextID = ContextID AND FIND_IN_SET(i.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
     END IF;
 END
 GO
@@ -3719,7 +3723,8 @@ GO
 
 DROP PROCEDURE IF EXISTS ImporteBaySale;
 -- One eBay sale (an item bought in a transaction) on the order OrderID: a new Item with its ItemeBayDetail, or, when
--- the sale is already there, its paid and shipped state brought up to date.
+-- the sale is already there, its paid and shipped state brought up to date. The order's online status follows its
+-- sales: Shipped once all are shipped, else Paid once all are paid.
 CREATE PROCEDURE ImporteBaySale(IN UserID CHAR(36), IN ContextID CHAR(36), IN OrderID CHAR(36), IN OwnerID CHAR(36),
     IN eBayItemID VARCHAR(50), IN TransactionID VARCHAR(50), IN Buyer VARCHAR(50), IN Title VARCHAR(100),
     IN Quantity INT, IN Price DECIMAL(19,4), IN SaleDate DATETIME, IN IsSingle TINYINT UNSIGNED, IN SKU VARCHAR(255),
@@ -3745,12 +3750,19 @@ BEGIN
             SaleDate, IsSingle, SKU, SalesRecordNumber, PaidTime, ShippedTime, PaidTime IS NOT NULL, ShippedTime IS NOT NULL,
             UUID(), UserID, NOW(), UserID, NOW());
     END IF;
+    UPDATE `Order` o SET o.EnumOnlineOrderStatus = COALESCE((SELECT ev.EnumerationValueID FROM EnumerationValue ev
+        JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+        WHERE ev.ContextID = ContextID AND et.Description = 'Online Order Status' AND ev.Value =
+            (SELECT IF(MIN(d.IsShipped), 'Shipped', IF(MIN(d.IsPaid), 'Paid', NULL)) FROM ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
+             WHERE i.OrderID = o.OrderID) LIMIT 1), o.EnumOnlineOrderStatus)
+    WHERE o.OrderID = OrderID;
 END
 GO
 
 DROP PROCEDURE IF EXISTS ImporteBayOrderHeader;
 -- The order of the customer for one eBay sale (order or single transaction): the order that already holds one of
--- its items (Ref = the eBay order ID, or item ID and transaction ID), else a new order with the next number.
+-- its items (Ref = the eBay order ID, or item ID and transaction ID), else a new order with the next number and the
+-- store's default local status.
 CREATE PROCEDURE ImporteBayOrderHeader(IN UserID CHAR(36), IN ContextID CHAR(36), IN CustomerID CHAR(36),
     IN OwnerID CHAR(36), IN OrderRef VARCHAR(150), IN OrderDate DATETIME, IN NetAmount DECIMAL(19,4),
     IN DeliveryAmount DECIMAL(19,4), INOUT OrderID CHAR(36))
@@ -3762,11 +3774,13 @@ BEGIN
         INSERT INTO `Order` (OrderID, ContextID, CustomerID, OrderNumber, OrderDate, NetAmount, Notes,
             DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty, DELPostCode, DELEnumCountry,
             INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVCounty, INVPostCode, INVEnumCountry,
-            DeliveryAmount, EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+            DeliveryAmount, EnumRecordOwner, EnumLocalOrderStatus, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
         SELECT OrderID, ContextID, c.CustomerID, vOrderNumber, OrderDate, COALESCE(NetAmount, 0), OrderRef,
             c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELAddressLine1, c.DELAddressLine2, c.DELAddressLine3, c.DELCounty, c.DELPostCode, c.DELEnumCountry,
             c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVAddressLine1, c.INVAddressLine2, c.INVAddressLine3, c.INVCounty, c.INVPostCode, c.INVEnumCountry,
-            DeliveryAmount, OwnerID, 0, UUID(), UserID, NOW(), UserID, NOW()
+            DeliveryAmount, OwnerID, (SELECT ev.EnumerationValueID FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
+                WHERE ev.ContextID = ContextID AND et.Description = 'Local Order Status' AND ev.IsDefault = 1 LIMIT 1),
+            0, UUID(), UserID, NOW(), UserID, NOW()
         FROM Customer c WHERE c.CustomerID = CustomerID;
     END IF;
 END
@@ -4092,19 +4106,34 @@ GO
 DROP PROCEDURE IF EXISTS UpdateFeedback;
 -- Leaves feedback for the buyer on the eBay sales of the orders in ListXml (E elements with the order's ID): the
 -- text and its rating (the enumeration value named FeedbackTypeValue, e.g. Positive), marked to be sent to eBay by
--- the next CompleteSale. ReturnValue: the number of sales marked. IsAddToList is not kept here.
+-- the next CompleteSale. ReturnValue: the number of sales marked. FeedbackValue 'Random' gives each sale one of the
+-- store's stored feedbacks of that type (the enumeration 'FeedbackValue' related to it); IsAddToList = 1 stores the
+-- text as one of them.
 CREATE PROCEDURE UpdateFeedback(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT,
     IN FeedbackTypeValue VARCHAR(100), IN FeedbackValue VARCHAR(255), IN IsAddToList TINYINT UNSIGNED,
     INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
+    DECLARE vTypeID CHAR(36) DEFAULT (SELECT et.EnumerationTypeID FROM EnumerationType et WHERE et.Description = 'FeedbackValue' LIMIT 1);
+    DECLARE vRelatedTypeID CHAR(36) DEFAULT (SELECT rt.RelatedEnumerationTypeID FROM RelatedEnumerationType rt WHERE rt.ChildEnumerationTypeID = vTypeID LIMIT 1);
+    DECLARE vID CHAR(36);
     UPDATE ItemeBayDetail d JOIN Item i ON i.ItemID = d.ItemID
-    SET d.BuyerFeedback = FeedbackValue,
+    SET d.BuyerFeedback = IF(FeedbackValue = 'Random', (SELECT rv.ChildValue FROM RelatedEnumerationValue rv
+            WHERE rv.ContextID = d.ContextID AND rv.RelatedEnumerationTypeID = vRelatedTypeID AND rv.ParentValue = FeedbackTypeValue
+            ORDER BY RAND() LIMIT 1), FeedbackValue),
         d.EnumBuyerFeedbackRating = (SELECT ev.EnumerationValueID FROM EnumerationValue ev
                                      WHERE ev.ContextID = ContextID AND ev.Value = FeedbackTypeValue LIMIT 1),
         d.ProcessBuyerFeedback = 1, d.version = UUID(), d.LastUpdatedBy = UserID, d.LastUpdatedDate = NOW()
     WHERE d.ContextID = ContextID AND FIND_IN_SET(i.OrderID, REPLACE(ExtractValue(ListXml, '//E/@ID'), ' ', ','));
     SET ReturnValue = ROW_COUNT();
     SET ErrorNo = 0;
+    IF IsAddToList = 1 THEN
+        CALL CreateEnumerationValueByContextID(UserID, ContextID, vTypeID, LEFT(FeedbackValue, 100), LEFT(FeedbackValue, 100),
+            LEFT(FeedbackValue, 100), (SELECT COUNT(*) + 1 FROM EnumerationValue ev WHERE ev.ContextID = ContextID AND ev.EnumerationTypeID = vTypeID),
+            0, 1, 1, vID, ErrorNo, ErrorDesc);
+        SET vID = NULL;
+        CALL CreateRelatedEnumerationValueByContextID(UserID, ContextID, vRelatedTypeID, NULL, FeedbackTypeValue, vTypeID,
+            LEFT(FeedbackValue, 100), vID, ErrorNo, ErrorDesc);
+    END IF;
 END
 GO
 
