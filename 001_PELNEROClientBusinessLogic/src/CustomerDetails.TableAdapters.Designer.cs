@@ -211,6 +211,14 @@ namespace PELNERO.Client.BusinessLogic.CustomerDetailsTableAdapters {
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVPostCode", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVTelephoneNumber", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVEmailAddress", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@DELAddressLine1", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@DELAddressLine2", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@DELAddressLine3", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@DELEnumCountry", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVAddressLine1", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVAddressLine2", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVAddressLine3", global::MySqlConnector.MySqlDbType.VarChar, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
+            ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@INVEnumCountry", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@EnumRecordOwner", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.Input, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@version", global::MySqlConnector.MySqlDbType.Guid, 0, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
             ((global::MySqlConnector.MySqlCommand)(this._commandCollection[0])).Parameters.Add(new global::MySqlConnector.MySqlParameter("@ErrorNo", global::MySqlConnector.MySqlDbType.Int32, 0, global::System.Data.ParameterDirection.InputOutput, true, 0, 0, null, global::System.Data.DataRowVersion.Current, null));
@@ -230,7 +238,7 @@ namespace PELNERO.Client.BusinessLogic.CustomerDetailsTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual object UpdateCustomerDetailsByID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, System.Nullable<System.Guid> CustomerID, string CustomerNumber, string FirstName, string LastName, string eBayBuyerID, string Notes, string DELFirstName, string DELLastName, string DELCompanyName, string DELCounty, string DELPostCode, string DELTelephoneNumber, string DELEmailAddress, string INVFirstName, string INVLastName, string INVCompanyName, string INVCounty, string INVPostCode, string INVTelephoneNumber, string INVEmailAddress, System.Nullable<System.Guid> EnumRecordOwner, ref System.Nullable<System.Guid> version, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
+        public virtual object UpdateCustomerDetailsByID(System.Nullable<System.Guid> UserID, System.Nullable<System.Guid> ContextID, System.Nullable<System.Guid> CustomerID, string CustomerNumber, string FirstName, string LastName, string eBayBuyerID, string Notes, string DELFirstName, string DELLastName, string DELCompanyName, string DELCounty, string DELPostCode, string DELTelephoneNumber, string DELEmailAddress, string INVFirstName, string INVLastName, string INVCompanyName, string INVCounty, string INVPostCode, string INVTelephoneNumber, string INVEmailAddress, string DELAddressLine1, string DELAddressLine2, string DELAddressLine3, System.Nullable<System.Guid> DELEnumCountry, string INVAddressLine1, string INVAddressLine2, string INVAddressLine3, System.Nullable<System.Guid> INVEnumCountry, System.Nullable<System.Guid> EnumRecordOwner, ref System.Nullable<System.Guid> version, ref System.Nullable<int> ErrorNo, ref string ErrorDesc) {
             global::MySqlConnector.MySqlCommand command = ((global::MySqlConnector.MySqlCommand)(this.CommandCollection[0]));
             if ((UserID.HasValue == true)) {
                 command.Parameters[1].Value = ((System.Guid)(UserID.Value));
@@ -364,29 +372,77 @@ namespace PELNERO.Client.BusinessLogic.CustomerDetailsTableAdapters {
             else {
                 command.Parameters[22].Value = ((string)(INVEmailAddress));
             }
-            if ((EnumRecordOwner.HasValue == true)) {
-                command.Parameters[23].Value = ((System.Guid)(EnumRecordOwner.Value));
-            }
-            else {
+            if ((DELAddressLine1 == null)) {
                 command.Parameters[23].Value = global::System.DBNull.Value;
             }
-            if ((version.HasValue == true)) {
-                command.Parameters[24].Value = ((System.Guid)(version.Value));
-            }
             else {
+                command.Parameters[23].Value = ((string)(DELAddressLine1));
+            }
+            if ((DELAddressLine2 == null)) {
                 command.Parameters[24].Value = global::System.DBNull.Value;
             }
-            if ((ErrorNo.HasValue == true)) {
-                command.Parameters[25].Value = ((int)(ErrorNo.Value));
-            }
             else {
+                command.Parameters[24].Value = ((string)(DELAddressLine2));
+            }
+            if ((DELAddressLine3 == null)) {
                 command.Parameters[25].Value = global::System.DBNull.Value;
             }
-            if ((ErrorDesc == null)) {
-                command.Parameters[26].Value = global::System.DBNull.Value;
+            else {
+                command.Parameters[25].Value = ((string)(DELAddressLine3));
+            }
+            if ((DELEnumCountry.HasValue == true)) {
+                command.Parameters[26].Value = ((System.Guid)(DELEnumCountry.Value));
             }
             else {
-                command.Parameters[26].Value = ((string)(ErrorDesc));
+                command.Parameters[26].Value = global::System.DBNull.Value;
+            }
+            if ((INVAddressLine1 == null)) {
+                command.Parameters[27].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[27].Value = ((string)(INVAddressLine1));
+            }
+            if ((INVAddressLine2 == null)) {
+                command.Parameters[28].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[28].Value = ((string)(INVAddressLine2));
+            }
+            if ((INVAddressLine3 == null)) {
+                command.Parameters[29].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[29].Value = ((string)(INVAddressLine3));
+            }
+            if ((INVEnumCountry.HasValue == true)) {
+                command.Parameters[30].Value = ((System.Guid)(INVEnumCountry.Value));
+            }
+            else {
+                command.Parameters[30].Value = global::System.DBNull.Value;
+            }
+            if ((EnumRecordOwner.HasValue == true)) {
+                command.Parameters[31].Value = ((System.Guid)(EnumRecordOwner.Value));
+            }
+            else {
+                command.Parameters[31].Value = global::System.DBNull.Value;
+            }
+            if ((version.HasValue == true)) {
+                command.Parameters[32].Value = ((System.Guid)(version.Value));
+            }
+            else {
+                command.Parameters[32].Value = global::System.DBNull.Value;
+            }
+            if ((ErrorNo.HasValue == true)) {
+                command.Parameters[33].Value = ((int)(ErrorNo.Value));
+            }
+            else {
+                command.Parameters[33].Value = global::System.DBNull.Value;
+            }
+            if ((ErrorDesc == null)) {
+                command.Parameters[34].Value = global::System.DBNull.Value;
+            }
+            else {
+                command.Parameters[34].Value = ((string)(ErrorDesc));
             }
             global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
@@ -402,26 +458,26 @@ namespace PELNERO.Client.BusinessLogic.CustomerDetailsTableAdapters {
                     command.Connection.Close();
                 }
             }
-            if (((command.Parameters[24].Value == null) 
-                        || (command.Parameters[24].Value.GetType() == typeof(global::System.DBNull)))) {
+            if (((command.Parameters[32].Value == null) 
+                        || (command.Parameters[32].Value.GetType() == typeof(global::System.DBNull)))) {
                 version = new System.Nullable<System.Guid>();
             }
             else {
-                version = new System.Nullable<System.Guid>(((System.Guid)(command.Parameters[24].Value)));
+                version = new System.Nullable<System.Guid>(((System.Guid)(command.Parameters[32].Value)));
             }
-            if (((command.Parameters[25].Value == null) 
-                        || (command.Parameters[25].Value.GetType() == typeof(global::System.DBNull)))) {
+            if (((command.Parameters[33].Value == null) 
+                        || (command.Parameters[33].Value.GetType() == typeof(global::System.DBNull)))) {
                 ErrorNo = new System.Nullable<int>();
             }
             else {
-                ErrorNo = new System.Nullable<int>(((int)(command.Parameters[25].Value)));
+                ErrorNo = new System.Nullable<int>(((int)(command.Parameters[33].Value)));
             }
-            if (((command.Parameters[26].Value == null) 
-                        || (command.Parameters[26].Value.GetType() == typeof(global::System.DBNull)))) {
+            if (((command.Parameters[34].Value == null) 
+                        || (command.Parameters[34].Value.GetType() == typeof(global::System.DBNull)))) {
                 ErrorDesc = null;
             }
             else {
-                ErrorDesc = ((string)(command.Parameters[26].Value));
+                ErrorDesc = ((string)(command.Parameters[34].Value));
             }
             if (((returnValue == null) 
                         || (returnValue.GetType() == typeof(global::System.DBNull)))) {

@@ -2398,7 +2398,7 @@ BEGIN
     END IF;
     IF ErrorNo = 0 THEN
         SELECT c.CustomerID, c.CustomerNumber, c.FirstName, c.LastName, c.eBayBuyerID, c.Notes,
-            c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELCounty, c.DELPostCode,
+            c.DELFirstName, c.DELLastName, c.DELCompanyName, c.DELAddressLine1, c.DELAddressLine2, c.DELAddressLine3, c.DELCounty, c.DELPostCode,
             c.DELEnumCountry, e1.Description AS DELEnumCountryDescription, e1.Value AS DELEnumCountryValue,
             c.DELEnumTelephoneCountryCode, e2.Description AS DELEnumTelephoneCountryCodeDescription, e2.Value AS DELEnumTelephoneCountryCodeValue,
             c.DELTelephoneNumber, c.DELTelephoneExtension,
@@ -2406,7 +2406,7 @@ BEGIN
             c.DELMobileNumber, c.DELMobileExtension,
             c.DELEnumFaxCountryCode, e4.Description AS DELEnumFaxCountryCodeDescription, e4.Value AS DELEnumFaxCountryCodeValue,
             c.DELFaxNumber, c.DELFaxExtension, c.DELEmailAddress, c.DELWebsiteAddress,
-            c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVCounty, c.INVPostCode,
+            c.INVFirstName, c.INVLastName, c.INVCompanyName, c.INVAddressLine1, c.INVAddressLine2, c.INVAddressLine3, c.INVCounty, c.INVPostCode,
             c.INVEnumCountry, e5.Description AS INVEnumCountryDescription, e5.Value AS INVEnumCountryValue,
             c.INVEnumTelephoneCountryCode, e6.Description AS INVEnumTelephoneCountryCodeDescription, e6.Value AS INVEnumTelephoneCountryCodeValue,
             c.INVTelephoneNumber, c.INVTelephoneExtension,
@@ -2439,7 +2439,9 @@ CREATE PROCEDURE UpdateCustomerDetailsByID(IN UserID CHAR(36), IN ContextID CHAR
     IN DELFirstName VARCHAR(50), IN DELLastName VARCHAR(50), IN DELCompanyName VARCHAR(50), IN DELCounty VARCHAR(100), IN DELPostCode VARCHAR(25),
     IN DELTelephoneNumber VARCHAR(25), IN DELEmailAddress VARCHAR(50),
     IN INVFirstName VARCHAR(50), IN INVLastName VARCHAR(50), IN INVCompanyName VARCHAR(50), IN INVCounty VARCHAR(100), IN INVPostCode VARCHAR(25),
-    IN INVTelephoneNumber VARCHAR(25), IN INVEmailAddress VARCHAR(50), IN EnumRecordOwner CHAR(36),
+    IN INVTelephoneNumber VARCHAR(25), IN INVEmailAddress VARCHAR(50), IN DELAddressLine1 VARCHAR(100), IN DELAddressLine2 VARCHAR(100),
+    IN DELAddressLine3 VARCHAR(100), IN DELEnumCountry CHAR(36), IN INVAddressLine1 VARCHAR(100), IN INVAddressLine2 VARCHAR(100),
+    IN INVAddressLine3 VARCHAR(100), IN INVEnumCountry CHAR(36), IN EnumRecordOwner CHAR(36),
     INOUT version CHAR(36), INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
     DECLARE vVersion CHAR(36);
@@ -2451,10 +2453,12 @@ BEGIN
         INSERT INTO Customer (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
             DELFirstName, DELLastName, DELCompanyName, DELCounty, DELPostCode, DELTelephoneNumber, DELEmailAddress,
             INVFirstName, INVLastName, INVCompanyName, INVCounty, INVPostCode, INVTelephoneNumber, INVEmailAddress,
+            DELAddressLine1, DELAddressLine2, DELAddressLine3, DELEnumCountry, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVEnumCountry,
             EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
         VALUES (CustomerID, ContextID, CustomerNumber, FirstName, LastName, eBayBuyerID, Notes,
             DELFirstName, DELLastName, DELCompanyName, DELCounty, DELPostCode, DELTelephoneNumber, DELEmailAddress,
             INVFirstName, INVLastName, INVCompanyName, INVCounty, INVPostCode, INVTelephoneNumber, INVEmailAddress,
+            DELAddressLine1, DELAddressLine2, DELAddressLine3, DELEnumCountry, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVEnumCountry,
             EnumRecordOwner, version, UserID, NOW(), UserID, NOW());
     ELSEIF NOT (vVersion <=> version) THEN
         SET ErrorNo = 50003;
@@ -2466,6 +2470,8 @@ BEGIN
             c.DELCounty = DELCounty, c.DELPostCode = DELPostCode, c.DELTelephoneNumber = DELTelephoneNumber, c.DELEmailAddress = DELEmailAddress,
             c.INVFirstName = INVFirstName, c.INVLastName = INVLastName, c.INVCompanyName = INVCompanyName, c.INVCounty = INVCounty,
             c.INVPostCode = INVPostCode, c.INVTelephoneNumber = INVTelephoneNumber, c.INVEmailAddress = INVEmailAddress,
+            c.DELAddressLine1 = DELAddressLine1, c.DELAddressLine2 = DELAddressLine2, c.DELAddressLine3 = DELAddressLine3, c.DELEnumCountry = DELEnumCountry,
+            c.INVAddressLine1 = INVAddressLine1, c.INVAddressLine2 = INVAddressLine2, c.INVAddressLine3 = INVAddressLine3, c.INVEnumCountry = INVEnumCountry,
             c.EnumRecordOwner = EnumRecordOwner, c.version = version, c.LastUpdatedBy = UserID, c.LastUpdatedDate = NOW()
         WHERE c.CustomerID = CustomerID;
     END IF;

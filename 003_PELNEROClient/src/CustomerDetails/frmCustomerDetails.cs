@@ -1,11 +1,13 @@
 using System;
 using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
+using PELNERO.Client.Controllers;
 
 namespace PELNERO.Client.CustomerDetails
 {
     /// <summary>
-    /// The details of a customer: view (read-only, Edit unlocks), edit and create; the last name is required.
+    /// The details of a customer with their delivery and invoice addresses (country from the store's "Country" values):
+    /// view (read-only, Edit unlocks), edit and create; the last name is required.
     /// </summary>
     public partial class frmCustomerDetails : PELNEROForm
     {
@@ -43,22 +45,40 @@ namespace PELNERO.Client.CustomerDetails
 
         private void AddField(string caption, TextBox textBox, string column)
         {
+            textBox.Name = "tb" + column;
+            AddControl(caption, textBox, "Text", column);
+        }
+
+        /// <summary>A list of the store's values of the enumeration, bound by their IDs.</summary>
+        private void AddList(string caption, ComboBox comboBox, string column, string enumName)
+        {
+            EnumerationValue values = new EnumerationValue();
+            new EnumerationController().GetEnumData(enumName, values);
+            comboBox.Name = "ddl" + column;
+            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBox.DisplayMember = "Description";
+            comboBox.ValueMember = "EnumerationValueID";
+            comboBox.DataSource = values._EnumerationValue;
+            AddControl(caption, comboBox, "SelectedValue", column);
+        }
+
+        private void AddControl(string caption, Control control, string property, string column)
+        {
             Label label = new Label();
             label.Text = caption;
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Left;
-            textBox.Name = "tb" + column;
-            textBox.Dock = DockStyle.Fill;
-            textBox.DataBindings.Add(new Binding("Text", customerDetailsDataSet, "Customer." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
+            control.Dock = DockStyle.Fill;
+            control.DataBindings.Add(new Binding(property, customerDetailsDataSet, "Customer." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
             layout.Controls.Add(label);
-            layout.Controls.Add(textBox);
+            layout.Controls.Add(control);
         }
 
         private void EnableChange(bool enable)
         {
             foreach (Control control in layout.Controls)
             {
-                if (control is TextBox && control != tbCustomerNumber)
+                if ((control is TextBox || control is ComboBox) && control != tbCustomerNumber)
                     control.Enabled = enable;
             }
             btnSave.Visible = enable;
