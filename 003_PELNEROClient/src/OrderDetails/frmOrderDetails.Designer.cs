@@ -24,6 +24,8 @@ namespace PELNERO.Client.OrderDetails
             this.tbOrderNumber = new System.Windows.Forms.TextBox();
             this.tbCustomerName = new System.Windows.Forms.TextBox();
             this.tbNotes = new System.Windows.Forms.TextBox();
+            this.ddlEnumLocalOrderStatus = new System.Windows.Forms.ComboBox();
+            this.ddlEnumOnlineOrderStatus = new System.Windows.Forms.ComboBox();
             this.tbDELFirstName = new System.Windows.Forms.TextBox();
             this.tbDELLastName = new System.Windows.Forms.TextBox();
             this.tbDELCompanyName = new System.Windows.Forms.TextBox();
@@ -69,6 +71,8 @@ namespace PELNERO.Client.OrderDetails
             AddField("Order number", this.tbOrderNumber, "OrderNumber");
             AddField("Customer", this.tbCustomerName, "CustomerName");
             AddField("Notes", this.tbNotes, "Notes");
+            this.localStatusEnumeration = AddList("Local status", this.ddlEnumLocalOrderStatus, "EnumLocalOrderStatus", "Local Order Status");
+            this.onlineStatusEnumeration = AddList("Online status", this.ddlEnumOnlineOrderStatus, "EnumOnlineOrderStatus", "Online Order Status");
             AddField("Delivery first name", this.tbDELFirstName, "DELFirstName");
             AddField("Delivery last name", this.tbDELLastName, "DELLastName");
             AddField("Delivery company", this.tbDELCompanyName, "DELCompanyName");
@@ -100,6 +104,11 @@ namespace PELNERO.Client.OrderDetails
             this.grdItems.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.grdItems.Height = 150;
             this.grdItems.Name = "grdItems";
+            this.grdItems.AutoGenerateColumns = false;
+            AddColumn("ItemNumber", "Item number", null);
+            AddColumn("ItemDescription", "Description", null);
+            AddColumn("ItemQTY", "Quantity", null);
+            AddColumn("NetTotal", "Total", "N2");
             this.grdItems.DataSource = this.orderDetailsDataSet;
             this.grdItems.DataMember = "OrderItems";
             // 
@@ -193,6 +202,10 @@ namespace PELNERO.Client.OrderDetails
         internal System.Windows.Forms.TextBox tbOrderNumber;
         internal System.Windows.Forms.TextBox tbCustomerName;
         internal System.Windows.Forms.TextBox tbNotes;
+        internal System.Windows.Forms.ComboBox ddlEnumLocalOrderStatus;
+        internal System.Windows.Forms.ComboBox ddlEnumOnlineOrderStatus;
+        private PELNERO.Client.BusinessLogic.EnumerationValue localStatusEnumeration;
+        private PELNERO.Client.BusinessLogic.EnumerationValue onlineStatusEnumeration;
         internal System.Windows.Forms.TextBox tbDELFirstName;
         internal System.Windows.Forms.TextBox tbDELLastName;
         internal System.Windows.Forms.TextBox tbDELCompanyName;

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
+using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.Messages;
 using static PELNERO.Client.Controllers.CRUDMessage;
@@ -10,7 +11,8 @@ namespace PELNERO.Client.OrderDetails
     /// <summary>
     /// The details of an order with its items: view (read-only, Edit unlocks unless the order is locked on an invoice),
     /// edit and create for a customer; items are added and edited through the item window, and deleted here. The first
-    /// delivery address line is required.
+    /// delivery address line is required. A new order starts at the store's default local and online status; the order
+    /// is saved with the total of its items as its net amount.
     /// </summary>
     public partial class frmOrderDetails : PELNEROForm
     {
@@ -25,6 +27,12 @@ namespace PELNERO.Client.OrderDetails
         {
             _recordOwner = recordOwner;
             orderDetailsDataSet.CreateOrderDetails(customerId, recordOwner);
+            if (OrderRow != null)
+            {
+                EnumerationController enumeration = new EnumerationController();
+                OrderRow["EnumLocalOrderStatus"] = (object)enumeration.GetDefaultValue(localStatusEnumeration) ?? DBNull.Value;
+                OrderRow["EnumOnlineOrderStatus"] = (object)enumeration.GetDefaultValue(onlineStatusEnumeration) ?? DBNull.Value;
+            }
             EnableChange(OrderRow != null);
             ShowDialog();
         }
@@ -58,22 +66,50 @@ namespace PELNERO.Client.OrderDetails
 
         private void AddField(string caption, TextBox textBox, string column)
         {
+            textBox.Name = "tb" + column;
+            AddControl(caption, textBox, "Text", column);
+        }
+
+        /// <summary>A list of the store's values of the enumeration, bound by their IDs.</summary>
+        private EnumerationValue AddList(string caption, ComboBox comboBox, string column, string enumName)
+        {
+            EnumerationValue values = new EnumerationValue();
+            new EnumerationController().GetEnumData(enumName, values);
+            comboBox.Name = "ddl" + column;
+            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBox.DisplayMember = "Description";
+            comboBox.ValueMember = "EnumerationValueID";
+            comboBox.DataSource = values._EnumerationValue;
+            AddControl(caption, comboBox, "SelectedValue", column);
+            return values;
+        }
+
+        private void AddControl(string caption, Control control, string property, string column)
+        {
             Label label = new Label();
             label.Text = caption;
             label.AutoSize = true;
             label.Anchor = AnchorStyles.Left;
-            textBox.Name = "tb" + column;
-            textBox.Dock = DockStyle.Fill;
-            textBox.DataBindings.Add(new Binding("Text", orderDetailsDataSet, "OrderDetails." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
+            control.Dock = DockStyle.Fill;
+            control.DataBindings.Add(new Binding(property, orderDetailsDataSet, "OrderDetails." + column, true, DataSourceUpdateMode.OnPropertyChanged, DBNull.Value));
             layout.Controls.Add(label);
-            layout.Controls.Add(textBox);
+            layout.Controls.Add(control);
+        }
+
+        private void AddColumn(string column, string header, string format)
+        {
+            DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn();
+            gridColumn.DataPropertyName = column;
+            gridColumn.HeaderText = header;
+            gridColumn.DefaultCellStyle.Format = format;
+            grdItems.Columns.Add(gridColumn);
         }
 
         private void EnableChange(bool enable)
         {
             foreach (Control control in layout.Controls)
             {
-                if (control is TextBox && control != tbOrderNumber && control != tbCustomerName)
+                if ((control is TextBox || control is ComboBox) && control != tbOrderNumber && control != tbCustomerName)
                     control.Enabled = enable;
             }
             btnSave.Visible = enable;
@@ -93,6 +129,8 @@ namespace PELNERO.Client.OrderDetails
             }
 
             BindingContext[orderDetailsDataSet, orderDetailsDataSet._OrderDetails.TableName].EndCurrentEdit();
+            object total = orderDetailsDataSet.OrderItems.Compute("SUM(NetTotal)", null);
+            OrderRow.NetAmount = total is decimal ? (decimal)total : 0;
             Guid orderId = OrderRow.OrderID;
             orderDetailsDataSet.SaveChanges();
             LoadInstance(orderId);
@@ -127,6 +165,7 @@ namespace PELNERO.Client.OrderDetails
                 return;
             EventDispatcher<ItemMessage>.SendDispatchedMessage(new ItemMessage(new CreateRequest(OrderRow.OrderID)));
             orderDetailsDataSet.LoadOrderItem(OrderRow.OrderID);
+            Save();
         }
 
         private void btnEditItem_Click(object sender, EventArgs e)
@@ -136,6 +175,7 @@ namespace PELNERO.Client.OrderDetails
                 return;
             EventDispatcher<ItemMessage>.SendDispatchedMessage(new ItemMessage(new EditRequest(itemId)));
             orderDetailsDataSet.LoadOrderItem(OrderRow.OrderID);
+            Save();
         }
 
         private void btnDeleteItem_Click(object sender, EventArgs e)
@@ -144,6 +184,7 @@ namespace PELNERO.Client.OrderDetails
             if (itemId == Guid.Empty)
                 return;
             orderDetailsDataSet.DeleteOrderItem(itemId);
+            Save();
         }
     }
 }
