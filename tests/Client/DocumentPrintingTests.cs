@@ -29,7 +29,17 @@ namespace PELNERO.Tests.Client
 
         public DocumentPrintingTests()
         {
-            // The console runner under Mono gives the application base without its closing separator (the exe has it).
+            EndApplicationBaseWithSeparator();
+            Application.Idle += CloseOpenWindow;
+            ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
+            ControllerFactory.Controller<PickingListController>.Instance.ToString();
+            ControllerFactory.Controller<PDFController>.Instance.ToString();
+            PrinterManager.Instance.Preview = false;
+        }
+
+        /// <summary>The console runner under Mono gives the application base without its closing separator (the exe has it).</summary>
+        internal static void EndApplicationBaseWithSeparator()
+        {
             string appBase = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
             if (!appBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
@@ -37,11 +47,6 @@ namespace PELNERO.Tests.Client
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain, null);
                 setup.ApplicationBase = appBase + Path.DirectorySeparatorChar;
             }
-            Application.Idle += CloseOpenWindow;
-            ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
-            ControllerFactory.Controller<PickingListController>.Instance.ToString();
-            ControllerFactory.Controller<PDFController>.Instance.ToString();
-            PrinterManager.Instance.Preview = false;
         }
 
         public void Dispose()
@@ -63,7 +68,7 @@ namespace PELNERO.Tests.Client
         /// Runs the job and returns the text of the PDFs that the queue wrote meanwhile, once one holds the marker
         /// (other jobs may share the queue), or after 30 seconds.
         /// </summary>
-        private static string PrintedText(Action job, string marker)
+        internal static string PrintedText(Action job, string marker)
         {
             Directory.CreateDirectory(Spool);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(Spool, "*.pdf"));

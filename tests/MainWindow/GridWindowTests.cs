@@ -24,6 +24,7 @@ namespace PELNERO.Tests.MainWindow
         [Fact]
         public void CustomersGrid_ShowsSortsArchivesAndListsItems()
         {
+            _main.ShowArchived(false);
             _main.SelectNode("Customers");
             Assert.Equal(new[] { "C1" }, Seeded(_main.Column("dgGridCustomers", "c.[CustomerNumber]")));
             Assert.Equal("Customer Number", _main.Do(() => _main.Find<DataGridView>("dgGridCustomers").Columns["c.[CustomerNumber]"].HeaderText));
@@ -48,22 +49,15 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("1", TestDatabase.Scalar("SELECT IsArchived FROM Customer WHERE CustomerNumber = 'C2'").ToString());
         }
     
-        // Job 9: the orders grid shows the store's orders; the local and online status menus set the selected
-        // order's status; archive takes it out of the grid and Show Archived brings it back; Create Invoice makes
-        // an invoice of the selected orders.
+        // Job 9: the orders grid shows the store's orders (the status menus in RecordWindowTests, on an order the order
+        // window made); archive takes it out of the grid and Show Archived brings it back; Create Invoice makes an
+        // invoice of the selected orders.
         [Fact]
-        public void OrdersGrid_SetsStatuses_ArchivesAndCreatesAnInvoice()
+        public void OrdersGrid_ArchivesAndCreatesAnInvoice()
         {
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
             Assert.Equal(new[] { "O1", "O2D" }, Seeded(_main.Column("dgGridOrders", "o.[OrderNumber]")));
-
-            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
-            _main.Click("tsmiLocalStatus/Picked");
-            _main.Click("tsmiOnlineStatus/Shipped");
-            int o1 = Array.IndexOf(_main.Column("dgGridOrders", "o.[OrderNumber]"), "O1");
-            Assert.Equal("Picked", _main.Column("dgGridOrders", "ls.[Value]")[o1]);
-            Assert.Equal("Shipped", _main.Column("dgGridOrders", "os.[Value]")[o1]);
 
             object invoices = TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");

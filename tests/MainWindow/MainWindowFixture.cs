@@ -70,6 +70,7 @@ namespace PELNERO.Tests.MainWindow
             _thread.Start();
             ready.WaitOne();
             ControllerFactory.InitializeAll();
+            DocumentPrintingTests.EndApplicationBaseWithSeparator();
             EventDispatcher<DownloadMessage>.RecieveDispatchedMessage += message => _lastDownloadMessage = DateTime.Now;
             // A fresh machine: no eBay packages downloaded, none delivered by the stand-in for the store yet.
             string store = Path.Combine(Server.DataFolder, "ebay", MainWindowTests.DemoShop.ToString());
@@ -85,9 +86,6 @@ namespace PELNERO.Tests.MainWindow
             MainWindowTests.SeedShopRecords();
             TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
                 "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
-            // The status menus change a status the selected orders already have (the order window or the import sets the first).
-            TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'New'), " +
-                "o.EnumOnlineOrderStatus = (SELECT EnumerationValueID FROM EnumerationValue WHERE ContextID = o.ContextID AND Value = 'Paid' AND EnumerationTypeID = 'c0a1e001-0000-4000-8000-00000000000d') WHERE o.OrderNumber = 'O1'");
             TestDatabase.Execute("UPDATE Customer SET Notes = 'Leave at the door' WHERE CustomerNumber = 'C1'");
             seeded.Set();
             AssertShown();

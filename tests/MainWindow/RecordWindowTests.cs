@@ -5,6 +5,8 @@ using PELNERO.Client.CustomerDetails;
 using PELNERO.Client.InvoiceDetails;
 using PELNERO.Client.OrderDetails;
 using PELNERO.Client.Orders;
+using PELNERO.Client.Printing.Options;
+using PELNERO.Tests.Client;
 using PELNERO.Tests.Database;
 using Xunit;
 
@@ -26,7 +28,13 @@ namespace PELNERO.Tests.MainWindow
             return Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM " + table + " WHERE " + where));
         }
 
-        // A customer is added from the main menu (the last name is required), edited from the customers grid and deleted.
+        private string OrderColumn(string number, string column)
+        {
+            return _main.Column("dgGridOrders", column)[Array.IndexOf(_main.Column("dgGridOrders", "o.[OrderNumber]"), number)];
+        }
+
+        // A customer is added from the main menu (the last name is required) with a delivery address, which an order
+        // created for them takes to its delivery note; the customer is edited from the customers grid and deleted.
         [Fact]
         public void Customer_IsAddedEditedAndDeletedFromTheMenus()
         {
@@ -38,9 +46,32 @@ namespace PELNERO.Tests.MainWindow
             _main.Press(customer, "btnSave");
             Assert.Equal("Enter the customer's last name.", _main.Do(() => customer.Controls.Find("lRequired", true)[0].Text));
             _main.Type(customer, "tbLastName", "Quill");
+            _main.Type(customer, "tbDELAddressLine1", "3 Quill Road");
+            _main.Type(customer, "ddlDELEnumCountry", "United Kingdom");
             _main.Press(customer, "btnSave");
             _main.WaitUntil(() => !Application.OpenForms.OfType<frmCustomerDetails>().Any(), "the customer window stays open");
-            Assert.Equal(1L, Count("Customer", "LastName = 'Quill' AND FirstName = 'Zoe'"));
+            Assert.Equal(1L, Count("Customer c JOIN EnumerationValue ev ON ev.EnumerationValueID = c.DELEnumCountry",
+                "c.LastName = 'Quill' AND c.FirstName = 'Zoe' AND c.DELAddressLine1 = '3 Quill Road' AND ev.Value = 'GB'"));
+
+            _main.SelectRows("dgGridCustomers", "c.[LastName]", "Quill");
+            _main.Click("tsmiCreateOrder");
+            frmOrderDetails order = _main.WaitFor<frmOrderDetails>();
+            _main.Press(order, "btnSave");
+            string number = Convert.ToString(TestDatabase.Scalar("SELECT OrderNumber FROM `Order` WHERE DELAddressLine1 = '3 Quill Road'"));
+            _main.Click("toolStripBtnDeliveryNoteSetup"); // the store's delivery notes go to the PDF printer
+            BaseOptionsForm options = _main.WaitFor<BaseOptionsForm>();
+            _main.Do(() =>
+            {
+                Control printer = options.Controls.Find("tabPageDeliveryNote", true)[0].Controls.Find("ddlPrinterName", true)[0];
+                printer.Text = "PDF";
+                printer.DataBindings[0].WriteValue();
+            });
+            _main.Press(options, "btnOK");
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            Assert.Contains("3 Quill Road", DocumentPrintingTests.PrintedText(() => _main.Click("tsmiOrderPrintDeliveryNote"), "3 Quill Road"));
+            _main.Click("tsmiDeleteOrder");
+            _main.SelectNode("Customers");
 
             _main.SelectRows("dgGridCustomers", "c.[LastName]", "Quill");
             _main.Click("tsmiEditCustomer");
@@ -54,8 +85,9 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal(0L, Count("Customer", "LastName LIKE 'Quill%'"));
         }
 
-        // An order is created for a customer from the main menu (the delivery address is required), given an item
-        // through the item window, edited from the orders grid (its item edited and deleted there) and deleted.
+        // An order is created for a customer from the main menu (the delivery address is required) with the store's
+        // default statuses, given an item through the item window (its total is the order's net amount), its statuses
+        // changed through the Orders menu, edited from the orders grid (its item edited and deleted there) and deleted.
         [Fact]
         public void Order_WithAnItem_IsCreatedEditedAndDeletedFromTheMenus()
         {
@@ -68,18 +100,27 @@ namespace PELNERO.Tests.MainWindow
             _main.Press(order, "btnAddItem");
             Assert.Equal("Enter the first line of the delivery address.", _main.Do(() => order.Controls.Find("lRequired", true)[0].Text));
             _main.Type(order, "tbDELAddressLine1", "2 Mill Lane");
+            Assert.Equal(new[] { "New", "Paid" }, _main.Do(() => new[] { order.ddlEnumLocalOrderStatus.Text, order.ddlEnumOnlineOrderStatus.Text }));
             _main.Press(order, "btnAddItem");
             frmItemDetails item = _main.WaitFor<frmItemDetails>();
             _main.Type(item, "tbItemTitle", "Teapot");
+            _main.Type(item, "tbAmount", "12.50");
             _main.Press(item, "btnSave");
             _main.Close(item);
             _main.WaitUntil(() => order.Controls.Find("grdItems", true).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
                 .Select(r => Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)["ItemDescription"])).SequenceEqual(new[] { "Teapot" }), "the order does not list the new item");
+            Assert.Equal(new[] { "Item number", "Description", "Quantity", "Total" }, _main.Do(() => order.grdItems.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray()));
             _main.Press(order, "btnSave");
             Assert.Equal(1L, Count("`Order` o JOIN Item i ON i.OrderID = o.OrderID", "o.DELAddressLine1 = '2 Mill Lane' AND i.Description = 'Teapot'"));
 
             string number = Convert.ToString(TestDatabase.Scalar("SELECT OrderNumber FROM `Order` WHERE DELAddressLine1 = '2 Mill Lane'"));
             _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
+            Assert.Equal(12.50m, decimal.Parse(OrderColumn(number, "o.[NetAmount]")));
+            Assert.Equal(new[] { "New", "Paid" }, new[] { OrderColumn(number, "ls.[Value]"), OrderColumn(number, "os.[Value]") });
+            _main.Click("tsmiLocalStatus/Picked");
+            _main.Click("tsmiOnlineStatus/Shipped");
+            Assert.Equal(new[] { "Picked", "Shipped" }, new[] { OrderColumn(number, "ls.[Value]"), OrderColumn(number, "os.[Value]") });
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
             _main.Click("tsmiEditOrder");
             order = _main.WaitFor<frmOrderDetails>();
