@@ -99,6 +99,7 @@ namespace PELNERO.Client.OrderDetails
         private void AddColumn(string column, string header, string format)
         {
             DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn();
+            gridColumn.Name = column;
             gridColumn.DataPropertyName = column;
             gridColumn.HeaderText = header;
             gridColumn.DefaultCellStyle.Format = format;
