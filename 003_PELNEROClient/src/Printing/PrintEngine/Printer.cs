@@ -58,9 +58,10 @@ namespace PELNERO.Client.Printing.PrintEngine
                 _printableArea = e.PageBounds;
             e.Graphics.PageUnit = GraphicsUnit.Display;
             e.Graphics.PageScale = 1.0f;
-            if (noPrintableArea)
+            if (noPrintableArea && !_document.PrintController.IsPreview)
             {
-                // Mono's print surface places text in points whatever the page unit: draw in points, scaled to 1/100 in.
+                // Mono's print surface places text in points whatever the page unit: draw in points, scaled to 1/100 in
+                // (a preview draws on an image, where the page unit holds).
                 e.Graphics.PageUnit = GraphicsUnit.Point;
                 e.Graphics.ScaleTransform(0.72f, 0.72f);
             }

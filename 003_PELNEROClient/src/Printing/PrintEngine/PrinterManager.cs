@@ -404,6 +404,9 @@ namespace PELNERO.Client.Printing.PrintEngine
             if (_baseOptions != null)
                 if (_baseOptions.PrinterName != "Default Printer")
                     _printer.Document.PrinterSettings.PrinterName = _baseOptions.PrinterName;
+            // Mono's preview and print dialogs leave their print controller on the shared document (a preview after a
+            // print would go to the printer, a print after a preview to the preview): each job starts from the standard one.
+            _printer.Document.PrintController = new StandardPrintController();
             if (_preview)
             {
                 StartPreview();
