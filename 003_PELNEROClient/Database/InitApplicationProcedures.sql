@@ -1809,6 +1809,12 @@ BEGIN
         VALUES (UUID(), ContextID, fontName, fontSize, 0, 0, 1, 1, 6, 1, pageSize, 0, 1, 1, 1, 1, 0, 2,
                 UUID(), UserID, NOW(), UserID, NOW());
     END IF;
+    IF fontName IS NOT NULL AND fontSize IS NOT NULL AND pageSize IS NOT NULL
+       AND NOT EXISTS (SELECT 1 FROM DeliveryNoteSettings d WHERE d.ContextID = ContextID) THEN
+        INSERT INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, EnumFontName, EnumFontSize, IsShowWebsiteURL, EnumPrintPageSize,
+               PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
+        VALUES (UUID(), ContextID, fontName, fontSize, 1, pageSize, 1, 1, 1, 1, UUID(), UserID, NOW(), UserID, NOW());
+    END IF;
     SET ErrorNo = 0;
     SET ErrorDesc = NULL;
 END
