@@ -6,6 +6,7 @@ using PELNERO.Client.BusinessLogic.InvoiceSenderDetailsTableAdapters;
 using PELNERO.Client.BusinessLogic.PickingListTableAdapters;
 using PELNERO.Client.BusinessLogic.SelectedDeliveryNoteTableAdapters;
 using PELNERO.Client.BusinessLogic.SelectedInvoiceTableAdapters;
+using PELNERO.Client.Controllers;
 using PELNERO.Tests.Database;
 using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 using Xunit;
@@ -42,8 +43,11 @@ namespace PELNERO.Tests.BusinessLogic
             Guid fonts = Guid.NewGuid(), sizes = Guid.NewGuid(), pages = Guid.NewGuid();
             Guid arial = Guid.NewGuid(), ten = Guid.NewGuid(), a4 = Guid.NewGuid(), courier = Guid.NewGuid();
             TestDatabase.Execute(string.Format(
-                "INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value) VALUES " +
-                "({0}, {4}, {5}, 'Arial', 'Arial'), ({1}, {4}, {6}, '10', '10'), ({2}, {4}, {7}, 'A4', 'A4'), ({3}, {4}, {8}, 'Royal Mail 1st Class', 'RM1')",
+                "INSERT INTO EnumerationType (EnumerationTypeID, Description, Value) VALUES ({0}, 'Font Name', 'Font Name'), ({1}, 'Font Size', 'Font Size'), " +
+                "({2}, 'Print Page Size', 'Print Page Size')", Q(fonts), Q(sizes), Q(pages)));
+            TestDatabase.Execute(string.Format(
+                "INSERT INTO EnumerationValue (EnumerationValueID, ContextID, EnumerationTypeID, Description, Value, IsDefault) VALUES " +
+                "({0}, {4}, {5}, 'Arial', 'Arial', 1), ({1}, {4}, {6}, '10', '10', 1), ({2}, {4}, {7}, 'A4', 'A4', 1), ({3}, {4}, {8}, 'Royal Mail 1st Class', 'RM1', 0)",
                 Q(arial), Q(ten), Q(a4), Q(courier), Q(Store), Q(fonts), Q(sizes), Q(pages), Q(Guid.NewGuid())));
             TestDatabase.Execute(string.Format(
                 "INSERT INTO ApplicationUserContact (ApplicationUserContactID, UserID, ContextID, FirstName, LastName, CompanyName, HOAddressLine1, HOPostCode, " +
@@ -55,11 +59,8 @@ namespace PELNERO.Tests.BusinessLogic
                 "PageMarginRight, IsCalculateVATOnTotalValue, RoundByDecimalPlaces, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
                 "VALUES ({0}, {1}, {2}, {3}, 1, 0, 1, 1, 'Thank you for your order', {4}, 0, {5}, 1, 1, 1, 1, 0, 2, {6})",
                 Q(Guid.NewGuid()), Q(Store), Q(arial), Q(ten), Q(a4), Q(printerName), Audit));
-            TestDatabase.Execute(string.Format(
-                "INSERT INTO DeliveryNoteSettings (DeliveryNoteSettingsID, ContextID, EnumFontName, EnumFontSize, IsIncludeDeliveryNotes, IsShowWebsiteURL, " +
-                "Notes, EnumPrintPageSize, IsShowBorder, PrinterName, PageMarginTop, PageMarginBottom, PageMarginLeft, PageMarginRight, version, CreatedBy, " +
-                "CreatedDate, LastUpdatedBy, LastUpdatedDate) VALUES ({0}, {1}, {2}, {3}, 0, 0, NULL, {4}, 0, {5}, 1, 1, 1, 1, {6})",
-                Q(Guid.NewGuid()), Q(Store), Q(arial), Q(ten), Q(a4), Q(printerName), Audit));
+            // The delivery note settings are the default ones that the program's start makes.
+            ControllerFactory.Controller<StartupController>.Instance.CreateDefaultDataByContextID();
 
             Customer(Smith, "C0001", "John", "Smith", "john@smith.example");
             Customer(Jones, "C0002", "Mary", "Jones", "mary@jones.example");

@@ -19,13 +19,14 @@ namespace PELNERO.Tests.Client
     /// <summary>
     /// Jobs 18-21: the grids' print messages for selected invoices and orders of a seeded store (behind the licence
     /// gate), printed by the program's controllers through the print engine on the CUPS queue "PDF" (files under
-    /// ~/PDF), or written as invoice PDFs by sharpPDF. The PDFs are read back with pdftotext.
+    /// ~/PDF; a print dialog is answered OK), or written as invoice PDFs by sharpPDF. The PDFs are read back with pdftotext.
     /// </summary>
     [Collection("Database")]
     public class DocumentPrintingTests : IDisposable
     {
         private static readonly string Spool = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
         private readonly List<Form> _shown = new List<Form>();
+        private int _previewPages;
 
         public DocumentPrintingTests()
         {
@@ -55,8 +56,43 @@ namespace PELNERO.Tests.Client
             foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
             {
                 _shown.Add(form);
-                form.Close();
+                PrintPreviewDialog preview = form as PrintPreviewDialog;
+                if (preview != null)
+                    CountPreviewPages(preview);
+                if (form.AcceptButton != null && preview == null)
+                    form.AcceptButton.PerformClick();
+                else
+                    form.Close();
             }
+        }
+
+        /// <summary>Paints the preview window and counts the pages it draws through a preview print controller.</summary>
+        private void CountPreviewPages(PrintPreviewDialog preview)
+        {
+            System.Drawing.Printing.PrintPageEventHandler count = (sender, e) => _previewPages += preview.Document.PrintController.IsPreview ? 1 : 0;
+            preview.Document.PrintPage += count;
+            PrintPreviewControl control = preview.Controls.OfType<PrintPreviewControl>().Single();
+            control.InvalidatePreview();
+            control.Refresh();
+            preview.Document.PrintPage -= count;
+        }
+
+        /// <summary>Runs the job as a preview: the preview window shows its pages, and the queue gets no job.</summary>
+        private void AssertPreviewed(Action job)
+        {
+            HashSet<string> before = Jobs();
+            PrinterManager.Instance.Preview = true;
+            _previewPages = 0;
+            job();
+            Assert.True(_previewPages > 0, "the preview shows no page");
+            Thread.Sleep(1000);
+            Assert.Empty(Jobs().Except(before));
+        }
+
+        /// <summary>The queue's jobs, finished ones included.</summary>
+        private static HashSet<string> Jobs()
+        {
+            return new HashSet<string>(Run("lpstat", "-W all -o PDF").Split('\n').Select(line => line.Split(' ')[0]));
         }
 
         /// <summary>
@@ -79,7 +115,12 @@ namespace PELNERO.Tests.Client
 
         private static string PdfText(string file)
         {
-            using (Process p = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
+            return Run("pdftotext", "-layout \"" + file + "\" -");
+        }
+
+        private static string Run(string program, string arguments)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(program, arguments) { RedirectStandardOutput = true, UseShellExecute = false }))
             {
                 string text = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
@@ -108,22 +149,22 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Packing Slip", text);
         }
 
-        // Job 18: the preview shows the invoices in the preview window and prints nothing.
+        // Job 18: the preview shows the invoice's pages and prints nothing; a print after it reaches the queue.
         [Fact]
-        public void Invoices_Preview_OpensThePreviewOfThePdfQueue()
+        public void Invoices_Preview_ShowsThePagesAndPrintsNothing_APrintAfterItReachesTheQueue()
         {
             DocumentStore s = new DocumentStore("PDF");
-            PrinterManager.Instance.Preview = true;
+            Action invoice = () => EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1)));
 
-            string text = PrintedText(() => EventDispatcher<FormMessageObject>.SendDispatchedMessage(
-                new FormMessageObject("PrintPreviewInvoice", DocumentStore.List(s.Invoice1))), "Seller Supplies Ltd");
+            AssertPreviewed(invoice);
+            Assert.Equal("PDF", _shown.OfType<PrintPreviewDialog>().Single().Document.PrinterSettings.PrinterName);
 
-            PrintPreviewDialog preview = _shown.OfType<PrintPreviewDialog>().Single();
-            Assert.Equal("PDF", preview.Document.PrinterSettings.PrinterName);
-            Assert.DoesNotContain("Seller Supplies Ltd", text);
+            PrinterManager.Instance.Preview = false;
+            Assert.Contains("Invoice No: INV-0001", PrintedText(invoice, "Invoice No: INV-0001"));
         }
 
-        // Job 19: delivery notes from the orders grid and from the invoices grid.
+        // Job 19: delivery notes from the orders grid and from the invoices grid, on the store's default settings (no
+        // printer named, so through the print dialog).
         [Fact]
         public void DeliveryNotes_PrintFromOrders_AndFromInvoices()
         {
@@ -145,6 +186,26 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Delivery Note", invoices);
             Assert.Contains("Reference No : INV-0001", invoices);
             Assert.Contains("Tea Mugs", invoices);
+        }
+
+        // Job 19: after a print through the print dialog, the delivery note preview shows its pages and prints nothing.
+        [Fact]
+        public void DeliveryNotes_PreviewAfterAPrint_ShowsThePagesAndPrintsNothing()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+            ControllerFactory.Controller<PrintController>.Instance.SelectedType = SelectedType.Orders;
+            Action note = () => EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("PrintPreviewDeliveryNote", DocumentStore.List(s.Order1)));
+            Assert.Contains("Reference No : ORD-001", PrintedText(note, "Reference No : ORD-001"));
+
+            AssertPreviewed(note);
+        }
+
+        // Job 20: the picking list preview shows its pages and prints nothing.
+        [Fact]
+        public void PickingList_Preview_ShowsThePagesAndPrintsNothing()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+            AssertPreviewed(() => EventDispatcher<StringMessage>.SendDispatchedMessage(new StringMessage("PreviewPickingList", DocumentStore.List(s.Order1))));
         }
 
         // Job 20: the picking list of the selected orders, by customer and order.
