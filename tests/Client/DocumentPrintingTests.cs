@@ -30,7 +30,17 @@ namespace PELNERO.Tests.Client
 
         public DocumentPrintingTests()
         {
-            // The console runner under Mono gives the application base without its closing separator (the exe has it).
+            ApplicationBaseAsTheExes();
+            Application.Idle += CloseOpenWindow;
+            ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
+            ControllerFactory.Controller<PickingListController>.Instance.ToString();
+            ControllerFactory.Controller<PDFController>.Instance.ToString();
+            PrinterManager.Instance.Preview = false;
+        }
+
+        /// <summary>The console runner under Mono gives the application base without its closing separator (the exe has it).</summary>
+        internal static void ApplicationBaseAsTheExes()
+        {
             string appBase = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
             if (!appBase.EndsWith(Path.DirectorySeparatorChar.ToString()))
             {
@@ -38,11 +48,6 @@ namespace PELNERO.Tests.Client
                     System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(AppDomain.CurrentDomain, null);
                 setup.ApplicationBase = appBase + Path.DirectorySeparatorChar;
             }
-            Application.Idle += CloseOpenWindow;
-            ControllerFactory.Controller<PrintInvoiceController>.Instance.ToString();
-            ControllerFactory.Controller<PickingListController>.Instance.ToString();
-            ControllerFactory.Controller<PDFController>.Instance.ToString();
-            PrinterManager.Instance.Preview = false;
         }
 
         public void Dispose()
@@ -58,7 +63,7 @@ namespace PELNERO.Tests.Client
                 _shown.Add(form);
                 PrintPreviewDialog preview = form as PrintPreviewDialog;
                 if (preview != null)
-                    CountPreviewPages(preview);
+                    _previewPages += PreviewPages(preview);
                 if (form.AcceptButton != null && preview == null)
                     form.AcceptButton.PerformClick();
                 else
@@ -67,14 +72,16 @@ namespace PELNERO.Tests.Client
         }
 
         /// <summary>Paints the preview window and counts the pages it draws through a preview print controller.</summary>
-        private void CountPreviewPages(PrintPreviewDialog preview)
+        internal static int PreviewPages(PrintPreviewDialog preview)
         {
-            System.Drawing.Printing.PrintPageEventHandler count = (sender, e) => _previewPages += preview.Document.PrintController.IsPreview ? 1 : 0;
+            int pages = 0;
+            System.Drawing.Printing.PrintPageEventHandler count = (sender, e) => pages += preview.Document.PrintController.IsPreview ? 1 : 0;
             preview.Document.PrintPage += count;
             PrintPreviewControl control = preview.Controls.OfType<PrintPreviewControl>().Single();
             control.InvalidatePreview();
             control.Refresh();
             preview.Document.PrintPage -= count;
+            return pages;
         }
 
         /// <summary>Runs the job as a preview: the preview window shows its pages, and the queue gets no job.</summary>
@@ -90,7 +97,7 @@ namespace PELNERO.Tests.Client
         }
 
         /// <summary>The queue's jobs, finished ones included.</summary>
-        private static HashSet<string> Jobs()
+        internal static HashSet<string> Jobs()
         {
             return new HashSet<string>(Run("lpstat", "-W all -o PDF").Split('\n').Select(line => line.Split(' ')[0]));
         }
@@ -99,7 +106,7 @@ namespace PELNERO.Tests.Client
         /// Runs the job and returns the text of the PDFs that the queue wrote meanwhile, once one holds the marker
         /// (other jobs may share the queue), or after 30 seconds.
         /// </summary>
-        private static string PrintedText(Action job, string marker)
+        internal static string PrintedText(Action job, string marker)
         {
             Directory.CreateDirectory(Spool);
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(Spool, "*.pdf"));

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using PELNERO.Client.ManageGrids;
+using PELNERO.Tests.Client;
 using PELNERO.Tests.Database;
 using Xunit;
 
@@ -93,6 +95,33 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("Paid", TestDatabase.Scalar("SELECT ev.Value FROM Invoice i JOIN EnumerationValue ev ON ev.EnumerationValueID = i.EnumInvoiceStatus WHERE i.InvoiceNumber = 'I1'"));
             int row = System.Array.IndexOf(_main.Column("dgGridInvoices", "i.[InvoiceNumber]"), "I1");
             Assert.Equal("Paid", _main.Column("dgGridInvoices", "ist.[Value]")[row]);
+        }
+
+        // Jobs 18-19: on the settings that the program's start made, Print > Delivery Note prints the selected order through
+        // the print dialog onto the PDF queue, and Preview > Invoice shows the selected invoice's page and prints nothing.
+        [Fact]
+        public void DeliveryNotePrint_AndInvoicePreview_FromTheMenus()
+        {
+            DocumentPrintingTests.ApplicationBaseAsTheExes();
+            _main.ShowArchived(false);
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
+            string note = DocumentPrintingTests.PrintedText(() =>
+            {
+                _main.Click("deliveryNotePrintToolStripMenuItem");
+                Form dialog = _main.WaitFor<Form>(f => f.GetType().Name == "DialogForm");
+                _main.Do(() => dialog.AcceptButton.PerformClick());
+            }, "Reference No : O1");
+            Assert.Contains("Item 1", note);
+
+            HashSet<string> jobs = DocumentPrintingTests.Jobs();
+            _main.SelectNode("Invoices");
+            _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", "I1");
+            _main.Click("invoicePreviewToolStripMenuItem");
+            PrintPreviewDialog preview = _main.WaitFor<PrintPreviewDialog>();
+            Assert.True(_main.Do(() => DocumentPrintingTests.PreviewPages(preview)) > 0, "the preview shows no page");
+            _main.Close(preview);
+            Assert.Empty(DocumentPrintingTests.Jobs().Except(jobs));
         }
 
         // Job 11: the search toolbar filters the selected grid by name, number, item or SKU; Display All shows all.
