@@ -82,6 +82,7 @@ namespace PELNERO.Tests.MainWindow
             new AccountServiceController().UpdateIsAvailableUpdateByContextID(MainWindowTests.DemoOutlet, true);
             ControllerFactory.Controller<SyncronizationController>.Instance.PerformSyncronizations(MainWindowTests.DemoOutlet);
             ApplicationIdentity.ContextID = MainWindowTests.DemoShop;
+            ControllerFactory.Controller<StartupController>.Instance.CreateDefaultDataByContextID();
             MainWindowTests.SeedShopRecords();
             TestDatabase.Execute("INSERT INTO Item (ItemID, ContextID, OrderID, ItemNumber, Description, Quantity, NetAmount, VATAmount, EnumRecordOwner, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate) " +
                 "SELECT UUID(), o.ContextID, o.OrderID, '1001', 'Item 1', 1, 10, 2, o.EnumRecordOwner, UUID(), o.CreatedBy, NOW(), o.CreatedBy, NOW() FROM `Order` o WHERE o.OrderNumber = 'O1'");
