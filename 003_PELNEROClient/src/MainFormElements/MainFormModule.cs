@@ -330,6 +330,10 @@ namespace PELNERO.Client.MainFormElements
                     SendMessageToPrintController("PrintPreviewInvoice");
                     break;
                 case "UpdateStatusAfterPrint":
+                    // The printed orders take the local status that the printed document's options name.
+                    if (RightSpine.SelectedPage.Text == docOrders.Text)
+                        EventDispatcher<StringMessage>.SendDispatchedMessage(new StringMessage(StringMessage.LocalOrderStatus,
+                            Printing.PrintEngine.PrinterManager.Instance.BaseOptions.ChangeStatusWhenPrinted));
                     ReloadSelectedPage();
                     break;
                 case "PrintSelectedLabels":
