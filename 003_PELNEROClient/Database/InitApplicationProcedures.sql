@@ -1810,7 +1810,7 @@ BEGIN
                 UUID(), UserID, NOW(), UserID, NOW());
     END IF;
     -- The label settings (default font, colour, label product, style and type; the printer chosen in the print dialog)
-    -- and the Royal Mail settings (default stamp type), which the label printing and its options pages read.
+    -- and the Royal Mail settings (default stamp type, no PPI number yet), which the label printing and its options pages read.
     INSERT IGNORE INTO LabelSettings (LabelSettingsID, ContextID, EnumFontName, EnumFontSize, EnumFontColour, EnumLabelProduct,
            EnumLabelStyle, EnumLabelType, version, LastUpdatedBy, LastUpdatedDate)
     SELECT UUID(), ContextID, fontName, fontSize, MIN(CASE et.Description WHEN 'Font Colour' THEN ev.EnumerationValueID END) AS colour,
@@ -1820,8 +1820,8 @@ BEGIN
       FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND ev.IsDefault = 1
     HAVING fontName IS NOT NULL AND fontSize IS NOT NULL AND colour IS NOT NULL AND product IS NOT NULL AND style IS NOT NULL AND labelType IS NOT NULL;
-    INSERT IGNORE INTO PPISettings (PPISettingsID, ContextID, EnumPPIStampType, version, LastUpdatedBy, LastUpdatedDate)
-    SELECT UUID(), ContextID, MIN(ev.EnumerationValueID) AS stamp, UUID(), UserID, NOW()
+    INSERT IGNORE INTO PPISettings (PPISettingsID, ContextID, PPINumber, EnumPPIStampType, version, LastUpdatedBy, LastUpdatedDate)
+    SELECT UUID(), ContextID, '', MIN(ev.EnumerationValueID) AS stamp, UUID(), UserID, NOW()
       FROM EnumerationValue ev JOIN EnumerationType et ON et.EnumerationTypeID = ev.EnumerationTypeID
      WHERE ev.ContextID = ContextID AND et.Description = 'PPI Stamp Type' AND ev.IsDefault = 1
     HAVING stamp IS NOT NULL;

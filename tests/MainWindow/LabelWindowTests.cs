@@ -86,5 +86,78 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("Blue", _main.Do(() => Field(options, "dDLFontColor").Text));
             _main.Press(options, "btnCancel");
         }
+
+        // Jobs 14 and 7: Orders > Print > Label on two selected orders prints their addresses with the sender's on the PDF queue,
+        // and the orders take the local status that Label Setup names.
+        [Fact]
+        public void OrderLabels_PrintOnThePdfQueue_AndTakeTheStatusChosen()
+        {
+            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Ann', DELLastName = 'Smith', DELAddressLine1 = CONCAT(OrderNumber, ' Elm Road') WHERE OrderNumber IN ('O1', 'O2D')");
+            LabelSetup("Avery Labels", "PDF", "Packed");
+            _main.ShowArchived(false);
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1", "O2D");
+            DateTime start = DateTime.UtcNow;
+            try
+            {
+                _main.Click("tsmiOrderPrintLabel");
+
+                string text = LabelPrintingTests.PrintedText(start, "O1 Elm Road");
+                Assert.NotNull(text);
+                Assert.Contains("O2D Elm Road", text);
+                Assert.Contains("Demo Trading Ltd", text);
+                _main.WaitUntil(() => _main.Column("dgGridOrders", "ls.[Value]").Count(v => v == "Packed") == 2, "the orders are not Packed");
+            }
+            finally
+            {
+                TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = IF(o.OrderNumber = 'O1', (SELECT EnumerationValueID FROM EnumerationValue " +
+                    "WHERE ContextID = o.ContextID AND Value = 'New' LIMIT 1), NULL) WHERE o.OrderNumber IN ('O1', 'O2D')");
+            }
+        }
+
+        // Job 17: Customers > Print > Sender Labels fills the sheet with the sender's address, through the print dialog.
+        [Fact]
+        public void SenderLabels_FillTheSheetOnThePrinterChosen()
+        {
+            LabelSetup("Avery Labels", "PDF");
+            _main.SelectNode("Customers");
+            DateTime start = DateTime.UtcNow;
+            _main.Click("tsmiCustomerSender");
+            Form dialog = _main.WaitFor<Form>(f => f.GetType().Name == "DialogForm");
+            _main.Do(() => dialog.AcceptButton.PerformClick());
+
+            string text = LabelPrintingTests.PrintedText(start, "Demo Trading Ltd");
+            Assert.NotNull(text);
+            Assert.Equal(21, text.Split(new[] { "Demo Trading Ltd" }, StringSplitOptions.None).Length - 1);
+            Assert.Contains("If undelivered please return to sender:", text);
+        }
+
+        // Job 15: with a Dymo product chosen in Label Setup, the order's label goes to the Dymo printer (its stand-in's record).
+        [Fact]
+        public void DymoProduct_PrintsTheOrdersLabelOnTheDymoPrinter()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "dymo-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("DYMO_OUTPUT_DIR", folder);
+            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Dee', DELAddressLine1 = '4 Dymo Street' WHERE OrderNumber = 'O1'");
+            try
+            {
+                LabelSetup("Dymo LabelWriter", "PDF");
+
+                _main.ShowArchived(false);
+                _main.SelectNode("Orders");
+                _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
+                _main.Click("tsmiOrderPrintLabel");
+
+                string record = File.ReadAllText(Path.Combine(folder, "labels.txt"));
+                Assert.Contains("StandardAddress.LWL", record);
+                Assert.Contains("4 Dymo Street", record);
+                Assert.Contains("Demo Trading Ltd", record);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("DYMO_OUTPUT_DIR", null);
+                LabelSetup("Avery Labels", "PDF");
+            }
+        }
     }
 }

@@ -69,6 +69,7 @@ namespace PELNERO.Tests.MainWindow
             _thread.IsBackground = true;
             _thread.Start();
             ready.WaitOne();
+            LabelPrintingTests.ApplicationBaseWithSeparator();
             ControllerFactory.InitializeAll();
             EventDispatcher<DownloadMessage>.RecieveDispatchedMessage += message => _lastDownloadMessage = DateTime.Now;
             // A fresh machine: no eBay packages downloaded, none delivered by the stand-in for the store yet.

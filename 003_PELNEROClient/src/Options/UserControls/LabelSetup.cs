@@ -311,7 +311,9 @@ namespace PELNERO.Client.Options.UserControls
             if (!IsLoad) return;
             if (dDLProductNumber.SelectedValue != null)
                 LoadLabelTypeInstanse((Guid)dDLProductNumber.SelectedValue);
-            enumerationController.GetEnumData("Label Style Type", dDLProductNumber.Text, enumStyleDataSet);
+            // The styles are related to the label type's value, as on loading (its text may differ).
+            enumerationController.GetEnumData("Label Style Type", dDLProductNumber.SelectedValue is Guid
+                ? enumerationController.GetValue((Guid)dDLProductNumber.SelectedValue) : dDLProductNumber.Text, enumStyleDataSet);
             CheckedPPI();
         }
 

@@ -43,7 +43,8 @@ namespace PELNERO.Client.Printing.PrintEngine
             _index = 0;
             foreach (PrintItem item in _printItems)
                 item.EndPrint(e);
-            if (_isApdateStatus && _printAction == PrintAction.PrintToPrinter)
+            // Mono gives every job the action PrintToFile; a preview is told by its controller.
+            if (_isApdateStatus && !_document.PrintController.IsPreview)
             {
                 EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("UpdateStatusAfterPrint"));
             }
