@@ -183,15 +183,15 @@ namespace PELNERO.Client.Options.UserControls {
             // 
             // dDLSizePPI
             // 
-            this.dDLSizePPI.DataSource       = this.enumPPIStampSize;
-            this.dDLSizePPI.DisplayMember    = "EnumerationValue.Description";
+            this.dDLSizePPI.DataSource       = this.enumPPIStampSize.Tables["EnumerationValue"];
+            this.dDLSizePPI.DisplayMember    = "Description";
             this.dDLSizePPI.DropDownStyle    = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLSizePPI.FormattingEnabled = true;
             this.dDLSizePPI.Location         = new System.Drawing.Point(109, 48);
             this.dDLSizePPI.Name             = "dDLSizePPI";
             this.dDLSizePPI.Size             = new System.Drawing.Size(121, 21);
             this.dDLSizePPI.TabIndex         = 1;
-            this.dDLSizePPI.ValueMember      = "EnumerationValue.EnumerationValueID";
+            this.dDLSizePPI.ValueMember      = "EnumerationValueID";
             this.dDLSizePPI.SelectedIndexChanged +=
                 new System.EventHandler(this.dDLClassPostage_SelectedIndexChanged);
             // 
@@ -203,15 +203,15 @@ namespace PELNERO.Client.Options.UserControls {
             // 
             // dDLClassPostage
             // 
-            this.dDLClassPostage.DataSource       = this.enumPostageClass;
-            this.dDLClassPostage.DisplayMember    = "EnumerationValue.Description";
+            this.dDLClassPostage.DataSource       = this.enumPostageClass.Tables["EnumerationValue"];
+            this.dDLClassPostage.DisplayMember    = "Description";
             this.dDLClassPostage.DropDownStyle    = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.dDLClassPostage.FormattingEnabled = true;
             this.dDLClassPostage.Location         = new System.Drawing.Point(109, 21);
             this.dDLClassPostage.Name             = "dDLClassPostage";
             this.dDLClassPostage.Size             = new System.Drawing.Size(121, 21);
             this.dDLClassPostage.TabIndex         = 0;
-            this.dDLClassPostage.ValueMember      = "EnumerationValue.EnumerationValueID";
+            this.dDLClassPostage.ValueMember      = "EnumerationValueID";
             this.dDLClassPostage.SelectedIndexChanged +=
                 new System.EventHandler(this.dDLClassPostage_SelectedIndexChanged);
             // 
