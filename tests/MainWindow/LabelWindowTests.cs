@@ -68,10 +68,15 @@ namespace PELNERO.Tests.MainWindow
             });
         }
 
-        // Job 14 (setup): Label Setup lists the store's label products, styles, fonts, colours and the printers; OK keeps the choices.
+        // Job 14 (setup): Label Setup lists the store's label products, styles, fonts, colours and the printers; OK keeps the
+        // choices (a dialog cancelled before does not save its page again).
         [Fact]
         public void LabelSetup_ListsTheStoresChoices_AndKeepsThem()
         {
+            _main.Click("toolStripBtnLabelSetup");
+            BaseOptionsForm cancelled = _main.WaitFor<BaseOptionsForm>();
+            _main.Press(cancelled, "btnCancel");
+            _main.WaitUntil(() => !cancelled.Visible, "the options did not close");
             LabelSetup("Avery Labels", "PDF");
 
             _main.Click("toolStripBtnLabelSetup");

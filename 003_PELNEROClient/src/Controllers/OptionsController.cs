@@ -31,8 +31,8 @@ namespace PELNERO.Client.Controllers
                     break;
                 case "EditSetupOptions":
                     machine = message.Sender.ToString();
-                    BaseOptionsForm form = new BaseOptionsForm();
-                    form.ShowEditForm(machine);
+                    using (BaseOptionsForm form = new BaseOptionsForm())
+                        form.ShowEditForm(machine);
                     break;
                 case "SavingPDF":
                     new frmPDFMessage().ShowForm(message.Sender as List<string>);

@@ -17,6 +17,9 @@ namespace PELNERO.Client.Options.UserControls
             {
                 components.Dispose();
             }
+            // A closed options dialog's page no longer saves on the next dialog's OK.
+            if (disposing)
+                Controllers.EventDispatcher<Controllers.Messages.FormMessage>.RecieveDispatchedMessage -= RecieveFormMessage;
             base.Dispose(disposing);
         }
 
