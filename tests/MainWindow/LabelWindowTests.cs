@@ -18,13 +18,22 @@ namespace PELNERO.Tests.MainWindow
         public LabelWindowTests(MainWindowFixture main)
         {
             _main = main;
+            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Ann', DELLastName = 'Smith', DELAddressLine1 = CONCAT(OrderNumber, ' Elm Road') WHERE OrderNumber IN ('O1', 'O2D')");
         }
 
-        /// <summary>Tools > Label Setup: the choices made (by the item's text) and OK.</summary>
-        private void LabelSetup(string product, string printer, string status = null)
+        /// <summary>The toolbar's Label Setup, once its page has loaded the store's label products.</summary>
+        private BaseOptionsForm OpenLabelSetup()
         {
             _main.Click("toolStripBtnLabelSetup");
             BaseOptionsForm options = _main.WaitFor<BaseOptionsForm>();
+            _main.WaitUntil(() => Items(options, "dDLProductLabel").Length > 0, "Label Setup did not load");
+            return options;
+        }
+
+        /// <summary>Label Setup: the choices made (by the item's text) and OK.</summary>
+        private void LabelSetup(string product, string printer, string status = null)
+        {
+            BaseOptionsForm options = OpenLabelSetup();
             Choose(options, "dDLProductLabel", product);
             Choose(options, "ddlPrinterName", printer);
             Choose(options, "dDLFontColor", "Blue");
@@ -73,14 +82,12 @@ namespace PELNERO.Tests.MainWindow
         [Fact]
         public void LabelSetup_ListsTheStoresChoices_AndKeepsThem()
         {
-            _main.Click("toolStripBtnLabelSetup");
-            BaseOptionsForm cancelled = _main.WaitFor<BaseOptionsForm>();
+            BaseOptionsForm cancelled = OpenLabelSetup();
             _main.Press(cancelled, "btnCancel");
             _main.WaitUntil(() => !cancelled.Visible, "the options did not close");
             LabelSetup("Avery Labels", "PDF");
 
-            _main.Click("toolStripBtnLabelSetup");
-            BaseOptionsForm options = _main.WaitFor<BaseOptionsForm>();
+            BaseOptionsForm options = OpenLabelSetup();
             Assert.Equal(new[] { "Avery Labels", "Dymo LabelWriter" }, Items(options, "dDLProductLabel"));
             Assert.Equal(new[] { "L7160 (21 per sheet)" }, Items(options, "dDLProductNumber"));
             Assert.Equal(new[] { "Address Label" }, Items(options, "dDLStyle"));
@@ -97,7 +104,6 @@ namespace PELNERO.Tests.MainWindow
         [Fact]
         public void OrderLabels_PrintOnThePdfQueue_AndTakeTheStatusChosen()
         {
-            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Ann', DELLastName = 'Smith', DELAddressLine1 = CONCAT(OrderNumber, ' Elm Road') WHERE OrderNumber IN ('O1', 'O2D')");
             LabelSetup("Avery Labels", "PDF", "Packed");
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
@@ -118,6 +124,26 @@ namespace PELNERO.Tests.MainWindow
                 TestDatabase.Execute("UPDATE `Order` o SET o.EnumLocalOrderStatus = IF(o.OrderNumber = 'O1', (SELECT EnumerationValueID FROM EnumerationValue " +
                     "WHERE ContextID = o.ContextID AND Value = 'New' LIMIT 1), NULL) WHERE o.OrderNumber IN ('O1', 'O2D')");
             }
+        }
+
+        // Job 16: Orders > Print > Selectable Labels shows the sheet with a position for each selected order, and Print puts
+        // the orders' labels there through the print dialog.
+        [Fact]
+        public void SelectableLabels_OfTheSelectedOrders_PrintThroughTheSheetWindow()
+        {
+            LabelSetup("Avery Labels", "PDF");
+            _main.ShowArchived(false);
+            _main.SelectNode("Orders");
+            _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1", "O2D");
+            DateTime start = DateTime.UtcNow;
+            _main.Click("tsmiOrderPrintSelectable");
+            _main.Press(_main.WaitFor<PELNERO.Client.Printing.frmSelectLabels>(), "btnPrint");
+            Form dialog = _main.WaitFor<Form>(f => f.GetType().Name == "DialogForm");
+            _main.Do(() => dialog.AcceptButton.PerformClick());
+
+            string text = LabelPrintingTests.PrintedText(start, "O1 Elm Road");
+            Assert.NotNull(text);
+            Assert.Contains("O2D Elm Road", text);
         }
 
         // Job 17: Customers > Print > Sender Labels fills the sheet with the sender's address, through the print dialog.
@@ -143,7 +169,6 @@ namespace PELNERO.Tests.MainWindow
         {
             string folder = Path.Combine(Path.GetTempPath(), "dymo-" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("DYMO_OUTPUT_DIR", folder);
-            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Dee', DELAddressLine1 = '4 Dymo Street' WHERE OrderNumber = 'O1'");
             try
             {
                 LabelSetup("Dymo LabelWriter", "PDF");
@@ -155,7 +180,7 @@ namespace PELNERO.Tests.MainWindow
 
                 string record = File.ReadAllText(Path.Combine(folder, "labels.txt"));
                 Assert.Contains("StandardAddress.LWL", record);
-                Assert.Contains("4 Dymo Street", record);
+                Assert.Contains("O1 Elm Road", record);
                 Assert.Contains("Demo Trading Ltd", record);
             }
             finally
