@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PELNERO.Tests.MainWindow
 {
-    /// <summary>Jobs 14-17 from the main window: Label Setup, then labels of the selected orders and sender labels.</summary>
+    /// <summary>Jobs 14-17 from the main window: Label Setup, then address, selectable, Dymo and sender labels and the status set after printing.</summary>
     [Collection("MainWindow")]
     public class LabelWindowTests
     {
