@@ -69,8 +69,8 @@ namespace PELNERO.Tests.MainWindow
             _thread.IsBackground = true;
             _thread.Start();
             ready.WaitOne();
-            ControllerFactory.InitializeAll();
             DocumentPrintingTests.EndApplicationBaseWithSeparator();
+            ControllerFactory.InitializeAll();
             EventDispatcher<DownloadMessage>.RecieveDispatchedMessage += message => _lastDownloadMessage = DateTime.Now;
             // A fresh machine: no eBay packages downloaded, none delivered by the stand-in for the store yet.
             string store = Path.Combine(Server.DataFolder, "ebay", MainWindowTests.DemoShop.ToString());
