@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using PELNERO.Client.BusinessLogic;
-using PELNERO.Client.Controllers;
 
 namespace PELNERO.Client.CustomerDetails
 {
@@ -52,13 +51,8 @@ namespace PELNERO.Client.CustomerDetails
         /// <summary>A list of the store's values of the enumeration, bound by their IDs.</summary>
         private void AddList(string caption, ComboBox comboBox, string column, string enumName)
         {
-            EnumerationValue values = new EnumerationValue();
-            new EnumerationController().GetEnumData(enumName, values);
             comboBox.Name = "ddl" + column;
-            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox.DisplayMember = "Description";
-            comboBox.ValueMember = "EnumerationValueID";
-            comboBox.DataSource = values._EnumerationValue;
+            Helpers.GUI.FillEnumerationList(comboBox, enumName);
             AddControl(caption, comboBox, "SelectedValue", column);
         }
 

@@ -106,6 +106,18 @@ namespace PELNERO.Client.Helpers
             }
         }
 
+        /// <summary>Lists the store's values of the enumeration in the box, bound by their IDs.</summary>
+        public static EnumerationValue FillEnumerationList(ComboBox comboBox, string enumName)
+        {
+            EnumerationValue values = new EnumerationValue();
+            new EnumerationController().GetEnumData(enumName, values);
+            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+            comboBox.DisplayMember = "Description";
+            comboBox.ValueMember = "EnumerationValueID";
+            comboBox.DataSource = values._EnumerationValue;
+            return values;
+        }
+
         /// <summary>
         /// With more than three forms open, returns a point 15 px up and left of the second-to-last
         /// open form, e.g. (200, 150) becomes (185, 135); otherwise returns Point.Empty.

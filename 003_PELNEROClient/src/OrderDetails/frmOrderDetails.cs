@@ -73,13 +73,8 @@ namespace PELNERO.Client.OrderDetails
         /// <summary>A list of the store's values of the enumeration, bound by their IDs.</summary>
         private EnumerationValue AddList(string caption, ComboBox comboBox, string column, string enumName)
         {
-            EnumerationValue values = new EnumerationValue();
-            new EnumerationController().GetEnumData(enumName, values);
             comboBox.Name = "ddl" + column;
-            comboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            comboBox.DisplayMember = "Description";
-            comboBox.ValueMember = "EnumerationValueID";
-            comboBox.DataSource = values._EnumerationValue;
+            EnumerationValue values = Helpers.GUI.FillEnumerationList(comboBox, enumName);
             AddControl(caption, comboBox, "SelectedValue", column);
             return values;
         }
