@@ -36,6 +36,7 @@ services() {
   if ! lpstat -p PDF >/dev/null 2>&1; then
     lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd && lpadmin -d PDF
   fi
+  mkdir -p "$HOME/PDF" # cups-pdf makes the queue's folder only with its first job
   # The stand-in for the maker's central server (stubs/central-server) on 127.0.0.1:8731.
   if ! curl -sfI "$CENTRAL_SERVER" >/dev/null 2>&1; then
     [ -f "$CENTRAL_SERVER_DIR/CentralServer.exe" ] || dotnet build stubs/central-server/CentralServer.csproj -v q -clp:NoSummary -nologo
