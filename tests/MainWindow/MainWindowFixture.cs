@@ -359,6 +359,17 @@ namespace PELNERO.Tests.MainWindow
             });
         }
 
+        /// <summary>Clicks a print item, accepts the print dialog it opens and returns the text printed on the PDF queue.</summary>
+        public string PrintThroughDialog(string item, string marker)
+        {
+            return DocumentPrintingTests.PrintedText(() =>
+            {
+                Click(item);
+                Form dialog = WaitFor<Form>(f => f.GetType().Name == "DialogForm");
+                Do(() => dialog.AcceptButton.PerformClick());
+            }, marker);
+        }
+
         public void Close(Form form)
         {
             Do(() => { if (!form.IsDisposed) form.Close(); });

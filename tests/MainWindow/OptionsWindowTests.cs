@@ -64,5 +64,36 @@ namespace PELNERO.Tests.MainWindow
             Assert.True(_main.Do(() => options.Controls.Find(page, true)[0].Visible), page);
             _main.Press(options, "btnCancel");
         }
+
+        // A page saved with OK while its printer box is blank (as Label and Delivery Note Setup show their "Default Printer"
+        // once saved), and again unchanged, leaves its documents printing on the default printer through the print dialog.
+        [Theory]
+        [InlineData("toolStripBtnInvoiceSetup", "tabPageInvoice", "Invoices", "dgGridInvoices", "i.[InvoiceNumber]", "I1", "tsmiInvoicePrintInvoice", "Invoice No: I1")]
+        [InlineData("toolStripBtnDeliveryNoteSetup", "tabPageDeliveryNote", "Orders", "dgGridOrders", "o.[OrderNumber]", "O1", "tsmiOrderPrintDeliveryNote", "Reference No : O1")]
+        [InlineData("toolStripBtnLabelSetup", "tabPageLabel", "Orders", "dgGridOrders", "o.[OrderNumber]", "O1", "tsmiOrderPrintLabel", "O1 Elm Road")]
+        public void SetupSavedTwiceWithABlankPrinter_PrintsThroughThePrintDialog(string button, string page, string node, string grid, string column, string row, string item, string marker)
+        {
+            TestDatabase.Execute("UPDATE `Order` SET DELFirstName = 'Ann', DELLastName = 'Smith', DELAddressLine1 = CONCAT(OrderNumber, ' Elm Road') WHERE OrderNumber = 'O1'");
+            for (int i = 0; i < 2; i++)
+            {
+                _main.Click(button);
+                BaseOptionsForm options = _main.WaitFor<BaseOptionsForm>();
+                ComboBox printer = (ComboBox)_main.Do(() => options.Controls.Find(page, true)[0].Controls.Find("ddlPrinterName", true)[0]);
+                _main.WaitUntil(() => printer.Items.Count > 0, "the page did not load");
+                if (i == 0)
+                    _main.Do(() =>
+                    {
+                        printer.SelectedIndex = -1;
+                        printer.Text = "";
+                        printer.DataBindings[0].WriteValue();
+                    });
+                _main.Press(options, "btnOK");
+                _main.WaitUntil(() => !options.Visible, "the options did not close");
+            }
+            _main.ShowArchived(false);
+            _main.SelectNode(node);
+            _main.SelectRows(grid, column, row);
+            Assert.Contains(marker, _main.PrintThroughDialog(item, marker));
+        }
     }
 }

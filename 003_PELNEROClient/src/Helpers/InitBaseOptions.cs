@@ -52,7 +52,7 @@ namespace PELNERO.Client.Helpers
             currentLabelOptions.IsPrintLogo = label.IsPrintLogo;
             currentLabelOptions.IsAcrossThenDown = label.IsAcrossThenDown;
             currentLabelOptions.IsPrintSenderAdress = label.IsPrintSendersAddress;
-            if (!label.IsPrinterNameNull())
+            if (!label.IsPrinterNameNull() && label.PrinterName.Length > 0)
                 currentLabelOptions.PrinterName = label.PrinterName;
             else
                 currentLabelOptions.PrinterName = "Default Printer";
@@ -133,7 +133,7 @@ namespace PELNERO.Client.Helpers
             currentDNoteOption.PrintPaperSize = row.EnumPrintPageSizeValue;
             currentDNoteOption.IsShowBorder = row.IsShowBorder;
 
-            if (!row.IsPrinterNameNull())
+            if (!row.IsPrinterNameNull() && row.PrinterName.Length > 0)
             {
                 currentDNoteOption.PrinterName = row.PrinterName;
             }
@@ -184,7 +184,7 @@ namespace PELNERO.Client.Helpers
             currentINoteOption.IsAddPackingSlip = row.IsCombinedPackingSlip;
             currentINoteOption.IsShowBorder = row.IsShowBorder;
 
-            if (!row.IsPrinterNameNull())
+            if (!row.IsPrinterNameNull() && row.PrinterName.Length > 0)
                 currentINoteOption.PrinterName = row.PrinterName;
             else
             {
