@@ -2322,7 +2322,8 @@ GO
 
 DROP PROCEDURE IF EXISTS CreateInvoiceByOrders;
 -- One invoice for the orders in ListXml (one customer, none invoiced yet): their items go on it, the number is one
--- more than the highest numeric invoice number; ReturnValue is the count of orders on it.
+-- more than the highest numeric invoice number, its addresses, delivery and notes are the first order's; ReturnValue is
+-- the count of orders on it.
 CREATE PROCEDURE CreateInvoiceByOrders(IN UserID CHAR(36), IN ContextID CHAR(36), IN ListXml LONGTEXT,
     INOUT ReturnValue INT, INOUT ErrorNo INT, INOUT ErrorDesc VARCHAR(4000))
 BEGIN
@@ -2341,12 +2342,18 @@ BEGIN
         SET ErrorDesc = 'An order is already on an invoice.';
     ELSE
         INSERT INTO Invoice (InvoiceID, ContextID, CustomerID, InvoiceNumber, InvoiceDate, NetTotalAmount, VATTotalAmount, GrossTotalAmount,
+            Notes, DELFirstName, DELLastName, DELCompanyName, DELAddressLine1, DELAddressLine2, DELAddressLine3, DELCounty, DELPostCode, DELEnumCountry,
+            INVFirstName, INVLastName, INVCompanyName, INVAddressLine1, INVAddressLine2, INVAddressLine3, INVCounty, INVPostCode, INVEnumCountry,
+            EnumDeliveryMethod, EnumDeliveryService, DeliveryAmount, InsuranceAmount, DiscountAmount, DiscountDescription,
             EnumRecordOwner, IsArchived, version, CreatedBy, CreatedDate, LastUpdatedBy, LastUpdatedDate)
-        SELECT newID, ContextID, MIN(o.CustomerID),
+        SELECT newID, ContextID, o.CustomerID,
             (SELECT CAST(COALESCE(MAX(CAST(i.InvoiceNumber AS UNSIGNED)), 0) + 1 AS CHAR) FROM Invoice i
              WHERE i.ContextID = ContextID AND i.InvoiceNumber REGEXP '^[0-9]+$'),
-            NOW(), 0, 0, 0, MIN(o.EnumRecordOwner), 0, UUID(), UserID, NOW(), UserID, NOW()
-        FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids);
+            NOW(), 0, 0, 0, o.Notes, o.DELFirstName, o.DELLastName, o.DELCompanyName, o.DELAddressLine1, o.DELAddressLine2, o.DELAddressLine3,
+            o.DELCounty, o.DELPostCode, o.DELEnumCountry, o.INVFirstName, o.INVLastName, o.INVCompanyName, o.INVAddressLine1, o.INVAddressLine2,
+            o.INVAddressLine3, o.INVCounty, o.INVPostCode, o.INVEnumCountry, o.EnumDeliveryMethod, o.EnumDeliveryService, o.DeliveryAmount,
+            o.InsuranceAmount, o.DiscountAmount, o.DiscountDescription, o.EnumRecordOwner, 0, UUID(), UserID, NOW(), UserID, NOW()
+        FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids) ORDER BY FIND_IN_SET(o.OrderID, ids) LIMIT 1;
         INSERT INTO OrderInvoice (OrderID, InvoiceID, ContextID, CreatedBy, CreatedDate)
         SELECT o.OrderID, newID, ContextID, UserID, NOW() FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids);
         SET ReturnValue = ROW_COUNT();

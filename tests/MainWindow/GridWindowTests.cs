@@ -53,7 +53,7 @@ namespace PELNERO.Tests.MainWindow
     
         // Job 9: the orders grid shows the store's orders (the status menus in RecordWindowTests, on an order the order
         // window made); archive takes it out of the grid and Show Archived brings it back; Create Invoice makes an
-        // invoice of the selected orders.
+        // invoice of the selected orders, which prints the order's invoice address.
         [Fact]
         public void OrdersGrid_ArchivesAndCreatesAnInvoice()
         {
@@ -61,10 +61,17 @@ namespace PELNERO.Tests.MainWindow
             _main.SelectNode("Orders");
             Assert.Equal(new[] { "O1", "O2D" }, Seeded(_main.Column("dgGridOrders", "o.[OrderNumber]")));
 
+            TestDatabase.Execute("UPDATE `Order` SET INVLastName = 'Lovelace', INVAddressLine1 = '12 Analytical Row' WHERE OrderNumber = 'O1'");
             object invoices = TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
             _main.Click("tsmiCreateInvoice");
             Assert.Equal(System.Convert.ToInt64(invoices) + 1, System.Convert.ToInt64(TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice")));
+            string number = TestDatabase.Scalar("SELECT i.InvoiceNumber FROM Invoice i JOIN OrderInvoice oi ON oi.InvoiceID = i.InvoiceID " +
+                "JOIN `Order` o ON o.OrderID = oi.OrderID WHERE o.OrderNumber = 'O1'").ToString();
+            _main.SelectNode("Invoices");
+            _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", number);
+            Assert.Contains("12 Analytical Row", _main.PrintThroughDialog("tsmiInvoicePrintInvoice", "12 Analytical Row"));
+            _main.SelectNode("Orders");
 
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O2D");
             _main.Click("tsmiArchiveOrder");
@@ -99,12 +106,7 @@ namespace PELNERO.Tests.MainWindow
             _main.ShowArchived(false);
             _main.SelectNode("Orders");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
-            string note = DocumentPrintingTests.PrintedText(() =>
-            {
-                _main.Click("deliveryNotePrintToolStripMenuItem");
-                Form dialog = _main.WaitFor<Form>(f => f.GetType().Name == "DialogForm");
-                _main.Do(() => dialog.AcceptButton.PerformClick());
-            }, "Reference No : O1");
+            string note = _main.PrintThroughDialog("deliveryNotePrintToolStripMenuItem", "Reference No : O1");
             Assert.Contains("Item 1", note);
 
             HashSet<string> jobs = DocumentPrintingTests.Jobs();
