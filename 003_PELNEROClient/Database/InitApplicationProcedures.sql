@@ -2358,11 +2358,7 @@ BEGIN
         SELECT o.OrderID, newID, ContextID, UserID, NOW() FROM `Order` o WHERE o.ContextID = ContextID AND FIND_IN_SET(o.OrderID, ids);
         SET ReturnValue = ROW_COUNT();
         UPDATE Item it SET it.InvoiceID = newID WHERE it.ContextID = ContextID AND FIND_IN_SET(it.OrderID, ids);
-        UPDATE Invoice i SET
-            i.NetTotalAmount = (SELECT COALESCE(SUM(it.Quantity * it.NetAmount), 0) FROM Item it WHERE it.InvoiceID = newID),
-            i.VATTotalAmount = (SELECT COALESCE(SUM(it.Quantity * it.VATAmount), 0) FROM Item it WHERE it.InvoiceID = newID)
-        WHERE i.InvoiceID = newID;
-        UPDATE Invoice i SET i.GrossTotalAmount = i.NetTotalAmount + i.VATTotalAmount WHERE i.InvoiceID = newID;
+        CALL RecalculateInvoiceTotalsByID(newID);
     END IF;
 END
 GO
@@ -2659,13 +2655,20 @@ GO
 
 DROP PROCEDURE IF EXISTS RecalculateInvoiceTotalsByID;
 GO
--- The invoice's totals from the items on it.
+-- The invoice's totals: its items' net and line VAT plus the charges it lists (delivery and insurance, less the discount),
+-- each charge's VAT at the rate of its orders' charge VAT (the rate that the print's charge lines show).
 CREATE PROCEDURE RecalculateInvoiceTotalsByID(IN InvoiceID CHAR(36))
 BEGIN
     UPDATE Invoice i
         JOIN (SELECT COALESCE(SUM(it.Quantity * it.NetAmount), 0) AS Net, COALESCE(SUM(it.VATAmount), 0) AS VAT FROM Item it WHERE it.InvoiceID = InvoiceID) t
-    SET i.NetTotalAmount = t.Net, i.VATTotalAmount = t.VAT, i.GrossTotalAmount = t.Net + t.VAT
+        JOIN (SELECT SUM(o.DeliveryVATAmount) / NULLIF(SUM(o.DeliveryAmount), 0) AS Delivery, SUM(o.InsuranceVATAmount) / NULLIF(SUM(o.InsuranceAmount), 0) AS Insurance,
+                SUM(o.DiscountVATAmount) / NULLIF(SUM(o.DiscountAmount), 0) AS Discount
+            FROM OrderInvoice oi JOIN `Order` o ON o.OrderID = oi.OrderID WHERE oi.InvoiceID = InvoiceID) r
+    SET i.NetTotalAmount = t.Net + COALESCE(i.DeliveryAmount, 0) + COALESCE(i.InsuranceAmount, 0) - COALESCE(i.DiscountAmount, 0),
+        i.VATTotalAmount = t.VAT + ROUND(COALESCE(i.DeliveryAmount * r.Delivery, 0) + COALESCE(i.InsuranceAmount * r.Insurance, 0)
+            - COALESCE(i.DiscountAmount * r.Discount, 0), 2)
     WHERE i.InvoiceID = InvoiceID;
+    UPDATE Invoice i SET i.GrossTotalAmount = i.NetTotalAmount + i.VATTotalAmount WHERE i.InvoiceID = InvoiceID;
 END
 GO
 

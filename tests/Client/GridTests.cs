@@ -161,7 +161,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal(1, invoices.RecordCount);
             invoices.CreateInvoice(ListXml(_orders[1]));
             Assert.Equal(2, invoices.RecordCount);
-            Assert.Equal("12.0000", Convert.ToString(TestDatabase.Scalar(string.Format(
+            Assert.Equal("11.0000", Convert.ToString(TestDatabase.Scalar(string.Format(
                 "SELECT i.GrossTotalAmount FROM Invoice i JOIN OrderInvoice oi ON oi.InvoiceID = i.InvoiceID WHERE oi.OrderID = '{0}'", _orders[1])), System.Globalization.CultureInfo.InvariantCulture));
             invoices.CreateInvoice(ListXml(_orders[1]));
             Assert.Equal(2, _notified.Count);

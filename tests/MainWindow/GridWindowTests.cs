@@ -53,7 +53,7 @@ namespace PELNERO.Tests.MainWindow
     
         // Job 9: the orders grid shows the store's orders (the status menus in RecordWindowTests, on an order the order
         // window made); archive takes it out of the grid and Show Archived brings it back; Create Invoice makes an
-        // invoice of the selected orders, which prints the order's invoice address.
+        // invoice of the selected orders, which prints the order's invoice address and totals with its delivery charge.
         [Fact]
         public void OrdersGrid_ArchivesAndCreatesAnInvoice()
         {
@@ -61,7 +61,9 @@ namespace PELNERO.Tests.MainWindow
             _main.SelectNode("Orders");
             Assert.Equal(new[] { "O1", "O2D" }, Seeded(_main.Column("dgGridOrders", "o.[OrderNumber]")));
 
-            TestDatabase.Execute("UPDATE `Order` SET INVLastName = 'Lovelace', INVAddressLine1 = '12 Analytical Row' WHERE OrderNumber = 'O1'");
+            // Two of O1's item at 10.00 with 20 % VAT (the line's VAT, as the item window stores it) and a delivery charge of 2.95 + 0.59 VAT.
+            TestDatabase.Execute("UPDATE `Order` SET INVLastName = 'Lovelace', INVAddressLine1 = '12 Analytical Row', DeliveryAmount = 2.95, DeliveryVATAmount = 0.59 WHERE OrderNumber = 'O1'; " +
+                "UPDATE Item i JOIN `Order` o ON o.OrderID = i.OrderID SET i.Quantity = 2, i.VATAmount = 4, i.VATPercentage = 20 WHERE o.OrderNumber = 'O1'");
             object invoices = TestDatabase.Scalar("SELECT COUNT(*) FROM Invoice");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O1");
             _main.Click("tsmiCreateInvoice");
@@ -70,7 +72,9 @@ namespace PELNERO.Tests.MainWindow
                 "JOIN `Order` o ON o.OrderID = oi.OrderID WHERE o.OrderNumber = 'O1'").ToString();
             _main.SelectNode("Invoices");
             _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", number);
-            Assert.Contains("12 Analytical Row", _main.PrintThroughDialog("tsmiInvoicePrintInvoice", "12 Analytical Row"));
+            string printed = _main.PrintThroughDialog("tsmiInvoicePrintInvoice", "12 Analytical Row");
+            foreach (string total in new[] { @"Net Total\s+22\.95", @"VAT Total\s+4\.59", @"Gross Total\s+27\.54" })
+                Assert.Matches(total, printed);
             _main.SelectNode("Orders");
 
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", "O2D");
