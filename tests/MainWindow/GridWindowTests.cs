@@ -73,6 +73,7 @@ namespace PELNERO.Tests.MainWindow
             _main.SelectNode("Invoices");
             _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", number);
             string printed = _main.PrintThroughDialog("tsmiInvoicePrintInvoice", "12 Analytical Row");
+            Assert.Contains("12 Analytical Row", printed);
             foreach (string total in new[] { @"Net Total\s+22\.95", @"VAT Total\s+4\.59", @"Gross Total\s+27\.54" })
                 Assert.Matches(total, printed);
             _main.SelectNode("Orders");
