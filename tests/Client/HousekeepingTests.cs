@@ -205,10 +205,12 @@ namespace PELNERO.Tests.Client
             }
 
             Assert.Contains("ErrorReportForm", _shown);
+            string folder = Path.Combine(_server.DataFolder, "errorreports");
             bool stored = false;
             for (int i = 0; i < 60 && !stored; i++)
             {
-                stored = Directory.GetFiles(Path.Combine(_server.DataFolder, "errorreports")).Any(file => File.ReadAllText(file).Contains(marker));
+                // The stand-in makes the folder with its first report, which the program sends in the background.
+                stored = Directory.Exists(folder) && Directory.GetFiles(folder).Any(file => File.ReadAllText(file).Contains(marker));
                 if (!stored) Thread.Sleep(500);
             }
             Assert.True(stored);
