@@ -86,8 +86,9 @@ namespace PELNERO.Tests.MainWindow
         }
 
         // An order is created for a customer from the main menu (the delivery address is required) with the store's
-        // default statuses, given an item through the item window (its total is the order's net amount), its statuses
-        // changed through the Orders menu, edited from the orders grid (its item edited and deleted there) and deleted.
+        // default statuses, given an item through the item window (quantity 3 at the Zero VAT code; its total is the
+        // order's net amount), its statuses changed through the Orders menu, edited from the orders grid (its item
+        // edited and deleted there) and deleted.
         [Fact]
         public void Order_WithAnItem_IsCreatedEditedAndDeletedFromTheMenus()
         {
@@ -105,18 +106,21 @@ namespace PELNERO.Tests.MainWindow
             frmItemDetails item = _main.WaitFor<frmItemDetails>();
             _main.Type(item, "tbItemTitle", "Teapot");
             _main.Type(item, "tbAmount", "12.50");
+            _main.Type(item, "upDownQTY", "3");
+            _main.Type(item, "ddlVatCode", "Zero");
+            Assert.Equal("0", _main.Do(() => item.Controls.Find("tbVat", true)[0].Text));
             _main.Press(item, "btnSave");
             _main.Close(item);
             _main.WaitUntil(() => order.Controls.Find("grdItems", true).OfType<DataGridView>().First().Rows.Cast<DataGridViewRow>()
                 .Select(r => Convert.ToString(((System.Data.DataRowView)r.DataBoundItem)["ItemDescription"])).SequenceEqual(new[] { "Teapot" }), "the order does not list the new item");
             Assert.Equal(new[] { "Item number", "Description", "Quantity", "Total" }, _main.Do(() => order.grdItems.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToArray()));
             _main.Press(order, "btnSave");
-            Assert.Equal(1L, Count("`Order` o JOIN Item i ON i.OrderID = o.OrderID", "o.DELAddressLine1 = '2 Mill Lane' AND i.Description = 'Teapot'"));
+            Assert.Equal(1L, Count("`Order` o JOIN Item i ON i.OrderID = o.OrderID", "o.DELAddressLine1 = '2 Mill Lane' AND i.Description = 'Teapot' AND i.Quantity = 3 AND i.VATAmount = 0"));
 
             string number = Convert.ToString(TestDatabase.Scalar("SELECT OrderNumber FROM `Order` WHERE DELAddressLine1 = '2 Mill Lane'"));
             _main.SelectNode("Orders");
             _main.SelectRows("dgGridOrders", "o.[OrderNumber]", number);
-            Assert.Equal(12.50m, decimal.Parse(OrderColumn(number, "o.[NetAmount]")));
+            Assert.Equal(37.50m, decimal.Parse(OrderColumn(number, "o.[NetAmount]")));
             Assert.Equal(new[] { "New", "Paid" }, new[] { OrderColumn(number, "ls.[Value]"), OrderColumn(number, "os.[Value]") });
             _main.Click("tsmiLocalStatus/Picked");
             _main.Click("tsmiOnlineStatus/Shipped");
@@ -130,7 +134,7 @@ namespace PELNERO.Tests.MainWindow
             _main.Type(item, "tbItemTitle", "Teapot, blue");
             _main.Press(item, "btnSave");
             _main.Close(item);
-            Assert.Equal(1L, Count("Item", "Description = 'Teapot, blue'"));
+            Assert.Equal(1L, Count("Item", "Description = 'Teapot, blue' AND Quantity = 3"));
             _main.Press(order, "btnDeleteItem");
             Assert.Equal(0L, Count("Item", "Description LIKE 'Teapot%'"));
             _main.Press(order, "btnSave");

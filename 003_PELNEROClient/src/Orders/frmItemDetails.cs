@@ -13,6 +13,10 @@ namespace PELNERO.Client.Orders
         public frmItemDetails()
         {
             InitializeComponent();
+            // Mono binds the up-down box (a container) in a binding context of its own, apart from the new row: bind it in the form's
+            upDownQTY.DataBindings.RemoveAt(0);
+            upDownQTY.BindingContext = BindingContext;
+            upDownQTY.DataBindings.Add("Value", itemDetailsDataSet, "ItemDetails.Quantity", true);
         }
 
         private Guid _instanceId;
