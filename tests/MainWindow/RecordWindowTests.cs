@@ -145,7 +145,8 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal(0L, Count("`Order`", "DELAddressLine1 = '2 Mill Lane'"));
         }
 
-        // An invoice is edited from the invoices grid's menu, the change is saved, and it is deleted.
+        // An invoice is edited from the invoices grid's menu, the change is saved and its status shows in the grid at
+        // once, and it is deleted: the grid drops it at once and agrees with the tree's count.
         [Fact]
         public void Invoice_IsEditedAndDeletedFromTheInvoicesGrid()
         {
@@ -155,13 +156,18 @@ namespace PELNERO.Tests.MainWindow
             _main.Click("tsmiEditInvoice");
             frmInvoiceDetails invoice = _main.WaitFor<frmInvoiceDetails>();
             _main.Type(invoice, "tbNotes", "Paid by card");
+            _main.Type(invoice, "ddlStatus", "Unpaid");
             _main.Press(invoice, "btnSave");
             _main.Close(invoice);
             Assert.Equal(1L, Count("Invoice", "InvoiceNumber = 'I1' AND Notes = 'Paid by card'"));
+            Assert.Equal("Unpaid", _main.Column("dgGridInvoices", "ist.[Value]")[Array.IndexOf(_main.Column("dgGridInvoices", "i.[InvoiceNumber]"), "I1")]);
 
             _main.SelectRows("dgGridInvoices", "i.[InvoiceNumber]", "I1");
             _main.Click("tsmiDeleteInvoice");
             Assert.Equal(0L, Count("Invoice", "InvoiceNumber = 'I1'"));
+            string[] listed = _main.Column("dgGridInvoices", "i.[InvoiceNumber]");
+            Assert.DoesNotContain("I1", listed);
+            Assert.Equal("Invoices(" + listed.Length + ")", _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes.Cast<TreeNode>().First(n => n.Text.StartsWith("Invoices")).Text));
         }
     }
 }

@@ -37,11 +37,19 @@ namespace PELNERO.Client.Controllers
         {
             using (frmInvoiceDetails form = new frmInvoiceDetails())
                 form.ShowEditForm(instanceId);
+            UpdateInvoiceView(); // the window closes itself on Save, leaving no OK to tell a save by
         }
 
         public void ProcessDeleteRequest(Guid instanceId)
         {
             DeleteInvoice(instanceId);
+            UpdateInvoiceView();
+        }
+
+        /// <summary>The invoices grid shows the change.</summary>
+        private static void UpdateInvoiceView()
+        {
+            EventDispatcher<FormMessageObject>.SendDispatchedMessage(new FormMessageObject("UpdateInvoiceView", null));
         }
     }
 }
