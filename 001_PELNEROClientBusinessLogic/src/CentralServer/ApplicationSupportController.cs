@@ -33,7 +33,6 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
                 report.Exception = ex.ToString();
                 report.ContextId = ApplicationIdentity.ContextID.ToString();
                 report.MachineId = PELNERO.Client.BusinessLogic.HardwareIdentity.MachineInfoProvider.MachineID;
-                report.MachineId = string.Empty;
                 report.ErrorSeverity = 0;
                 report.ErrorNumber = 0;
                 service.SaveErrorReportCompleted += service_SaveErrorReportCompleted;
@@ -73,8 +72,8 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
             string serviceServerName = null;
             string applicationServerName = null;
             
-            PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.ApplicationSupportService proxy = this.CreateServiceInstance();
-            proxy.GetServerUrls(out serviceServerName, out applicationServerName);
+            using (PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.ApplicationSupportService proxy = this.CreateServiceInstance())
+                proxy.GetServerUrls(out serviceServerName, out applicationServerName);
          
             //Check to see if these values are different than what we already have
             if(serviceServerName != PELNERO.Client.BusinessLogic.Properties.Settings.Default.Server_Primary_1_1 || applicationServerName != PELNERO.Client.BusinessLogic.Properties.Settings.Default.Server_Secondary_1_1)
@@ -111,18 +110,20 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
                 }
             }
 
-            PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.ApplicationSupportService proxy = this.CreateServiceInstance();
-            var dt = proxy.RetrieveDatabaseUpdateScript(VersionDataProvider.ApplicationMajorVersionNumber, VersionDataProvider.ApplicationMinorVersionNumber, majorver, minorver);
-            SqlProcessor sqlProc;
-                
-            foreach (PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.AccountWizard.ApplicationDatabaseVersionByApplicationIDRow row in dt.Rows)
+            using (PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.ApplicationSupportService proxy = this.CreateServiceInstance())
             {
-                sqlProc = new SqlProcessor();
-                System.IO.MemoryStream memStrm = new System.IO.MemoryStream(row.Script); 
-                System.IO.StreamReader reader = new System.IO.StreamReader(memStrm);
+                var dt = proxy.RetrieveDatabaseUpdateScript(VersionDataProvider.ApplicationMajorVersionNumber, VersionDataProvider.ApplicationMinorVersionNumber, majorver, minorver);
+                SqlProcessor sqlProc;
                 
-                //To use ExecuteStreamScript do not use the GO command in the script
-                sqlProc.ExecuteStreamScript(reader);
+                foreach (PELNERO.Client.BusinessLogic.CentralServer.ApplicationSupportService.AccountWizard.ApplicationDatabaseVersionByApplicationIDRow row in dt.Rows)
+                {
+                    sqlProc = new SqlProcessor();
+                    System.IO.MemoryStream memStrm = new System.IO.MemoryStream(row.Script); 
+                    System.IO.StreamReader reader = new System.IO.StreamReader(memStrm);
+                
+                    //To use ExecuteStreamScript do not use the GO command in the script
+                    sqlProc.ExecuteStreamScript(reader);
+                }
             }
             
         }
