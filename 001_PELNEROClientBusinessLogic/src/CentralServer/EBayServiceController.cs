@@ -100,6 +100,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 			_orderTransactionsNumber = 0;
 			_orderTransactionsNumberImported = 0;
 			_feedbacksNumber = 0;
+			_feedbacksNumberImported = 0;
 
 			_itemsToComplete = null;
 		}
@@ -492,6 +493,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 					row.FeedbackID,
 					row.FeedbackResponse,
 					out notApplicableGuid, ref result, ref errorMessage);
+					ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 				}
 
 				FeedbacksNumberImported += _updates.Feedback.Rows.Count;
@@ -733,6 +735,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 			{
 				QueriesTableAdapter commandClient = new QueriesTableAdapter();
 				commandClient.UpdateItemeBayDetailsFromeBayByContextID(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, CreateFeedbackListXML(itemsToComplete), lastCallTime, ref result, ref errorMessage);
+				ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 
 			}
 			catch (Exception ex)
@@ -848,6 +851,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 				commandClient.SetCommandsTimeout(3600);//1 hour
 
 				commandClient.ImportTransactions(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, processBatchID, ref result, ref errorMessage);
+				ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 			}
 			catch (Exception ex)
 			{
@@ -870,6 +874,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 				commandClient.SetCommandsTimeout(3600);//1 hour
 
 				commandClient.ImportOrders(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, processBatchID, ref result, ref errorMessage);
+				ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 			}
 			catch (Exception ex)
 			{
@@ -892,6 +897,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 				commandClient.SetCommandsTimeout(3600);//1 hour
 
 				commandClient.ImportFeedback(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, processBatchID, ref result, ref errorMessage);
+				ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 			}
 			catch (Exception ex)
 			{
@@ -964,6 +970,7 @@ namespace PELNERO.Client.BusinessLogic.CentralServer
 			using (QueriesTableAdapter adapter = new QueriesTableAdapter())
 			{
 				adapter.UpdateeBaySynchronisationDateByContextID(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, date, ref result, ref errorMessage);
+				ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage, ExceptionHandlingPolicy.NotifyAndQuit);
 			}
 		}
 
