@@ -17,13 +17,16 @@ namespace PELNERO.Client.BusinessLogic {
             ExceptionHandler.Instance.ProcessBusinessException(r, spMessage, ExceptionHandlingPolicy.NotifyUserOfAllExceptions);
 
             orderItemTableAdapter.Fill(OrderItems, ApplicationIdentity.UserID, ApplicationIdentity.ContextID, contextId, ref r, ref spMessage);
+            ExceptionHandler.Instance.ProcessBusinessException(r, spMessage, ExceptionHandlingPolicy.NotifyUserOfAllExceptions);
             invoicesTableAdapter.Fill(Invoices, ApplicationIdentity.UserID, ApplicationIdentity.ContextID, contextId, ref r, ref spMessage);
+            ExceptionHandler.Instance.ProcessBusinessException(r, spMessage, ExceptionHandlingPolicy.NotifyUserOfAllExceptions);
         }
 
         public void LoadOrderItem(Guid orderID) {
             int? r = null;
             string spMessage = null;
             orderItemTableAdapter.Fill(OrderItems, ApplicationIdentity.UserID, ApplicationIdentity.ContextID, orderID, ref r, ref spMessage);
+            ExceptionHandler.Instance.ProcessBusinessException(r, spMessage, ExceptionHandlingPolicy.NotifyUserOfAllExceptions);
         }
 
         public void CreateOrderDetails(Guid instanceId, Guid recordOwner) {
@@ -125,6 +128,7 @@ namespace PELNERO.Client.BusinessLogic {
             if (this._OrderDetails.Rows.Count > 0) {
                 Guid orderID = this._OrderDetails[0].OrderID;
                 orderItemTableAdapter.Fill(OrderItems, ApplicationIdentity.UserID, ApplicationIdentity.ContextID, orderID, ref r, ref spMessage);
+                ExceptionHandler.Instance.ProcessBusinessException(r, spMessage, ExceptionHandlingPolicy.NotifyUserOfAllExceptions);
             }
         }
 
