@@ -17,14 +17,19 @@ namespace PELNERO.Client.BusinessLogic
             {
                 return PELNERO.Client.BusinessLogic.CentralServer.ServerLocator.Instance.GetResourceURL(PELNERO.Client.BusinessLogic.Properties.Settings.Default.URL_RegistrationWizard) +
                 "?MachineID=" + PELNERO.Client.BusinessLogic.HardwareIdentity.MachineInfoProvider.MachineID +
-                "&ComputerName=" + PELNERO.Client.BusinessLogic.HardwareIdentity.MachineInfoProvider.ComputerName +
-                "&Username=" + ApplicationIdentity.Username +
-                "&Password=" + ApplicationIdentity.Password +
+                "&ComputerName=" + EncodeQueryValue(PELNERO.Client.BusinessLogic.HardwareIdentity.MachineInfoProvider.ComputerName) +
+                "&Username=" + EncodeQueryValue(ApplicationIdentity.Username) +
+                "&Password=" + EncodeQueryValue(ApplicationIdentity.Password) +
                 "&SessionID=" + PELNERO.Common.ClientIdentity.SessionID +
                 "&AppMajorVersion=" + VersionResources.ApplicationMajorVersionNumber +
                 "&AppMinorVersion=" + VersionResources.ApplicationMinorVersionNumber;
             }
 
+        }
+
+        private static string EncodeQueryValue(object value)
+        {
+            return Uri.EscapeDataString(Convert.ToString(value) ?? string.Empty);
         }
 
 
