@@ -10,7 +10,7 @@ public class BaseException : System.Exception
 {
 
     public BaseException(object oSource, Int32 nCode, string sMessage, Exception oInnerException,
-        Boolean bLog, Boolean bThrowSoap)
+        Boolean bLog, Boolean bThrowSoap) : base(sMessage, oInnerException)
     {
         // Default is no root cause found.
         string sRootCause = "no root cause found";
@@ -23,7 +23,7 @@ public class BaseException : System.Exception
             if (oInnerException != null)
                 sRootCause = oInnerException.GetBaseException().Message;
 
-            this.BuildDetailNode(sRootCause);
+            oDetailNode = this.BuildDetailNode(sRootCause);
             Trace.WriteLine("Throwing Custom Soap Exception - Message " + sMessage);
 
             // Build a URI to the source of the exception (this service)
