@@ -59,6 +59,7 @@ namespace PELNERO.Common
 
             ciResult._userID = new Guid(data[0]);
             ciResult._contextId = new Guid(data[1]);
+            if (data.Length > 2) Boolean.TryParse(data[2], out ciResult._isDebugMode);
             return ciResult;
         }
 
