@@ -62,11 +62,14 @@ namespace PELNERO.Common
                 else
                 {
                     IsOnline = false;
+                    response.Close();
                 }
             }
             catch (WebException we)
             {
                 error = we;
+                if (we.Response != null)
+                    we.Response.Close();
                 IsOnline = false;
             }
             catch (System.Exception ie)
