@@ -9,10 +9,8 @@ namespace PELNERO.Common
         {
             try
             {
-                using (MemoryStream ms = new MemoryStream(bytes))
-                {
-                    return Image.FromStream(ms);
-                }
+                MemoryStream ms = new MemoryStream(bytes);
+                return Image.FromStream(ms);
             }
             catch
             {
