@@ -26,7 +26,7 @@ namespace PELNERO.Client.Controllers.DownloadManager
 			_downloadsKey = Registry.CurrentUser.OpenSubKey(PELNERO_REGISTRY_KEY_DOWNLOADS, true);
 			if (_downloadsKey == null)
 			{
-				_downloadsKey = Registry.LocalMachine.CreateSubKey(PELNERO_REGISTRY_KEY_DOWNLOADS);
+				_downloadsKey = Registry.CurrentUser.CreateSubKey(PELNERO_REGISTRY_KEY_DOWNLOADS);
 			}
 
 			string[] jobs = _downloadsKey.GetSubKeyNames();
@@ -55,8 +55,11 @@ namespace PELNERO.Client.Controllers.DownloadManager
 		{
 			TimerCallback callback = JobMonitor;
 			Timer timer = new Timer(callback, job, 0, 2000);
-			_timers.Add(timer);
-			_jobsTimersList.Add(job, timer);
+			lock (_jobsTimersList)
+			{
+				_timers.Add(timer);
+				_jobsTimersList.Add(job, timer);
+			}
 		}
 
 		private void JobMonitor(object state)
@@ -74,10 +77,15 @@ namespace PELNERO.Client.Controllers.DownloadManager
 				{
 					case BITS.BG_JOB_STATE.BG_JOB_STATE_CANCELLED:
 					case BITS.BG_JOB_STATE.BG_JOB_STATE_TRANSFERRED:
-					case BITS.BG_JOB_STATE.BG_JOB_STATE_TRANSIENT_ERROR:
 					case BITS.BG_JOB_STATE.BG_JOB_STATE_SUSPENDED:
 					case BITS.BG_JOB_STATE.BG_JOB_STATE_ACKNOWLEDGED:
-						Timer timer = _jobsTimersList[job] as Timer;
+						Timer timer;
+						lock (_jobsTimersList)
+						{
+							timer = _jobsTimersList[job] as Timer;
+							_jobsTimersList.Remove(job);
+							if (timer != null) _timers.Remove(timer);
+						}
 						if (timer!=null) timer.Dispose();
 						break;
 				}
@@ -132,7 +140,7 @@ namespace PELNERO.Client.Controllers.DownloadManager
 						pJob.Complete();
 						Guid guid;
 						pJob.GetId(out guid);
-						Registry.LocalMachine.DeleteSubKey(@"Software\SolbeLix\Downloads\" + guid.ToString());
+						Registry.CurrentUser.DeleteSubKey(@"Software\SolbeLix\Downloads\" + guid.ToString());
 
 						string localFile;
 						pFile.GetLocalName(out localFile);
