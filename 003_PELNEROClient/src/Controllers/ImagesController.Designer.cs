@@ -44,7 +44,7 @@ namespace PELNERO.Client.Controllers
             this.imageList.Images.SetKeyName(2, "DZ");
             this.imageList.Images.SetKeyName(3, "AS");
             this.imageList.Images.SetKeyName(4, "AD");
-            this.imageList.Images.SetKeyName(5, "AS");
+            this.imageList.Images.SetKeyName(5, "AO");
             this.imageList.Images.SetKeyName(6, "AI");
             this.imageList.Images.SetKeyName(7, "AG");
             this.imageList.Images.SetKeyName(8, "AR");
@@ -94,7 +94,7 @@ namespace PELNERO.Client.Controllers
             this.imageList.Images.SetKeyName(52, "CZ");
             this.imageList.Images.SetKeyName(53, "DK");
             this.imageList.Images.SetKeyName(54, "DJ");
-            this.imageList.Images.SetKeyName(55, "DC");
+            this.imageList.Images.SetKeyName(55, "DM");
             this.imageList.Images.SetKeyName(56, "DO");
             this.imageList.Images.SetKeyName(57, "EG");
             this.imageList.Images.SetKeyName(58, "SV");
