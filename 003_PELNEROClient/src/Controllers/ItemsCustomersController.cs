@@ -76,7 +76,7 @@ namespace PELNERO.Client.Controllers
 
             EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("PreLoadItemsCustomers"));
 
-            _itemsOrders.Clear();
+            DataSetInstance.Clear();
 
             using (ItemsBySelectedCustomersTableAdapter tableAdapter = new ItemsBySelectedCustomersTableAdapter())
             {

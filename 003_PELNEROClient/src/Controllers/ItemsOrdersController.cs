@@ -76,7 +76,7 @@ namespace PELNERO.Client.Controllers
 
             EventDispatcher<FormMessage>.SendDispatchedMessage(new FormMessage("PreLoadItemsOrders"));
 
-            _itemsOrders.Clear();
+            DataSetInstance.Clear();
 
             using (ItemsBySelectedOrdersTableAdapter tableAdapter = new ItemsBySelectedOrdersTableAdapter())
             {
