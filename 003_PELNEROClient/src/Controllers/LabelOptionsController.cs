@@ -81,7 +81,7 @@ namespace PELNERO.Client.Controllers
                 row.EndEdit();
             }catch
             {
-                return;
+                throw;
             }
             if(!_labelDataSetInstance.HasChanges()) return;
 
@@ -129,6 +129,7 @@ namespace PELNERO.Client.Controllers
                 ref ret,
                 ref msg);
             }
+            if (version.HasValue) row.version = version.Value;
             _labelDataSetInstance.AcceptChanges();
 
             ExceptionHandler.Instance.ProcessBusinessException(ret, msg,
