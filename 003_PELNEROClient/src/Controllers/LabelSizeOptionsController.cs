@@ -124,9 +124,9 @@ namespace PELNERO.Client.Controllers {
                    ref instanceId, ref version, ref intanceSecurityAttributeId, ref errorText);
 
  
-            this._labelTypeDataSetInstance.AcceptChanges();
-
             ExceptionHandler.Instance.ProcessBusinessException(intanceSecurityAttributeId, errorText);
+
+            this._labelTypeDataSetInstance.AcceptChanges();
         }
 
         public void Delete(Guid instanceId) {
