@@ -78,8 +78,8 @@ namespace PELNERO.Client.Controllers
                                         out errorMessage);
             }
 
-            _customerDataSetInstance.AcceptChanges();
             ExceptionHandler.Instance.ProcessBusinessException(returnValue, errorMessage);
+            _customerDataSetInstance.AcceptChanges();
         }
 
         public void Delete(Guid instanceId)

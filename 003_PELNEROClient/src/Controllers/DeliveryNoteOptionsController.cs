@@ -63,8 +63,8 @@ namespace PELNERO.Client.Controllers
                                   ref errorMessage);
             }
             settingsRow.version = version.Value;
-            _deliveryNoteDataSetInstance.AcceptChanges();
             ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage);
+            _deliveryNoteDataSetInstance.AcceptChanges();
         }
 
         public void Delete(Guid instanceId)

@@ -74,8 +74,8 @@ namespace PELNERO.Client.Controllers
                                     ref result,
                                     ref errorMessage);
             }
-            _invoiceDataSetInstance.AcceptChanges();
             ExceptionHandler.Instance.ProcessBusinessException(result, errorMessage);
+            _invoiceDataSetInstance.AcceptChanges();
         }
 
         public void Delete(Guid instanceId)

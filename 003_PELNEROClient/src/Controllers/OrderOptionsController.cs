@@ -77,8 +77,10 @@ namespace PELNERO.Client.Controllers
                                         out errorMessage);
             }
 
-            _orderDataSetInstance.AcceptChanges();
             ExceptionHandler.Instance.ProcessBusinessException(returnValue, errorMessage);
+            if (version.HasValue)
+                row.version = version.Value;
+            _orderDataSetInstance.AcceptChanges();
         }
 
         public void Delete(Guid instanceId)

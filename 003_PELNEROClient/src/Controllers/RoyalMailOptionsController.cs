@@ -78,8 +78,8 @@ namespace PELNERO.Client.Controllers
             }
             // Accepting changes clears the change flags, so a second Save with no new edits
             // returns early.
-            _pPISettings.AcceptChanges();
             ExceptionHandler.Instance.ProcessBusinessException(returnValue, exceptionMessage);
+            _pPISettings.AcceptChanges();
         }
 
         public void Delete(Guid instanceId)
