@@ -146,6 +146,7 @@ namespace PELNERO.Client.Controllers
                 int? errorNo = null;
                 string errorDesc = null;
                 adapter.CreateDefaultDataByContextID(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, out errorNo, out errorDesc);
+                ExceptionHandler.Instance.ProcessBusinessException(errorNo, errorDesc);
             }
         }
 
