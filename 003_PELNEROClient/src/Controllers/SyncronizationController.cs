@@ -32,6 +32,11 @@ namespace PELNERO.Client.Controllers
                 ShowStoreConfiguringDialog();
 
                 syncronizationData = DownloadUpdates(contextId, controller);
+
+                if (syncronizationData == null)
+                {
+                    return; // It seems that downloading is impossible
+                }
             }
 
             ControllerFactory.Controller<SplashController>.Instance.Show();
@@ -74,8 +79,10 @@ namespace PELNERO.Client.Controllers
 
         private static void ShowStoreConfiguringDialog()
         {
-            BrowserForm browser = new BrowserForm(StartupWizard.CreateTokenURL);
-            browser.ShowDialog();
+            using (BrowserForm browser = new BrowserForm(StartupWizard.CreateTokenURL))
+            {
+                browser.ShowDialog();
+            }
         }
 
         private SyncronizationData DownloadUpdates(Guid contextId, AccountServiceController accountServiceController)
