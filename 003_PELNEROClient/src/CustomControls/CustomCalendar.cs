@@ -120,7 +120,7 @@ namespace PELNERO.Client.CustomControls
 
             // The heading fills the gap between the arrow buttons above the list; UpdateList
             // stores that gap's width in _dateWidth.
-            Rectangle rect = new Rectangle(btnLeft.Right, Top, _dateWidth, lbDate.Top);
+            Rectangle rect = new Rectangle(btnLeft.Right, 0, _dateWidth, lbDate.Top);
             StringFormat format = new StringFormat();
             format.LineAlignment = StringAlignment.Center;
             format.Alignment = StringAlignment.Center;
@@ -264,7 +264,7 @@ namespace PELNERO.Client.CustomControls
                     if (date == null) return;
                     // The item's text before the first '-' is parsed under the current culture,
                     // the same culture ToShortDateString used to build it.
-                    _value = DateTime.Parse(date.Split('-')[0]);
+                    _value = DateTime.Parse(date.Split(new string[] { " - " }, StringSplitOptions.None)[0]);
                     break;
                 
                 case CustomUnit.Month:
@@ -385,6 +385,7 @@ namespace PELNERO.Client.CustomControls
                 OnValueChanged(ConvertToString(_value), EventArgs.Empty);
 
                 if (_unit == CustomUnit.Day) _date = string.Format("{0}, {1}", (EnumMonth)(_value.Month - 1), _value.Year);
+                Invalidate();
             }
         }
 
@@ -435,6 +436,7 @@ namespace PELNERO.Client.CustomControls
         private void btnRightEnd_Click(object sender, EventArgs e)
         {
             DateTime newTime = _value.AddYears(1);
+            if (_unit == CustomUnit.Week && _date != null) newTime = _value.AddYears(int.Parse(_date) + 1 - _value.Year);
             // Button states are recomputed from the candidate date before the range check, so they
             // change even when the step is refused.
             ChangeEnable(newTime);
@@ -488,7 +490,7 @@ namespace PELNERO.Client.CustomControls
             {
                 _date = string.Format("{0}, {1}", (EnumMonth)(_value.Month - 1), _value.Year);
                 _month.Value = _value;
-                this.Invalidate(lbDate.Bounds);
+                this.Invalidate();
             }
             OnValueChanged(ConvertToString(_value), EventArgs.Empty);
             OnEndValueChanged(EventArgs.Empty);
