@@ -48,6 +48,10 @@ namespace PELNERO.Client.CustomControls
             {
                 components.Dispose();
             }
+            if (disposing && (dropDown != null))
+            {
+                dropDown.Dispose();
+            }
             base.Dispose(disposing);
         }
 
