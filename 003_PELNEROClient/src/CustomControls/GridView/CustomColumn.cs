@@ -68,7 +68,7 @@ namespace PELNERO.Client.CustomControls.GridView
                     textBrush = new SolidBrush(SystemColors.Window);
                 }
 
-                g.DrawString(value.ToString(), cellStyle.Font, textBrush,
+                g.DrawString(Convert.ToString(value), cellStyle.Font, textBrush,
                     cellText, _stringFormat);
 
                 textBrush.Dispose();
