@@ -61,6 +61,8 @@ namespace PELNERO.Client.CustomControls
             
             if ((AllowedKeyChars.IndexOf(e.KeyChar) < 0 && e.KeyChar != 0x08) || decimalAlreadyExists) // Backspace
                 e.Handled = true;
+
+            base.OnKeyPress(e);
         }
 
         /// <summary>
@@ -74,7 +76,7 @@ namespace PELNERO.Client.CustomControls
             }
             set
             {
-                if (value != null)
+                if (!string.IsNullOrEmpty(value))
                 {
                     try
                     {
