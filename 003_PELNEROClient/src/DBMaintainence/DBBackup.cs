@@ -189,9 +189,15 @@ namespace PELNERO.Client.DBMaintainence
             BusinessLogic.DBMaintainence maintainence = new BusinessLogic.DBMaintainence();
             ControllerFactory.Controller<SplashController>.Instance.Show();                
             EventDispatcher<InfoMessage>.SendDispatchedMessage(new InfoMessage("Creating a database backup, please wait...", 125));
-            maintainence.Backup(_fileName);
-            maintainence.setLastBackupDate();
-            ControllerFactory.Controller<SplashController>.Instance.Close();
+            try
+            {
+                maintainence.Backup(_fileName);
+                maintainence.setLastBackupDate();
+            }
+            finally
+            {
+                ControllerFactory.Controller<SplashController>.Instance.Close();
+            }
             this.Activate();
             MessageBox.Show("Backup completed successfully!", "SolbeLix",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
