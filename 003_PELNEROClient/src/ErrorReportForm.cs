@@ -46,6 +46,8 @@ namespace PELNERO.Client
         private void btnSend_Click(object sender, EventArgs e)
         {
             Cursor = Cursors.WaitCursor;
+            Controllers.ControllerFactory.Controller<Controllers.ErrorReportController>.Instance.SendErrorReportComplete -=
+                SendReportComplete;
             Controllers.ControllerFactory.Controller<Controllers.ErrorReportController>.Instance.SendErrorReportComplete +=
                 SendReportComplete;
             Controllers.ControllerFactory.Controller<Controllers.ErrorReportController>.Instance.SendErrorReport(_currentException);
@@ -53,6 +55,8 @@ namespace PELNERO.Client
 
         private void SendReportComplete(object sender, EventArgs e)
         {
+            Controllers.ControllerFactory.Controller<Controllers.ErrorReportController>.Instance.SendErrorReportComplete -=
+                SendReportComplete;
             if (InvokeRequired)
                 Invoke(new MethodInvoker(FinishReporting));
             else
