@@ -52,6 +52,7 @@ namespace PELNERO.Client.Helpers
       InitBoundPoint = new Point(InitBoundPoint.X, 3 * (e.ClipRectangle.Height / 4));
       e.Graphics.DrawLine(Pens.Black, InitBoundPoint, new Point(InitBoundPoint.X + e.ClipRectangle.Width - 10, InitBoundPoint.Y));
 
+      _baseFont.Dispose();
       _baseFont = new Font(_fontFamily, 5F);
       if (_isPrintSenderAddress)
       {
@@ -65,8 +66,12 @@ namespace PELNERO.Client.Helpers
         // font shrinks in proportion. For example, with a line height of 8 and a measured height
         // of 28, the limit is 14 and the size becomes 5 × 14 / 28 = 2.5.
         if (textSize.Height > 1.75 * _baseFont.Height)
+        {
+          Font _oldFont = _baseFont;
           _baseFont = new Font(_baseFont.FontFamily, 
                               _baseFont.Size * ((1.75f * _baseFont.Height) / textSize.Height));
+          _oldFont.Dispose();
+        }
         e.Graphics.DrawString(_senderAddress, _baseFont, _brush, new RectangleF(InitBoundPoint, textSize));
       }
 
@@ -74,6 +79,7 @@ namespace PELNERO.Client.Helpers
       String _str = null;
       // Captions go 11 pixels below the divider, whether or not a sender address was drawn.
       InitBoundPoint.Y += 11;
+      _baseFont.Dispose();
       _baseFont = new Font(_fontFamily, 5F);
       
       // Item only gives "Item ID ", invoice only gives "Invoice Number", and both give "Item ID
