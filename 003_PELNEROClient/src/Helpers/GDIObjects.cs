@@ -92,6 +92,7 @@ namespace PELNERO.Client.Helpers
             gg.AddLine(new Point(left - 40, (top + (int)_topMargin / 2)), new Point(left - 20, (top + (int)_topMargin / 2)));
 
             e.Graphics.DrawPath(pen, gg);
+            gg.Dispose();
 
             e.Graphics.DrawString("Top margin", Font, Brushes.Black, new PointF(left - Font.Height*5, top - Font.Height));
             e.Graphics.DrawString("Side margin", Font, Brushes.Black, new PointF(left - Font.Height * 2, top - Font.Height-18));
@@ -111,8 +112,8 @@ namespace PELNERO.Client.Helpers
             pen.StartCap = LineCap.Custom;
             pen.EndCap = LineCap.Custom;
 
-            // The caption's y is a fixed 10, not measured from top.
-            RectangleF rect = new RectangleF((left + _sideMargin) + 10, 10, Font.Height * 6 + 5, Font.Height);
+            // The caption is centred vertically on the arrow.
+            RectangleF rect = new RectangleF((left + _sideMargin) + 10, top - 15 - Font.Height / 2, Font.Height * 6 + 5, Font.Height);
 
             e.Graphics.FillRectangle(Brushes.White, rect);
             e.Graphics.DrawString("Horizontal pitch", Font, Brushes.Black, rect);
