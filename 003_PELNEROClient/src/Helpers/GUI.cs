@@ -93,8 +93,8 @@ namespace PELNERO.Client.Helpers
         {
             using (EnumerationValue enumType = new EnumerationValue())
             {
-                EnumerationController enumController = new EnumerationController();
-                enumController.GetEnumData(name, enumType);
+                using (EnumerationController enumController = new EnumerationController())
+                    enumController.GetEnumData(name, enumType);
                 foreach (EnumerationValue.EnumerationValueRow row in enumType._EnumerationValue)
                 {
                     ToolStripMenuItem typeMenu = new ToolStripMenuItem();
@@ -255,7 +255,7 @@ namespace PELNERO.Client.Helpers
             int flag = 0;
             foreach (DataGridViewRow row in rowsSelected)
             {
-                if ((row.DataBoundItem as DataRowView)[name] != null)
+                if ((row.DataBoundItem as DataRowView)[name] != DBNull.Value)
                     flag = flag + (byte)(row.DataBoundItem as DataRowView)[name];
             }
             if (rowsSelected.Count > 0)
