@@ -23,10 +23,16 @@ namespace PELNERO.Client.Helpers
             string errorMessage = null;
             LabelSenderDetailsTableAdapter adapter = new LabelSenderDetailsTableAdapter();
 
-            LabelSenderDetails.LabelSenderDetailsDataTable labels = adapter.GetData(
-                ApplicationIdentity.UserID, ApplicationIdentity.ContextID, ref spReturnCode, ref errorMessage);
-
-            adapter.Dispose();
+            LabelSenderDetails.LabelSenderDetailsDataTable labels;
+            try
+            {
+                labels = adapter.GetData(
+                    ApplicationIdentity.UserID, ApplicationIdentity.ContextID, ref spReturnCode, ref errorMessage);
+            }
+            finally
+            {
+                adapter.Dispose();
+            }
 
             PELNERO.Common.Exceptions.ExceptionHandler.Instance.ProcessBusinessException(spReturnCode, errorMessage);
 
