@@ -68,7 +68,9 @@ namespace PELNERO.Client.Helpers
                 if (message != "PDF") return image;
                 // A new Bitmap at _ppiSize is made from the stored image, and the number is then
                 // drawn onto that copy.
-                image = GenerateImage(new Bitmap(image, _ppiSize.Width, _ppiSize.Height), _ppiNumber);
+                Image source = image;
+                image = GenerateImage(new Bitmap(source, _ppiSize.Width, _ppiSize.Height), _ppiNumber);
+                source.Dispose();
             }
             return image;
         }
@@ -121,6 +123,7 @@ namespace PELNERO.Client.Helpers
 
             graphics.DrawString(ppiNumber.ToUpper(), drawFont, Brushes.Black, location);
             drawFont.Dispose();
+            graphics.Dispose();
             return image;
         }
 
