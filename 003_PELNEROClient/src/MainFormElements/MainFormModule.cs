@@ -949,7 +949,7 @@ namespace PELNERO.Client.MainFormElements
                     if ((node.Tag as Tags).Filter == filter && (node.Tag as Tags).NavigateTo == navigate)
                     {
                         navigationTree.AfterSelect -= navigationTree_AfterSelect;
-                        node.Toggle();
+                        node.Expand();
                         navigationTree.SelectedNode = node;
                         navigationTree.Focus();
                         navigationTree.AfterSelect += navigationTree_AfterSelect;
