@@ -34,6 +34,10 @@ namespace PELNERO.Client.MainFormElements.Modules
         {
             this.InitializeComponent();
             Controllers.EventDispatcher<FormMessage>.RecieveDispatchedMessage += new Controllers.RecieveDispatchedMessageEventHandler<FormMessage>(ReceiveFormMessage);
+            this.Disposed += delegate
+            {
+                Controllers.EventDispatcher<FormMessage>.RecieveDispatchedMessage -= new Controllers.RecieveDispatchedMessageEventHandler<FormMessage>(ReceiveFormMessage);
+            };
         }
 
         public virtual DataGridViewSelectedRowCollection SelectedRows
