@@ -73,6 +73,11 @@ namespace PELNERO.Client.MainFormElements.Modules
     private void bwLoading_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
     {
       // Runs on the UI thread after loading, so the chart is only touched here and not in DoWork.
+      if (e.Error != null)
+      {
+        MessageBox.Show(e.Error.Message, "Reports", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        return;
+      }
       reportController.UpdateChart(chart, _startDate, _endDate);
     }
 
