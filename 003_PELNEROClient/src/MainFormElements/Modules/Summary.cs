@@ -63,6 +63,7 @@ namespace PELNERO.Client.MainFormElements.Modules
 				if(ctrl.Tag != null)
 				{
 					Controls.Remove(ctrl);
+					ctrl.Dispose();
 					DeleteControl();
 				}
 			}
@@ -162,6 +163,11 @@ namespace PELNERO.Client.MainFormElements.Modules
 
         private void bwLoading_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+			if (e.Error != null)
+			{
+				MessageBox.Show(this, e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
 			AddControls();
 			ChangeSummary();
         }
