@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.Messages;
@@ -255,6 +256,7 @@ namespace PELNERO.Client.MainFormElements
                 if(item is ToolStripControlHost && !(item is ToolStripComboBox))
                 {
                     Items.Remove(item);
+                    item.Dispose();
                     break;
                 }
             }
@@ -276,7 +278,7 @@ namespace PELNERO.Client.MainFormElements
 
             var text = tsControlHost.Control.Text;
 
-            if(tsControlHost.Control is DateTimePicker) text = ((DateTimePicker)tsControlHost.Control).Value.ToShortDateString();
+            if(tsControlHost.Control is DateTimePicker) text = ((DateTimePicker)tsControlHost.Control).Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
 
             if(text != null) text = text.Replace("'", "''");
 
