@@ -18,13 +18,28 @@ namespace PELNERO.Client
     /// The icon is written to a fixed temp path once per control, so every list item can point its
     /// image at that file.
     /// </summary>
-    private string _imageFileName = String.Concat(Path.GetTempFileName(), ".gif");
+    private string _imageFileName = Path.Combine(Path.GetTempPath(),
+      String.Concat(Path.GetRandomFileName(), ".gif"));
 
     public NotifyControl()
     {
       InitializeComponent();
       EventDispatcher<NotificationMessage>.RecieveDispatchedMessage += 
         RecieveNotificationMessage;
+      Disposed += OnNotifyControlDisposed;
+    }
+
+    private void OnNotifyControlDisposed(object sender, EventArgs e)
+    {
+      EventDispatcher<NotificationMessage>.RecieveDispatchedMessage -=
+        RecieveNotificationMessage;
+      try
+      {
+        File.Delete(_imageFileName);
+      }
+      catch (IOException)
+      {
+      }
     }
 
     void RecieveNotificationMessage(NotificationMessage message)
