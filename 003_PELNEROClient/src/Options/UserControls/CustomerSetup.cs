@@ -101,6 +101,7 @@ namespace PELNERO.Client.Options.UserControls
         {
             if (disposing)
             {
+                EventDispatcher<FormMessage>.RecieveDispatchedMessage -= RecieveFormMessage;
                 if (components != null)
                 {
                     components.Dispose();
