@@ -57,6 +57,10 @@ namespace PELNERO.Client.Options.UserControls
 		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				EventDispatcher<PELNERO.Client.Controllers.Messages.FormMessage>.RecieveDispatchedMessage -= new RecieveDispatchedMessageEventHandler<PELNERO.Client.Controllers.Messages.FormMessage>(RecieveFormMessage);
+			}
 			if (disposing && (components != null))
 			{
 				components.Dispose();
@@ -644,7 +648,7 @@ namespace PELNERO.Client.Options.UserControls
 							if (stream != null)
 							{
 								DeliveryNoteRow.CompanyLogo = StreamHelper.ReadFully(stream);
-								pbLogo.Image = Image.FromStream(stream);
+								pbLogo.Image = Image.FromStream(new System.IO.MemoryStream(DeliveryNoteRow.CompanyLogo));
 								textBoxPathLogo.Enabled = true;
 								textBoxPathLogo.Focus();
 								textBoxPathLogo.Text = logoFileDialog.FileName;
