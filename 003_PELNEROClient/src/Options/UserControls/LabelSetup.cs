@@ -255,7 +255,7 @@ namespace PELNERO.Client.Options.UserControls
                         using (fs)
                         {
                             LabelRow.CompanyLogo = StreamHelper.ReadFully(fs);
-                            pblogo.Image = Image.FromStream(fs);
+                            pblogo.Image = Image.FromStream(new MemoryStream(LabelRow.CompanyLogo));
                             _preview.Logo = pblogo.Image;
                             checkPrintLogo.Enabled = true;
                             textBoxPathLogo.Enabled = true;
@@ -361,7 +361,7 @@ namespace PELNERO.Client.Options.UserControls
             catch (Exception exception)
             {
                 Debug.WriteLine(exception.Message, "parse float");
-                
+                return;
             } 
            
             labSenderLogoHeight.Text = (height * 0.2f).ToString();
