@@ -13,6 +13,8 @@ namespace PELNERO.Client.Options.UserControls
 		/// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
 		protected override void Dispose( bool disposing )
 		{
+			if ( disposing )
+				Controllers.EventDispatcher<Controllers.Messages.FormMessage>.RecieveDispatchedMessage -= RecieveFormMessage;
 			if ( disposing && ( components != null ) )
 			{
 				components.Dispose();

@@ -103,6 +103,8 @@ namespace PELNERO.Client.Options.UserControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                EventDispatcher<FormMessage>.RecieveDispatchedMessage -= new RecieveDispatchedMessageEventHandler<FormMessage>(RecieveFormMessage);
             if (disposing && (components != null))
             {
                 components.Dispose();

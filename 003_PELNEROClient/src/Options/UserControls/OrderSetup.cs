@@ -127,6 +127,8 @@ namespace PELNERO.Client.Options.UserControls
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                EventDispatcher<FormMessage>.RecieveDispatchedMessage -= new RecieveDispatchedMessageEventHandler<FormMessage>(RecieveFormMessage);
             if (disposing && (components != null))
             {
                 components.Dispose();
