@@ -101,7 +101,12 @@ namespace PELNERO.Client.Options.UserControls {
                         //Save calcuated width and height of logo.
                         DrawRoyalMail.Instance._sizeLogo = pbLogo.Size;
 
-                        DrawRoyalMail.Instance._logo = System.Drawing.Image.FromStream(_stream);
+                        using (System.Drawing.Image _img = System.Drawing.Image.FromStream(_stream)) {
+                            System.Drawing.Image _old = DrawRoyalMail.Instance._logo;
+                            DrawRoyalMail.Instance._logo = new System.Drawing.Bitmap(_img);
+                            if (null != _old)
+                                _old.Dispose();
+                        }
                         DrawRoyalMail.Instance._ppiNumber = tbPPINumber.Text;
                     }
                 }
