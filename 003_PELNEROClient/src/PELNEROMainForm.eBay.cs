@@ -158,8 +158,8 @@ namespace PELNERO.Client
 
         private void timerEbayAutoDownloadStartDelay_Tick(object sender, EventArgs e)
         {
-            ConfigureForAutoDownloadingMode();
             timerEbayAutoDownloadStartDelay.Stop();
+            ConfigureForAutoDownloadingMode();
             EnableUIAfterDownladRequestSent();
         }
 
