@@ -117,11 +117,11 @@ namespace PELNERO.Client.Printing.Chart {
             int yMax = _yAxis.FloatScale.Maximum;
             int yHeight = startPoint.Y - endPoint.Y;
 
-            if (max < min || yMax < yMin)
+            if (max <= min || yMax <= yMin)
                 return;
 
             //x value interval
-            float intervalX = xWidth / max;
+            float intervalX = (float)xWidth / max;
             int barWidth, valueOfx;
             double ratioX;
             int x;
