@@ -32,6 +32,7 @@ namespace PELNERO.Client.Printing.Chart
 
         protected override void OnResize(EventArgs e)
         {
+            base.OnResize(e);
             Invalidate();
         }
 
