@@ -60,7 +60,7 @@ namespace PELNERO.Client.Printing.Chart
             int yMax = _yAxis.FloatScale.Maximum;
             int yStep = start.Y - end.Y;
 
-            if (xMax < xMin || yMax < yMin)
+            if (xMax < xMin || yMax <= yMin)
                 return;
 
             Pen pen = new Pen(_line.Color);
@@ -75,7 +75,7 @@ namespace PELNERO.Client.Printing.Chart
                 int xValue = (int)timeDifference.Days;
                 
                 // X Position in Pixels
-                double xPercent = (double)(xValue - xMin) / (double)(xMax - xMin);
+                double xPercent = xMax > xMin ? (double)(xValue - xMin) / (double)(xMax - xMin) : 0;
                 int xPos = start.X + (int)Math.Floor(xPercent * xStep);
 
                 // Y Position in Pixels
