@@ -45,6 +45,7 @@ namespace PELNERO.Client.Printing.Chart {
 			// it spans (120,194) to (120,40).
 			Point bar = new Point(chartPoint.X, y-6);
 			g.DrawLine(pen, bar, chartPoint);
+			pen.Dispose();
 			
 			if (!_labels.Visible)
 				return;
