@@ -75,6 +75,7 @@ namespace PELNERO.Client.Printing.PrintEngine
             g.FillRectangle(br, position.X + 1, position.Y, _width, PrinterManager.Instance.Font.Height);
             g.DrawString(_name, fontHeader, Brushes.Black, new RectangleF(position.X, position.Y, _width, PrinterManager.Instance.Font.Height), _alignText);
             g.DrawLine(System.Drawing.Pens.Black, new PointF(position.X, position.Y), new PointF(position.X, position.Y + (int)size.Height));
+            fontHeader.Dispose();
         }
 
         public string Name
