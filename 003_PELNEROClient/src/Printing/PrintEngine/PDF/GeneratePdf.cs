@@ -47,7 +47,7 @@ namespace PELNERO.Client.Printing.PrintEngine.PDF
       if (!senderRow.IsCompanyLogoNull())
       {
         Image image = StreamHelper.LoadImageFromBytes(senderRow.CompanyLogo);
-        if (image != null) image = new Bitmap(image);
+        if (image != null) using (Image original = image) image = new Bitmap(original);
         AddImage(doc, image, LOGO, _positionY);
         if (image != null) image.Dispose();
       }
