@@ -102,7 +102,8 @@ namespace PELNERO.Client.Printing.PrintEngine
                 p = new PointF(_position.X + 3, _position.Y + _ppiSize.Height - 12);
             else
                 p = new PointF(_position.X + _ppiSize.Width * 0.45f, _position.Y + _ppiSize.Height * 0.8f);
-            g.DrawString(_ppiNumber, new Font("Helvetica", hh, FontStyle.Bold), Brushes.Black, p);
+            using (Font font = new Font("Helvetica", hh, FontStyle.Bold))
+                g.DrawString(_ppiNumber, font, Brushes.Black, p);
         }
         public override void EndPrint(PrintEventArgs e)
         {
