@@ -166,6 +166,7 @@ namespace PELNERO.Client.Printing.PrintEngine
                                 {
                                     e.HasMorePages = true;
                                     _virtualLocation = 50f;
+                                    itemTemp.Position = position;
                                     return;
                                 }
                                 itemTemp.DrawItem(e);
