@@ -194,6 +194,22 @@ namespace PELNERO.Tests.Client
             Assert.True(y > 150 && y < 258, "second row: " + box);
         }
 
+        // The sheet after the picked positions' page is followed by another when labels are left (23 labels, one picked
+        // position, a sheet of 21).
+        [Fact]
+        public void SelectableLabels_EveryLabelIsPrinted_AfterThePickedPage()
+        {
+            Guid customer = Customer("Fay");
+            Guid[] orders = Enumerable.Range(1, 23).Select(i => Order(customer, "M" + i + _tag, i + " Many" + _tag + " Road")).ToArray();
+            DateTime start = DateTime.UtcNow;
+
+            ControllerFactory.Controller<PrintLabelController>.Instance.Selected.AddRange(new[] { 4 });
+            Send(SelectedType.Order, ListXml(orders));
+
+            string text = PrintedText(start, "Many" + _tag);
+            Assert.Equal(23, text.Split(new[] { "Many" + _tag }, StringSplitOptions.None).Length - 1);
+        }
+
         private static string Attribute(string line, string name)
         {
             int i = line.IndexOf(name + "=\"") + name.Length + 2;

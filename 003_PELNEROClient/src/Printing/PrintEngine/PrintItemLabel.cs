@@ -159,7 +159,7 @@ namespace PELNERO.Client.Printing.PrintEngine
         }
         private void IsMultiPage(PrintPageEventArgs e)
         {
-            if (_currentLabel % _numberDown * _numberAcross == 0)
+            if (_numberDown * _numberAcross > 0 && _currentLabel >= _numberDown * _numberAcross)
             {
                 if (_currentLabel != _collectionLabel.Count)
                     e.HasMorePages = true;
