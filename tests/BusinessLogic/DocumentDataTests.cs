@@ -95,7 +95,7 @@ namespace PELNERO.Tests.BusinessLogic
                 (delivery * 0.2m).ToString(System.Globalization.CultureInfo.InvariantCulture), Q("TR" + number), Q(Guid.NewGuid()), Audit));
         }
 
-        private void Item(Guid order, string number, string description, int quantity, decimal amount, decimal vat)
+        internal void Item(Guid order, string number, string description, int quantity, decimal amount, decimal vat)
         {
             System.Globalization.CultureInfo c = System.Globalization.CultureInfo.InvariantCulture;
             TestDatabase.Execute(string.Format(

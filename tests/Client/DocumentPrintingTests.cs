@@ -239,6 +239,27 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Tea Mugs", order1.Split(new[] { "Order No: " }, StringSplitOptions.None)[1]);
         }
 
+        // A picking list longer than a page prints every item of every order, whichever order the page broke in.
+        [Fact]
+        public void PickingList_OverSeveralPages_PrintsEveryItem()
+        {
+            DocumentStore s = new DocumentStore("PDF");
+            for (int i = 10; i < 70; i++)
+            {
+                s.Item(s.Order1, "PL-" + i, "Plate " + i, 1, 1m, 20m);
+                s.Item(s.Order3, "CU-" + i, "Cup " + i, 1, 1m, 20m);
+            }
+
+            string text = PrintedText(() => EventDispatcher<StringMessage>.SendDispatchedMessage(
+                new StringMessage("PrintPickingList", DocumentStore.List(s.Order3, s.Order1))), "Cup 69");
+
+            for (int i = 10; i < 70; i++)
+            {
+                Assert.Contains("Plate " + i, text);
+                Assert.Contains("Cup " + i, text);
+            }
+        }
+
         // Job 21: invoice PDFs are written to the store's folder and listed.
         [Fact]
         public void InvoicePdfs_AreWrittenToTheStoresFolder_AndListed()

@@ -539,7 +539,9 @@ namespace PELNERO.Client.Printing.PrintEngine
                         }
                         _list[i].List[j].List[k].Draw(g, _font, _fontBold, ref _location, (int)_printableArea.Right - PrintItemPickingList.Offset);
                     }
+                    _itemIndex = 0;
                 }
+                _orderIndex = 0;
             }
 
             _location.X = customerX;
