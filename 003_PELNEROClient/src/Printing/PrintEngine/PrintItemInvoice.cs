@@ -211,6 +211,8 @@ namespace PELNERO.Client.Printing.PrintEngine
         public override void EndPrint(PrintEventArgs e)
         {
             _isMulti = false;
+            foreach (PrintItem printItem in _printItems)
+                printItem.EndPrint(e);
         }
     }
 }

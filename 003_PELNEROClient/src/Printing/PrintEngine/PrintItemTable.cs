@@ -49,6 +49,8 @@ namespace PELNERO.Client.Printing.PrintEngine
         private void DrawTable(PrintPageEventArgs e)
         {
             _bottom = e.MarginBounds.Bottom;
+            if (_textBrush == null)
+                InitBrush();
             SizeF size = new SizeF();
             _positionColumnItem = (_currentRow == 0) ? _position : _positionColumnItem;
             PointF location = _positionColumnItem;
@@ -174,6 +176,11 @@ namespace PELNERO.Client.Printing.PrintEngine
         public override void EndPrint(PrintEventArgs e)
         {
             _currentRow = 0;
+            if (_textBrush != null)
+            {
+                _textBrush.Dispose();
+                _textBrush = null;
+            }
         }
     }
 }
