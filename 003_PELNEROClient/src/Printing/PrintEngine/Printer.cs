@@ -111,7 +111,7 @@ namespace PELNERO.Client.Printing.PrintEngine
                 else if (_printItems[i] is PrintItemInvoice)
                 {
                     _pageNumber = 0;
-                    _index++;
+                    _index = i + 1;
                     if (_index == _printItems.Count) return;
                     e.HasMorePages = true;
                     return;
