@@ -379,6 +379,8 @@ namespace PELNERO.Client.Printing.PrintEngine
                 else
                     _printer.Document.DefaultPageSettings.PrinterSettings.Copies = 1;
             }
+            else
+                _printer.Document.DefaultPageSettings.PrinterSettings.Copies = 1;
         }
 
         /// <summary>
