@@ -52,7 +52,7 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
                     case "PrintItemText":
                         item = LoadPrintItemText(e);
                         break;
-                    default: break;
+                    default: continue;
                 }
                 collection.Add(item);
             }
@@ -75,7 +75,7 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
                 pit.Color = Color.FromName(doc.GetElementsByTagName("Color")[0].FirstChild.Value);
             if (doc.GetElementsByTagName("Dock")[0] != null)
             {
-                string strDock = doc.GetElementsByTagName("Dock")[0].FirstChild.Value;
+                string strDock = doc.GetElementsByTagName("Dock")[0].InnerText;
                 // Only the exact lowercase text true sets Dock. True, 1 or any other text clears
                 // it.
                 if (strDock == "true")
@@ -87,12 +87,12 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
             if (doc.GetElementsByTagName("TableName")[0] != null)
                 pit.TableName=doc.GetElementsByTagName("TableName")[0].FirstChild.Value;
             if (doc.GetElementsByTagName("Content")[0] != null)
-                pit.Content = doc.GetElementsByTagName("Content")[0].FirstChild.Value;
+                pit.Content = doc.GetElementsByTagName("Content")[0].InnerText;
             if (doc.GetElementsByTagName("TextAlign")[0] != null)
             {
                 // Far maps to Right and Center maps to Center. Any other text, Near included,
                 // leaves TextAlignment at the value PrintItemText starts with.
-                string Align = doc.GetElementsByTagName("TextAlign")[0].FirstChild.Value;
+                string Align = doc.GetElementsByTagName("TextAlign")[0].InnerText;
                 if (Align == "Far")
                     pit.TextAlignment = TextAlign.Right;
                 if (Align == "Center")
@@ -135,14 +135,14 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
             }
             if(doc.GetElementsByTagName("IsCaption")[0]!=null)
             {
-                string Result = doc.GetElementsByTagName("IsCaption")[0].FirstChild.Value;
+                string Result = doc.GetElementsByTagName("IsCaption")[0].InnerText;
                 // As with Dock, only the exact text true marks the table as a caption.
                 pit.IsCaption = (Result == "true" ? true : false);
 
             }
             if (doc.GetElementsByTagName("Dock")[0]!=null)
             {
-                string strDock = doc.GetElementsByTagName("Dock")[0].FirstChild.Value;
+                string strDock = doc.GetElementsByTagName("Dock")[0].InnerText;
                 if (strDock == "true")
                     pit.Dock = true;
                 else pit.Dock = false;
@@ -159,7 +159,7 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
                 pit.WidthLine = int.Parse(doc.GetElementsByTagName("WidthLine")[0].FirstChild.Value);
             if (doc.GetElementsByTagName("Dock")[0] != null)
             {
-                string strDock = doc.GetElementsByTagName("Dock")[0].FirstChild.Value;
+                string strDock = doc.GetElementsByTagName("Dock")[0].InnerText;
                 if (strDock == "true")
                     pit.Dock = true;
                 else pit.Dock = false;
@@ -178,7 +178,7 @@ namespace PELNERO.Client.Printing.PrintEngine.XMLLib
 
             if (doc.GetElementsByTagName("Dock")[0] != null)
             {
-                string strDock = doc.GetElementsByTagName("Dock")[0].FirstChild.Value;
+                string strDock = doc.GetElementsByTagName("Dock")[0].InnerText;
                 if (strDock == "true")
                     pit.Dock = true;
                 else pit.Dock = false;
