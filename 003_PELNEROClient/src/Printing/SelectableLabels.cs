@@ -44,6 +44,12 @@ namespace PELNERO.Client.Printing
 
         private void InitSize()
         {
+            if (_numberAcross == 0 || _numberDown == 0)
+            {
+                _labelSize = Size.Empty;
+                return;
+            }
+
             _labelSize = new Size((Width - minX)/_numberAcross, (Height - minY)/_numberDown);
         }
 
