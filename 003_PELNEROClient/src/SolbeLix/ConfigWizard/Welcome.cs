@@ -73,6 +73,7 @@ namespace SolbeLix.ConfigWizard
 			this.Controls.Add(this.label2);
 			this.Controls.Add(this.pictureBox5);
 			this.Name = "Step1";
+			this.Load += new System.EventHandler(this.Welcome_Load);
 			this.Controls.SetChildIndex(this.pictureBox5, 0);
 			this.Controls.SetChildIndex(this.label2, 0);
 			((System.ComponentModel.ISupportInitialize)(this.pictureBox5)).EndInit();
