@@ -38,6 +38,13 @@ namespace SolbeLix.CustomControls
 			InitializeComponent();
 		}
 
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+				_updateTimer.Dispose();
+			base.Dispose(disposing);
+		}
+
 		/// <summary>
 		/// Gets or sets the interval (in milliseconds) in which the connection 
 		/// status should be updated.
@@ -70,7 +77,7 @@ namespace SolbeLix.CustomControls
 				// In the designer, or when the URL is null or empty, no check starts. Because only
 				// a completed check starts the timer, nothing is checked until a non-empty URL is
 				// set at run time.
-				if (!string.IsNullOrEmpty(value) && !DesignMode)
+				if (!string.IsNullOrEmpty(value) && !DesignMode && !_worker.IsBusy)
 					_worker.RunWorkerAsync();
 			}
 		}
@@ -95,6 +102,7 @@ namespace SolbeLix.CustomControls
 			// 
             this._updateTimer = new System.Windows.Forms.Timer();
             this._updateTimer.Enabled = false;
+            this._updateTimer.Interval = 60000;
 			this._updateTimer.Tick += delegate { this.OnTick(); };
 		}
 
@@ -105,7 +113,8 @@ namespace SolbeLix.CustomControls
 			_updateTimer.Enabled = false;
 			Enabled = false;
 			Invalidate();
-			_worker.RunWorkerAsync();
+			if (!_worker.IsBusy)
+				_worker.RunWorkerAsync();
 		}
 
 		/// <summary>
@@ -125,6 +134,7 @@ namespace SolbeLix.CustomControls
 				}
 				else
 				{
+					response.Close();
 					e.Result = false;
 				}
 			}
@@ -136,14 +146,15 @@ namespace SolbeLix.CustomControls
 
 		private void BackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			// Any exception from DoWork other than WebException arrives here and is rethrown on
-			// the UI thread. The label and timer are then never re-enabled.
+			if (IsDisposed)
+				return;
+			// Any exception from DoWork other than WebException arrives here; it is traced and
+			// the check counts as failed.
 			if (null != e.Error)
 			{
 				Trace.TraceError(e.Error.Message);
-				throw e.Error;
 			}
-			if ((bool)e.Result)
+			if (null == e.Error && (bool)e.Result)
 			{
 
 			}
