@@ -183,8 +183,8 @@ namespace SolbeLix.UserControls.Modules
                             new FormMessageObject("UpdateOrderView", null));
                         ControllerFactory.Controller<FormController>.Instance.SendFormMessage("ChangesNodes");
                         ControllerFactory.Controller<FormController>.Instance.SendFormMessage("ChangeSummary");
-                        Cursor = Cursors.Default;
                     }
+                    Cursor = Cursors.Default;
                     break;
                 case "ViewCustomerOrders":
                     if (rows.Count > 0)
@@ -385,6 +385,8 @@ namespace SolbeLix.UserControls.Modules
             {
                 components.Dispose();
             }
+            if (disposing)
+                EventDispatcher<FormMessage>.RecieveDispatchedMessage -= ReceiveFormMessage;
             base.Dispose(disposing);
         }
         #endregion

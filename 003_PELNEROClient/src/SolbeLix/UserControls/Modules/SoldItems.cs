@@ -257,6 +257,11 @@ namespace SolbeLix.UserControls.Modules
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                EventDispatcher<FormMessage>.RecieveDispatchedMessage -= ReceiveFormMessage;
+                EventDispatcher<StringMessage>.RecieveDispatchedMessage -= ReceiveStringMessage;
+            }
             base.Dispose(disposing);
         }
         #endregion
