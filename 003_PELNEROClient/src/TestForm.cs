@@ -91,6 +91,8 @@ namespace PELNERO.Client
 
     protected override void Dispose(bool disposing)
     {
+      if (disposing)
+        EventDispatcher<DownloadMessage>.RecieveDispatchedMessage -= new RecieveDispatchedMessageEventHandler<DownloadMessage>(RecievedDownloadMessage);
       if (disposing && (components != null))
       {
         components.Dispose();
