@@ -337,7 +337,7 @@ namespace PELNERO.Tests.BusinessLogic
             }
         }
 
-        // Job 4: the database takes the update scripts the server has for a newer version, and only those.
+        // The database takes the update scripts the server has for a newer version, and only those.
         [Fact]
         public void UpdateDatabase_RunsTheScriptsNewerThanTheDatabase()
         {

@@ -17,8 +17,8 @@ namespace PELNERO.Tests.BusinessLogic
 {
     /// <summary>
     ///     The eBay download through EBayServiceController against the central-server stand-in: orders placed in the
-    ///     stand-in's data folder for a store seeded here are packed, downloaded, installed and imported (jobs 25, 26),
-    ///     and sales marked paid or shipped are completed at the stand-in (job 28).
+    ///     stand-in's data folder for a store seeded here are packed, downloaded, installed and imported,
+    ///     and sales marked paid or shipped are completed at the stand-in.
     /// </summary>
     [Collection("Database")]
     public class EBayImportTests : IClassFixture<CentralServerFixture>, IDisposable

@@ -8,7 +8,7 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 
 namespace PELNERO.Tests.BusinessLogic
 {
-    // Job 12: the OrderDetails DataSet creates, saves, loads and deletes an order of a customer and lists and deletes its items.
+    // The OrderDetails DataSet creates, saves, loads and deletes an order of a customer and lists and deletes its items.
     [Collection("Database")]
     public class OrderDetailsTests : IDisposable
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace PELNERO.Tests.BusinessLogic
 {
-    // Job 37: scripts of several GO batches run in one transaction.
+    // Scripts of several GO batches run in one transaction.
     [Collection("Database")]
     public class SqlProcessorTests
     {

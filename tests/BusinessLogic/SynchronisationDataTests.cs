@@ -12,7 +12,7 @@ using Xunit;
 
 namespace PELNERO.Tests.BusinessLogic
 {
-    // Job 38: the data the central server hands out for a store is imported in one transaction.
+    // The data the central server hands out for a store is imported in one transaction.
     [Collection("Database")]
     public class SynchronisationDataTests
     {

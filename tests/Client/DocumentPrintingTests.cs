@@ -17,7 +17,7 @@ using Xunit;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    /// Jobs 18-21: the grids' print messages for selected invoices and orders of a seeded store (behind the licence
+    /// The grids' print messages for selected invoices and orders of a seeded store (behind the licence
     /// gate), printed by the program's controllers through the print engine on the CUPS queue "PDF" (files under
     /// ~/PDF; a print dialog is answered OK), or written as invoice PDFs by sharpPDF. The PDFs are read back with pdftotext.
     /// </summary>
@@ -135,7 +135,7 @@ namespace PELNERO.Tests.Client
             }
         }
 
-        // Job 18: selected invoices print with their items, delivery charge and totals; a negative total is a credit note.
+        // Selected invoices print with their items, delivery charge and totals; a negative total is a credit note.
         [Fact]
         public void Invoices_PrintOnThePdfQueue_WithItemsDeliveryAndTotals_CreditNoteForANegativeTotal()
         {
@@ -156,7 +156,7 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Packing Slip", text);
         }
 
-        // Job 18: the preview shows the invoice's pages and prints nothing; a print after it reaches the queue.
+        // The preview shows the invoice's pages and prints nothing; a print after it reaches the queue.
         [Fact]
         public void Invoices_Preview_ShowsThePagesAndPrintsNothing_APrintAfterItReachesTheQueue()
         {
@@ -170,7 +170,7 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Invoice No: INV-0001", PrintedText(invoice, "Invoice No: INV-0001"));
         }
 
-        // Job 19: delivery notes from the orders grid and from the invoices grid, on the store's default settings (no
+        // Delivery notes from the orders grid and from the invoices grid, on the store's default settings (no
         // printer named, so through the print dialog).
         [Fact]
         public void DeliveryNotes_PrintFromOrders_AndFromInvoices()
@@ -195,7 +195,7 @@ namespace PELNERO.Tests.Client
             Assert.Contains("Tea Mugs", invoices);
         }
 
-        // Job 19: after a print through the print dialog, the delivery note preview shows its pages and prints nothing.
+        // After a print through the print dialog, the delivery note preview shows its pages and prints nothing.
         [Fact]
         public void DeliveryNotes_PreviewAfterAPrint_ShowsThePagesAndPrintsNothing()
         {
@@ -207,7 +207,7 @@ namespace PELNERO.Tests.Client
             AssertPreviewed(note);
         }
 
-        // Job 20: the picking list preview shows its pages and prints nothing.
+        // The picking list preview shows its pages and prints nothing.
         [Fact]
         public void PickingList_Preview_ShowsThePagesAndPrintsNothing()
         {
@@ -215,7 +215,7 @@ namespace PELNERO.Tests.Client
             AssertPreviewed(() => EventDispatcher<StringMessage>.SendDispatchedMessage(new StringMessage("PreviewPickingList", DocumentStore.List(s.Order1))));
         }
 
-        // Job 20: the picking list of the selected orders, by customer and order.
+        // The picking list of the selected orders, by customer and order.
         [Fact]
         public void PickingList_OfSelectedOrders_GroupedByCustomerAndOrder()
         {
@@ -260,7 +260,7 @@ namespace PELNERO.Tests.Client
             }
         }
 
-        // Job 21: invoice PDFs are written to the store's folder and listed.
+        // Invoice PDFs are written to the store's folder and listed.
         [Fact]
         public void InvoicePdfs_AreWrittenToTheStoresFolder_AndListed()
         {

@@ -13,7 +13,7 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    /// Jobs 8-11: the customers, orders and invoices grids through their controllers on a seeded store
+    /// The customers, orders and invoices grids through their controllers on a seeded store
     /// (three customers, four orders with items, one invoice).
     /// </summary>
     [Collection("Database")]

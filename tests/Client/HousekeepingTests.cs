@@ -23,7 +23,7 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    /// Housekeeping behind the licence gate (jobs 29-32, 22): a store seeded in the test database, driven through
+    /// Housekeeping behind the licence gate: a store seeded in the test database, driven through
     /// the controllers and windows the menus drive. Windows are answered from Application.Idle.
     /// </summary>
     [Collection("Database")]
@@ -95,7 +95,6 @@ namespace PELNERO.Tests.Client
             ok.PerformClick();
         }
 
-        // Job 29
 
         [Fact]
         public void Backup_WritesAFile_AndRestoreBringsAChangedDatabaseBack()
@@ -158,7 +157,6 @@ namespace PELNERO.Tests.Client
             maintainence.Close();
         }
 
-        // Job 30
 
         [Fact]
         public void AboutBox_ShowsVersionStoreAndLastSync()
@@ -179,7 +177,6 @@ namespace PELNERO.Tests.Client
             Assert.Equal(LastSync.ToLongDateString(), labels["lblLasSynctDate"]);
         }
 
-        // Job 31
 
         [Fact]
         public void UnhandledError_OpensTheReport_AndSendStoresItAtTheStandIn()
@@ -216,7 +213,6 @@ namespace PELNERO.Tests.Client
             Assert.True(stored);
         }
 
-        // Job 32
 
         [Fact]
         public void BackgroundChecks_PostNewVersionAndLicenceNotices_ToTheBar()
@@ -249,7 +245,6 @@ namespace PELNERO.Tests.Client
             }
         }
 
-        // Job 22
 
         [Fact]
         public void SalesChart_ShowsTheStoresInvoiceTotals_AsBarsAndLines_AndPrints()

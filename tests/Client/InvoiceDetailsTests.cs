@@ -15,7 +15,7 @@ namespace PELNERO.Tests.Client
         public InvoiceDetailsTests() { ApplicationIdentity.UserID = Guid.NewGuid(); ApplicationIdentity.ContextID = Guid.NewGuid(); ExceptionHandler.Instance.ExceptionOccurs += _notified.Add; }
         public void Dispose() { ExceptionHandler.Instance.ExceptionOccurs -= _notified.Add; }
 
-        // Job 12: an invoice of two orders through the invoice window's controller.
+        // An invoice of two orders through the invoice window's controller.
         [Fact]
         public void Invoice_IsCreatedFromOrders_LoadedSaved_LosesAnOrderButNotItsLast_AndDeleted()
         {

@@ -79,7 +79,7 @@ namespace PELNERO.Tests.Client
             return texts;
         }
 
-        // Job 7: the tree lists the store's nodes with their counts; the archived view counts the archived records.
+        // The tree lists the store's nodes with their counts; the archived view counts the archived records.
         [Fact]
         public void NavigationTree_ListsTheStoresNodes_AndTheArchivedView()
         {

@@ -13,7 +13,7 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    /// Job 23: the options pages of a store load its settings, save a change on OK ("UpdateOptions") and show it when
+    /// The options pages of a store load its settings, save a change on OK ("UpdateOptions") and show it when
     /// they open again; the numbering pages number new orders and customers, the eBay page switches the automatic
     /// download. Each page is hosted in a window as BaseOptionsForm hosts it.
     /// </summary>
@@ -98,7 +98,7 @@ namespace PELNERO.Tests.Client
             return customer.Customer[0].CustomerNumber;
         }
 
-        // Job 23: order numbering, saved on OK, shown again and used by the next new order.
+        // Order numbering, saved on OK, shown again and used by the next new order.
         [Fact]
         public void OrderSetup_SavedOnOK_IsShownAgain_AndNumbersTheNextNewOrder()
         {
@@ -133,7 +133,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal("ORD00043", next._OrderDetails[0].OrderNumber);
         }
 
-        // Job 23: customer numbering, saved on OK, shown again and used for the next new customer.
+        // Customer numbering, saved on OK, shown again and used for the next new customer.
         [Fact]
         public void CustomerSetup_SavedOnOK_IsShownAgain_AndNumbersTheNextNewCustomer()
         {
@@ -155,7 +155,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal("CUS-007/W", NextCustomerNumber());
         }
 
-        // Job 23: the invoice and eBay pages keep a change; the automatic download follows the eBay page.
+        // The invoice and eBay pages keep a change; the automatic download follows the eBay page.
         [Fact]
         public void InvoiceAndEbayPages_KeepAChange_AndTheDownloadFollowsTheEbayPage()
         {

@@ -15,7 +15,7 @@ using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 namespace PELNERO.Tests.Client
 {
     /// <summary>
-    /// Job 12 behind the licence gate: the customer and order requests that the menus, toolbars and grids send are
+    /// Behind the licence gate: the customer and order requests that the menus, toolbars and grids send are
     /// received by their request processors, which open the details windows; the windows are answered from
     /// Application.Idle as a user would.
     /// </summary>

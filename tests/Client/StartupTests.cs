@@ -104,7 +104,7 @@ namespace PELNERO.Tests.Client
             ControllerFactory.Controller<StartupController>.Instance.PerformStartupSyncronizations();
         }
 
-        // Job 1: no database yet, so the scripts create it; the patch at every start restores the procedures.
+        // No database yet, so the scripts create it; the patch at every start restores the procedures.
         [Fact]
         public void Start_CreatesTheDatabaseWithTheScripts_AndPatchesItOnEveryStart()
         {
@@ -119,7 +119,7 @@ namespace PELNERO.Tests.Client
             Assert.True(ControllerFactory.Controller<StartupController>.Instance.IsVeryFirstRun());
         }
 
-        // Job 2: on the first run the setup page's sign-in gives the program its user and store.
+        // On the first run the setup page's sign-in gives the program its user and store.
         [Fact]
         public void FirstRun_InstallsTheCredentialsOfTheSetupPage()
         {
@@ -133,7 +133,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal(DemoShop, ApplicationIdentity.ContextID);
         }
 
-        // Job 4: the start-up sync imports the store's data; the default data is made from it.
+        // The start-up sync imports the store's data; the default data is made from it.
         [Fact]
         public void StartupSync_ImportsTheStoresData_AndMakesTheDefaultData()
         {
@@ -146,7 +146,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal(1L, Convert.ToInt64(Scalar("SELECT COUNT(*) FROM InvoiceSettings WHERE ContextID = '" + DemoShop + "'")));
         }
 
-        // Job 3: the next start logs in against the local database; remember-me fills the form next time.
+        // The next start logs in against the local database; remember-me fills the form next time.
         [Fact]
         public void LogIn_RefusesAWrongPassword_AcceptsTheRightOne_AndRemembersIt()
         {
@@ -170,7 +170,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal("demo/demo", remembered);
         }
 
-        // Job 3: a user with two stores picks one.
+        // A user with two stores picks one.
         [Fact]
         public void LogIn_UserWithTwoStores_PicksOne()
         {
@@ -193,7 +193,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal(DemoOutlet, ApplicationIdentity.ContextID);
         }
 
-        // Jobs 2 and 13: at a later start, before the server is checked, the login window's Setup signs in with the
+        // At a later start, before the server is checked, the login window's Setup signs in with the
         // other store on the account wizard page; the start then syncs that store, so both stores are listed.
         [Fact]
         public void LogIn_Setup_SignsInWithTheOtherStore_WhichIsSyncedAndListed()
@@ -222,7 +222,7 @@ namespace PELNERO.Tests.Client
             Assert.Equal(new[] { "Demo Outlet", "Demo Shop" }, ControllerFactory.Controller<LoginController>.Instance.GetContextList().Select(c => c.Value).OrderBy(v => v));
         }
 
-        // Job 5: the stand-in hands out no licence, so both licence checks refuse this machine.
+        // The stand-in hands out no licence, so both licence checks refuse this machine.
         [Fact]
         public void LicenceGate_RefusesAMachineWithoutLicence()
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace PELNERO.Tests.Common
 {
-    // Job 35: licence dates and machine ids are kept encrypted and read back.
+    // Licence dates and machine ids are kept encrypted and read back.
     public class EncryptionHelperTests
     {
         [Fact]

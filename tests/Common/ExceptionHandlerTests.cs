@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PELNERO.Tests.Common
 {
-    // Job 34: the policies the three parts pass to ExceptionHandler.
+    // The policies the three parts pass to ExceptionHandler.
     public class ExceptionHandlerTests : IDisposable
     {
         private readonly List<Exception> _notified = new List<Exception>();

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace PELNERO.Tests.Common
 {
-    // Job 36: a downloaded eBay package is unpacked beside the zip, over an earlier attempt.
+    // A downloaded eBay package is unpacked beside the zip, over an earlier attempt.
     public class ZipUtilsTests
     {
         [Fact]

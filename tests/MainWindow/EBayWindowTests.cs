@@ -71,7 +71,7 @@ namespace PELNERO.Tests.MainWindow
                 "JOIN ItemeBayDetail d ON d.ItemID = i.ItemID WHERE d.TransactionID = '" + transactionID + "'"));
         }
 
-        // Jobs 25, 26: Download Now has the stand-in prepare the package, polls for it and downloads it, then offers
+        // Download Now has the stand-in prepare the package, polls for it and downloads it, then offers
         // Install Updates; installing imports the orders (with the store's default local status and the online status
         // their eBay data tells) and their buyers into the grids and tree, and the results window lists the batch with
         // the error of the order without a buyer.
@@ -103,7 +103,7 @@ namespace PELNERO.Tests.MainWindow
                 _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[1].Text));
         }
 
-        // Job 27: the automatic-download toggle is saved for the store and, once on, the window downloads by itself.
+        // The automatic-download toggle is saved for the store and, once on, the window downloads by itself.
         [Fact]
         public void AutomaticDownload_IsSaved_AndDownloadsOnItsTimer()
         {
@@ -123,7 +123,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.NotEqual("", OrderOf("7300000000001", "OrderNumber"));
         }
 
-        // Job 28: Online Status > Shipped on an imported order and the feedback left on it through Orders > Leave
+        // Online Status > Shipped on an imported order and the feedback left on it through Orders > Leave
         // Feedback (kept in the store's list of feedbacks) are sent to eBay at the stand-in when the window closes.
         [Fact]
         public void OnExit_TheOrderMarkedShipped_AndTheFeedbackLeftOnIt_AreSentToEBay()

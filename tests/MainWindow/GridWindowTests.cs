@@ -20,7 +20,7 @@ namespace PELNERO.Tests.MainWindow
             _main = main;
         }
 
-        // Job 8: the customers grid shows the store's customers with its stored columns, sorts on a header click,
+        // The customers grid shows the store's customers with its stored columns, sorts on a header click,
         // shows the archived ones on View > Show Archived, archives and brings back through the menu, lists the
         // selected customer's items and shows its notes.
         [Fact]
@@ -51,7 +51,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("1", TestDatabase.Scalar("SELECT IsArchived FROM Customer WHERE CustomerNumber = 'C2'").ToString());
         }
     
-        // Job 9: the orders grid shows the store's orders (the status menus in RecordWindowTests, on an order the order
+        // The orders grid shows the store's orders (the status menus in RecordWindowTests, on an order the order
         // window made); archive takes it out of the grid and Show Archived brings it back; Create Invoice makes an
         // invoice of the selected orders, which prints the order's invoice address and totals with its delivery charge.
         [Fact]
@@ -89,7 +89,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("0", TestDatabase.Scalar("SELECT IsArchived FROM `Order` WHERE OrderNumber = 'O2D'").ToString());
         }
 
-        // Job 10: the invoices grid shows the store's invoices and the status menu sets the selected one's status.
+        // The invoices grid shows the store's invoices and the status menu sets the selected one's status.
         [Fact]
         public void InvoicesGrid_SetsTheInvoiceStatus()
         {
@@ -103,7 +103,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Equal("Paid", _main.Column("dgGridInvoices", "ist.[Value]")[row]);
         }
 
-        // Jobs 18-19: on the settings that the program's start made, Print > Delivery Note prints the selected order through
+        // On the settings that the program's start made, Print > Delivery Note prints the selected order through
         // the print dialog onto the PDF queue, and Preview > Invoice shows the selected invoice's page and prints nothing.
         [Fact]
         public void DeliveryNotePrint_AndInvoicePreview_FromTheMenus()
@@ -124,7 +124,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Empty(DocumentPrintingTests.Jobs().Except(jobs));
         }
 
-        // Job 11: the search toolbar filters the selected grid by name, number, item or SKU; Display All shows all.
+        // The search toolbar filters the selected grid by name, number, item or SKU; Display All shows all.
         [Fact]
         public void Search_FiltersEachGrid_AndDisplayAllShowsAll()
         {
@@ -149,7 +149,7 @@ namespace PELNERO.Tests.MainWindow
             _main.Search("Invoice Number", null);
         }
 
-        // Job 24: View > Manage Grids hides a column of the customers grid and moves another up; both are stored for
+        // View > Manage Grids hides a column of the customers grid and moves another up; both are stored for
         // the store and the grid shows them after OK.
         [Fact]
         public void ManageGrids_HidesAndMovesCustomerColumns()

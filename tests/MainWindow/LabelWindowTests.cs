@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PELNERO.Tests.MainWindow
 {
-    /// <summary>Jobs 14-17 from the main window: Label Setup, then address, selectable, Dymo and sender labels and the status set after printing.</summary>
+    /// <summary>From the main window: Label Setup, then address, selectable, Dymo and sender labels and the status set after printing.</summary>
     [Collection("MainWindow")]
     public class LabelWindowTests
     {
@@ -77,7 +77,7 @@ namespace PELNERO.Tests.MainWindow
             });
         }
 
-        // Job 14 (setup): Label Setup lists the store's label products, styles, fonts, colours and the printers; OK keeps the
+        // Label Setup lists the store's label products, styles, fonts, colours and the printers; OK keeps the
         // choices (a dialog cancelled before does not save its page again).
         [Fact]
         public void LabelSetup_ListsTheStoresChoices_AndKeepsThem()
@@ -99,7 +99,7 @@ namespace PELNERO.Tests.MainWindow
             _main.Press(options, "btnCancel");
         }
 
-        // Jobs 14 and 7: Orders > Print > Label on two selected orders prints their addresses with the sender's on the PDF queue,
+        // Orders > Print > Label on two selected orders prints their addresses with the sender's on the PDF queue,
         // and the orders take the local status that Label Setup names.
         [Fact]
         public void OrderLabels_PrintOnThePdfQueue_AndTakeTheStatusChosen()
@@ -126,7 +126,7 @@ namespace PELNERO.Tests.MainWindow
             }
         }
 
-        // Job 16: Orders > Print > Selectable Labels shows the sheet with a position for each selected order, and Print puts
+        // Orders > Print > Selectable Labels shows the sheet with a position for each selected order, and Print puts
         // the orders' labels there through the print dialog.
         [Fact]
         public void SelectableLabels_OfTheSelectedOrders_PrintThroughTheSheetWindow()
@@ -146,7 +146,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Contains("O2D Elm Road", text);
         }
 
-        // Job 17: Customers > Print > Sender Labels fills the sheet with the sender's address, through the print dialog.
+        // Customers > Print > Sender Labels fills the sheet with the sender's address, through the print dialog.
         [Fact]
         public void SenderLabels_FillTheSheetOnThePrinterChosen()
         {
@@ -163,7 +163,7 @@ namespace PELNERO.Tests.MainWindow
             Assert.Contains("If undelivered please return to sender:", text);
         }
 
-        // Job 15: with a Dymo product chosen in Label Setup, the order's label goes to the Dymo printer (its stand-in's record).
+        // With a Dymo product chosen in Label Setup, the order's label goes to the Dymo printer (its stand-in's record).
         [Fact]
         public void DymoProduct_PrintsTheOrdersLabelOnTheDymoPrinter()
         {

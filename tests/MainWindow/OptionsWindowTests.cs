@@ -6,7 +6,7 @@ using Xunit;
 
 namespace PELNERO.Tests.MainWindow
 {
-    /// <summary>Job 23 from the main window's toolbar: the options dialog.</summary>
+    /// <summary>From the main window's toolbar: the options dialog.</summary>
     [Collection("MainWindow")]
     public class OptionsWindowTests
     {

@@ -12,7 +12,7 @@ using Xunit;
 
 namespace PELNERO.Tests.MainWindow
 {
-    /// <summary>Job 12 from the grids' menus: the invoice window (the customer, order and item windows are driven through their requests in Client/RecordDetailsTests).</summary>
+    /// <summary>From the grids' menus: the invoice window (the customer, order and item windows are driven through their requests in Client/RecordDetailsTests).</summary>
     [Collection("MainWindow")]
     public class RecordWindowTests
     {

@@ -25,7 +25,7 @@ namespace PELNERO.Tests.MainWindow
             _main = main;
         }
 
-        // Job 6: the window opens with its panels, menus and toolbars; View > Save Layout writes the layout; the toolbars'
+        // The window opens with its panels, menus and toolbars; View > Save Layout writes the layout; the toolbars'
         // icon size (small, not the default large; each toolbar as high as its icons) and the web addresses are saved on
         // closing and restored on the next opening.
         [Fact]
@@ -59,7 +59,7 @@ namespace PELNERO.Tests.MainWindow
             }
         }
 
-        // Job 7: the tree counts the store's records, the archived ones in the archived view; the summary page shows
+        // The tree counts the store's records, the archived ones in the archived view; the summary page shows
         // the counts, and its Despatched link opens the orders grid on the despatched orders.
         [Fact]
         public void TreeAndSummary_CountTheStoresRecords()
@@ -83,7 +83,7 @@ namespace PELNERO.Tests.MainWindow
                 string.Join(",", _main.Column("dgGridOrders", "o.[OrderNumber]").OrderBy(n => n, StringComparer.Ordinal)));
         }
 
-        // Job 13: choosing the other store in the store panel syncs it from the stand-in (its name comes back) and
+        // Choosing the other store in the store panel syncs it from the stand-in (its name comes back) and
         // reloads the window for it (title, tree); choosing the first store brings its records back.
         [Fact]
         public void StorePanel_SwitchesTheStore_AndTheWindowShowsIt()
@@ -114,7 +114,7 @@ namespace PELNERO.Tests.MainWindow
                 _main.Do(() => _main.Find<TreeView>("navigationTree").Nodes[0].Text));
         }
 
-        // Job 33: an address typed in the web toolbar and opened with Go is kept in its history (on Mono the web
+        // An address typed in the web toolbar and opened with Go is kept in its history (on Mono the web
         // panel draws nothing).
         [Fact]
         public void WebToolbar_KeepsTheAddressHistory()
