@@ -247,7 +247,7 @@ namespace PELNERO.Client
 
         private void MainForm_Load(object sender, EventArgs e)
         {
-            SystemEvents.UserPreferenceChanged += Form1_UserPreferenceChanged;
+            SystemEvents.UserPreferenceChanged += MainForm_UserPreferenceChanged;
             // Load data
             LoadMainForm();
 
@@ -258,7 +258,7 @@ namespace PELNERO.Client
             InitEBayLogic();
         }
 
-        private void Form1_UserPreferenceChanged(object sender, UserPreferenceChangedEventArgs e)
+        private void MainForm_UserPreferenceChanged(object sender, UserPreferenceChangedEventArgs e)
         {
             if (Font == SystemFonts.IconTitleFont) return;
             // changing the fonts of the controls

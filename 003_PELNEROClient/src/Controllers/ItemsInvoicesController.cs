@@ -74,7 +74,7 @@ namespace PELNERO.Client.Controllers {
 
         private void Load() {
             int? errorCode = null;
-            int? intanceSecurityAttributeId = null;
+            int? rowCount = null;
             string errorText = null;
 
             int? intInvoiceNumber = 0;
@@ -95,7 +95,7 @@ namespace PELNERO.Client.Controllers {
                     (_invoicesListXml),
                     (_isArchive),
 
-                    ref intanceSecurityAttributeId, ref errorCode, ref errorText
+                    ref rowCount, ref errorCode, ref errorText
                     );
 
                 _itemsInvoices.Merge(dt); 

@@ -104,7 +104,7 @@ namespace PELNERO.Client.Controllers {
 
             Guid? version = (row.version);
             Guid? instanceId = (row.LabelTypeID);
-            int? intanceSecurityAttributeId = null;
+            int? errorCode = null;
             string errorText = null;
             
             
@@ -121,10 +121,10 @@ namespace PELNERO.Client.Controllers {
                     row.NumberAcross,
                     row.NumberDown,
                     (row.IsEnumPrintPageSizeNull() ? new Guid?() : row.EnumPrintPageSize),
-                   ref instanceId, ref version, ref intanceSecurityAttributeId, ref errorText);
+                   ref instanceId, ref version, ref errorCode, ref errorText);
 
  
-            ExceptionHandler.Instance.ProcessBusinessException(intanceSecurityAttributeId, errorText);
+            ExceptionHandler.Instance.ProcessBusinessException(errorCode, errorText);
 
             this._labelTypeDataSetInstance.AcceptChanges();
         }
