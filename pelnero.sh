@@ -66,6 +66,6 @@ run_tests() {
 
 case "$1" in
   test) install; services; build; run_tests ;;
-  start) install; services; build; exec mono 003_PELNEROClient/bin/Debug/net48/PELNERO.Client.exe ;;
+  start) install; services; build; exec mono PELNERO.Client/bin/Debug/net48/PELNERO.Client.exe ;;
   *) echo "usage: bash pelnero.sh test|start"; exit 2 ;;
 esac
