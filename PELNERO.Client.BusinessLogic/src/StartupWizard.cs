@@ -27,9 +27,9 @@ namespace PELNERO.Client.BusinessLogic
 
         }
 
-        private static string EncodeQueryValue(object value)
+        private static string EncodeQueryValue(string value)
         {
-            return Uri.EscapeDataString(Convert.ToString(value) ?? string.Empty);
+            return Uri.EscapeDataString(value ?? string.Empty);
         }
 
 

@@ -76,13 +76,7 @@ namespace PELNERO.Client.Controllers
         {
             if(_labelDataSetInstance._LabelSettings.Count == 0) return;
             var row = _labelDataSetInstance._LabelSettings[0];
-            try
-            {
-                row.EndEdit();
-            }catch
-            {
-                throw;
-            }
+            row.EndEdit();
             if(!_labelDataSetInstance.HasChanges()) return;
 
             int? ret;

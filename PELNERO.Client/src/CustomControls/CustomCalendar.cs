@@ -262,7 +262,7 @@ namespace PELNERO.Client.CustomControls
                     string date = lbDate.SelectedItem == null ? null : lbDate.SelectedItem.ToString();
                     // With nothing selected, the method returns before the grid sync at its end.
                     if (date == null) return;
-                    // The item's text before the first '-' is parsed under the current culture,
+                    // The item's text before its " - " separator is parsed under the current culture,
                     // the same culture ToShortDateString used to build it.
                     _value = DateTime.Parse(date.Split(new string[] { " - " }, StringSplitOptions.None)[0]);
                     break;
