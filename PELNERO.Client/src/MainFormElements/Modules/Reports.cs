@@ -75,7 +75,7 @@ namespace PELNERO.Client.MainFormElements.Modules
       // Runs on the UI thread after loading, so the chart is only touched here and not in DoWork.
       if (e.Error != null)
       {
-        MessageBox.Show(e.Error.Message, "Reports", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        PELNERO.Common.Exceptions.ExceptionHandler.Instance.ProcessException(e.Error, PELNERO.Common.Exceptions.ExceptionHandlingPolicy.DisplayMessageBoxAndAllowUIToContinue);
         return;
       }
       reportController.UpdateChart(chart, _startDate, _endDate);

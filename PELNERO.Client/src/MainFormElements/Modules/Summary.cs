@@ -165,7 +165,7 @@ namespace PELNERO.Client.MainFormElements.Modules
         {
 			if (e.Error != null)
 			{
-				MessageBox.Show(this, e.Error.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				PELNERO.Common.Exceptions.ExceptionHandler.Instance.ProcessException(e.Error, PELNERO.Common.Exceptions.ExceptionHandlingPolicy.DisplayMessageBoxAndAllowUIToContinue);
 				return;
 			}
 			AddControls();
