@@ -11,6 +11,7 @@ using PELNERO.Common;
 using PELNERO.Tests.BusinessLogic;
 using PELNERO.Tests.Database;
 using Xunit;
+using Settings = PELNERO.Client.BusinessLogic.Properties.Settings;
 using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
 
 namespace PELNERO.Tests.Client
@@ -113,6 +114,39 @@ namespace PELNERO.Tests.Client
             RecordOwnerController controller = new RecordOwnerController();
             Assert.Equal(new Guid(pelnero.ToString()), controller.PELNERORecordOwnerID);
             Assert.Null(controller.GetImageByID(Guid.NewGuid()));
+        }
+
+        // General options whose central-server update fails (the server went away after it last answered) are rolled
+        // back and stay unsaved, so the next Save writes them.
+        [Fact]
+        public void GeneralOptions_RolledBackWhenTheServerGoesAway_AreSavedByTheNextSave()
+        {
+            SyncedShop();
+            GeneralOptionsController general = new GeneralOptionsController { DataSetInstance = new ApplicationUserContact() };
+            general.LoadInstance();
+            string notes = "Notes " + Guid.NewGuid().ToString("N");
+            general.DataSetInstance._ApplicationUserContact[0].Notes = notes;
+            string sql = "SELECT Notes FROM ApplicationUserContact WHERE ContextID = '" + DemoShop + "'";
+
+            string gone = CentralServerFixture.ClosedPortRoot();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add(gone);
+            server.Start();
+            server.BeginGetContext(result => server.EndGetContext(result).Response.Close(), null);
+            Settings.Default.SET_Server_Primary_1_1(gone);
+            try
+            {
+                Assert.True(ServerLocator.Instance.CheckPrimaryServer());
+            }
+            finally
+            {
+                Settings.Default.SET_Server_Primary_1_1(CentralServerFixture.Root);
+                server.Close();
+            }
+            general.Save();
+            Assert.NotEqual(notes, TestDatabase.Scalar(sql) as string);
+            general.Save();
+            Assert.Equal(notes, TestDatabase.Scalar(sql) as string);
         }
     }
 }

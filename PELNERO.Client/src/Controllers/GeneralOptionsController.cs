@@ -100,6 +100,7 @@ namespace PELNERO.Client.Controllers
 						PELNERO.Common.Exceptions.ExceptionHandlingPolicy.PolicyIsForLogging);
 
 					manager.CommitTransaction();
+					_generalDataSetInstance.AcceptChanges();
 
 					// Update the General store name
 					ControllerFactory.Controller<GeneralController>.Instance.StoreName = newRow.NewStoreName;
@@ -157,7 +158,6 @@ namespace PELNERO.Client.Controllers
 					ref errorNo,
 					ref errorDesc
 					);
-			_generalDataSetInstance.AcceptChanges();
 		}
 
 		public void Delete(Guid instanceId)
