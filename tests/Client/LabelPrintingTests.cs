@@ -9,6 +9,7 @@ using PELNERO.Client.BusinessLogic;
 using PELNERO.Client.Controllers;
 using PELNERO.Client.Controllers.Messages;
 using PELNERO.Client.Printing.PrintEngine;
+using PELNERO.Common.Exceptions;
 using PELNERO.Tests.Database;
 using Xunit;
 using ApplicationIdentity = PELNERO.Client.BusinessLogic.ApplicationIdentity;
@@ -208,6 +209,34 @@ namespace PELNERO.Tests.Client
 
             string text = PrintedText(start, "Many" + _tag);
             Assert.Equal(23, text.Split(new[] { "Many" + _tag }, StringSplitOptions.None).Length - 1);
+        }
+
+        // A save refused because another window saved the label settings first is reported, and its edit is kept as
+        // unsaved instead of being taken for saved.
+        [Fact]
+        public void LabelSettings_SaveRefusedAsStale_IsReported_AndKeepsTheEditUnsaved()
+        {
+            LabelOptionsController first = new LabelOptionsController { DataSetInstance = new LabelSettings() };
+            LabelOptionsController second = new LabelOptionsController { DataSetInstance = new LabelSettings() };
+            first.LoadInstance();
+            second.LoadInstance();
+            second.DataSetInstance._LabelSettings[0].SendersAddress = "Second" + _tag;
+            second.Save();
+            first.DataSetInstance._LabelSettings[0].SendersAddress = "First" + _tag;
+            List<Exception> reported = new List<Exception>();
+            ExceptionHandler.Instance.ExceptionOccurs += reported.Add;
+            try
+            {
+                first.Save();
+            }
+            finally
+            {
+                ExceptionHandler.Instance.ExceptionOccurs -= reported.Add;
+            }
+
+            Assert.IsType<BusinessException>(Assert.Single(reported));
+            Assert.True(first.DataSetInstance.HasChanges());
+            Assert.Equal("Second" + _tag, TestDatabase.Scalar("SELECT SendersAddress FROM LabelSettings WHERE ContextID = '" + ApplicationIdentity.ContextID + "'"));
         }
 
         private static string Attribute(string line, string name)

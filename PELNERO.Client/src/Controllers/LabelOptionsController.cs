@@ -124,7 +124,8 @@ namespace PELNERO.Client.Controllers
                 ref msg);
             }
             if (version.HasValue) row.version = version.Value;
-            _labelDataSetInstance.AcceptChanges();
+            if (ret.GetValueOrDefault() == 0)
+                _labelDataSetInstance.AcceptChanges();
 
             ExceptionHandler.Instance.ProcessBusinessException(ret, msg,
                 ExceptionHandlingPolicy.InformAll);
