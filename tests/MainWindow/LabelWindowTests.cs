@@ -30,8 +30,8 @@ namespace PELNERO.Tests.MainWindow
             return options;
         }
 
-        /// <summary>Label Setup: the choices made (by the item's text) and OK.</summary>
-        private void LabelSetup(string product, string printer, string status = null)
+        /// <summary>Label Setup: the choices made (by the item's text), the detail printed under the sender if named, and OK.</summary>
+        private void LabelSetup(string product, string printer, string status = null, string printOnLabel = null)
         {
             BaseOptionsForm options = OpenLabelSetup();
             Choose(options, "dDLProductLabel", product);
@@ -39,6 +39,8 @@ namespace PELNERO.Tests.MainWindow
             Choose(options, "dDLFontColor", "Blue");
             if (status != null)
                 Choose(options, "comboBox16", status);
+            if (printOnLabel != null)
+                Set(options, printOnLabel, c => ((RadioButton)c).Checked = true);
             Set(options, "richTBSenderAddress", c => c.Text = "Demo Trading Ltd\n1 Market Street\nCanterbury CT1 1AB");
             Set(options, "checkPrintSenderAddress", c => ((CheckBox)c).Checked = true);
             _main.Press(options, "btnOK");
@@ -163,7 +165,8 @@ namespace PELNERO.Tests.MainWindow
             Assert.Contains("If undelivered please return to sender:", text);
         }
 
-        // With a Dymo product chosen in Label Setup, the order's label goes to the Dymo printer (its stand-in's record).
+        // With a Dymo product chosen in Label Setup, the order's label goes to the Dymo printer (its stand-in's record),
+        // the item number on a line of its own under the sender's address.
         [Fact]
         public void DymoProduct_PrintsTheOrdersLabelOnTheDymoPrinter()
         {
@@ -171,7 +174,7 @@ namespace PELNERO.Tests.MainWindow
             Environment.SetEnvironmentVariable("DYMO_OUTPUT_DIR", folder);
             try
             {
-                LabelSetup("Dymo LabelWriter", "PDF");
+                LabelSetup("Dymo LabelWriter", "PDF", printOnLabel: "rbPrintItemNumber");
 
                 _main.ShowArchived(false);
                 _main.SelectNode("Orders");
@@ -182,6 +185,7 @@ namespace PELNERO.Tests.MainWindow
                 Assert.Contains("StandardAddress.LWL", record);
                 Assert.Contains("O1 Elm Road", record);
                 Assert.Contains("Demo Trading Ltd", record);
+                Assert.Contains("CT1 1AB" + Environment.NewLine + "\tItem No:  1001", record);
             }
             finally
             {

@@ -91,9 +91,9 @@ namespace PELNERO.Client.Printing.PrintEngine
                                 senderAddress = FormattingSendersAddress("Sender: " + item.SenderAddress);
                             }
                             StringBuilder stbInfoAboutCarrier = new StringBuilder();
+                            stbInfoAboutCarrier.Append(senderAddress.LastIndexOf('\n') == senderAddress.Length - 1 ? string.Empty : "\n");
                             stbInfoAboutCarrier.Append(item.PrintOnLabel == null ? string.Empty : item.PrintOnLabel);
                             stbInfoAboutCarrier.Append(item.DeliveryService == null ? string.Empty : item.DeliveryService);
-                            stbInfoAboutCarrier.Append(senderAddress.LastIndexOf('\n') == senderAddress.Length - 1 ? string.Empty : "\n");
 
                             senderAddress += stbInfoAboutCarrier.ToString();
                             
