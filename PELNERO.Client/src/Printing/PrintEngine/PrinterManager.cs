@@ -423,7 +423,7 @@ namespace PELNERO.Client.Printing.PrintEngine
         /// Only label options with IsPrintAdditonalHardCopy equal to 1 and a non-empty additional
         /// printer name trigger this. The new Printer receives the same items and the main
         /// document's font, margins, resolution and paper size, and then prints on a separate
-        /// thread so that the main job is not held up.
+        /// thread; the main job waits for it, as both draw the same items with the same font.
         /// </summary>
         private void PrintAdditionalCopy()
         {
@@ -443,12 +443,13 @@ namespace PELNERO.Client.Printing.PrintEngine
                 ParameterizedThreadStart pts = PrintAsync;
                 Thread thread = new Thread(pts);
                 thread.Start(printer);
+                thread.Join();
             }
 
         }
 
         /// <summary>
-        /// Print asynchronously
+        /// Print on the worker thread
         /// </summary>
         /// <param name="obj"></param>
         private void PrintAsync(object obj)
