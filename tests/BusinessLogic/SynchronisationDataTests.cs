@@ -196,8 +196,9 @@ namespace PELNERO.Tests.BusinessLogic
             Assert.Equal(20m, row.VATPercentage);
             Assert.Equal("Test store", row.NewStoreName);
 
-            // Saved as GeneralOptionsController does: rolled back first, then committed.
+            // Saved as GeneralOptionsController does: rolled back first (also on a connection already open), then committed.
             Assert.Equal(0, SaveNotes(row, "rolled back", commit: false));
+            Assert.Equal(0, SaveNotes(row, "rolled back", commit: false, openFirst: true));
             Assert.Equal(0, SaveNotes(row, "committed", commit: true));
             Assert.Equal("committed", TestDatabase.Scalar(string.Format("SELECT Notes FROM ApplicationUserContact WHERE ApplicationUserContactID = '{0}'", store.ContactID)));
         }
@@ -220,7 +221,7 @@ namespace PELNERO.Tests.BusinessLogic
             Assert.Equal("Ann", TestDatabase.Scalar(string.Format("SELECT FirstName FROM ApplicationUserContact WHERE ApplicationUserContactID = '{0}'", store.ContactID)));
         }
 
-        private static int SaveNotes(ApplicationUserContact.ApplicationUserContactRow row, string notes, bool commit)
+        private static int SaveNotes(ApplicationUserContact.ApplicationUserContactRow row, string notes, bool commit, bool openFirst = false)
         {
             Guid? version = row.version, contactID = row.ApplicationUserContactID;
             int? errorNo = null;
@@ -228,6 +229,8 @@ namespace PELNERO.Tests.BusinessLogic
             using (QueriesTableAdapterTransactionManager<TransactionalApplicationUserContactTableAdapter> manager =
                 new QueriesTableAdapterTransactionManager<TransactionalApplicationUserContactTableAdapter>())
             {
+                if (openFirst)
+                    manager.QueriesTableAdapter.Connection.Open();
                 manager.BeginTransaction(IsolationLevel.ReadUncommitted);
                 manager.QueriesTableAdapter.Update(ApplicationIdentity.UserID, ApplicationIdentity.ContextID, row.FirstName, row.LastName, row.CompanyName,
                     row.HOAddressLine1, null, null, null, row.HOPostCode, row.HOEnumCountry, row.HOEmailAddress, row.HOEnumTelephoneCountryCode,

@@ -64,8 +64,8 @@ namespace PELNERO.Common.DAL
                         if (this.connectionCommonToAllCommands.State != ConnectionState.Open)
                         {
                             this.connectionCommonToAllCommands.Open();
-                            this.transactionCommonToAllCommands = this.connectionCommonToAllCommands.BeginTransaction(iso);
                         }
+                        this.transactionCommonToAllCommands = this.connectionCommonToAllCommands.BeginTransaction(iso);
                     }
                    
                     cmd.Connection = this.connectionCommonToAllCommands;
