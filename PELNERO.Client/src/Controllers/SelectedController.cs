@@ -22,8 +22,8 @@ namespace PELNERO.Client.Controllers {
 
                         ref errorCode, ref errorText);
 
-                    if (dt.Count <= 0) return null;
                     ExceptionHandler.Instance.ProcessBusinessException(errorCode, errorText);
+                    if (dt.Count <= 0) return null;
 
                     return dt[0];
                 }
@@ -44,8 +44,8 @@ namespace PELNERO.Client.Controllers {
 
                         ref errorCode, ref errorText);
 
-                    if (dt.Count <= 0) return null;
                     ExceptionHandler.Instance.ProcessBusinessException(errorCode, errorText);
+                    if (dt.Count <= 0) return null;
 
                     return dt[0];
                 }
